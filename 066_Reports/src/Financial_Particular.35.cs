@@ -1,0 +1,1361 @@
+namespace Reports
+{
+    using Stimulsoft.Base.Drawing;
+    using Stimulsoft.Report;
+    using Stimulsoft.Report.Dictionary;
+    using System.Collections.Generic;
+    using System.Drawing.Printing;
+    
+    #region StiReport.Engine
+    /// <summary>
+    /// Summary description for StiReport.
+    /// </summary>
+    public partial class Financial_Particular : Stimulsoft.Report.StiReport
+    {
+        
+        #region DataSources
+        public partial class ParentRelationDALBEREXContractRelation : Stimulsoft.Report.Dictionary.StiDataRow
+        {
+            /// <summary>
+            /// Each accessor looks up its column by a string key that must match the data column
+            /// name exactly; renaming the property does not rename the column, and a mismatched key
+            /// fails only when the report reads it.
+            /// </summary>
+            public virtual decimal TotalCostFixedAsset
+            {
+                get
+                {
+                    // The result of ChangeType is unboxed with a cast, so if the conversion ever
+                    // yields null for this value type the cast throws instead of giving zero.
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalCostFixedAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalCurrentAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalCurrentAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalCurrentLiability
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalCurrentLiability"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalEquity
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalEquity"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalExpenditure
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalExpenditure"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalFixAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalFixAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalLiability
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalLiability"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalLiabilitynEquity
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalLiabilitynEquity"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// String columns are cast rather than unboxed, so a null result passes through as null
+            /// and the layout must cope with it.
+            /// </summary>
+            public virtual string TrackId
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["TrackId"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal TradeCreditor
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TradeCreditor"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TradeDebtor
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TradeDebtor"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Travel
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Travel"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Vehicle
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Vehicle"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal DirectorFee
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["DirectorFee"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Flag columns are unboxed to bool; a result that is not a boolean makes the cast
+            /// throw at render time.
+            /// </summary>
+            public virtual bool DALBEREXDirectorFeeCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXDirectorFeeCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual string TypeOfBusActivity
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["TypeOfBusActivity"], typeof(string), true)));
+                }
+            }
+
+            public virtual bool DALBEREXInputTaxNotClaimCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXInputTaxNotClaimCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual decimal InputTaxNotClaim
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["InputTaxNotClaim"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual string BusRemark
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusRemark"], typeof(string), true)));
+                }
+            }
+
+            /// <summary>
+            /// OrderNo is unboxed to int, so the converted value must fit the int range or the read
+            /// fails.
+            /// </summary>
+            public virtual int OrderNo
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["OrderNo"], typeof(int), true)));
+                }
+            }
+        }
+
+        /// <summary>Внутренний класс, описывает табличный источник (DataSource)</summary>
+        public class ParentRelationDALBEREXSalaryRelation : Stimulsoft.Report.Dictionary.StiDataRow
+        {
+            /// <summary>
+            /// Wraps an existing data row rather than copying values, so every accessor below reads
+            /// the current value of the underlying row each time it is called.
+            /// </summary>
+            public ParentRelationDALBEREXSalaryRelation(Stimulsoft.Report.Dictionary.StiDataRow dataRow) : 
+                    base(dataRow)
+            {
+            }
+
+            /// <summary>
+            /// This class repeats the column keys of the contract relation; a column renamed in the
+            /// data must be renamed in every relation class that reads it.
+            /// </summary>
+            public virtual string BusCode
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusCode"], typeof(string), true)));
+                }
+            }
+
+            public virtual string BusCompanyName
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusCompanyName"], typeof(string), true)));
+                }
+            }
+
+            public virtual string BusDescription
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusDescription"], typeof(string), true)));
+                }
+            }
+
+            /// <summary>
+            /// BusId and BusinessId are separate columns read with separate keys; they are not
+            /// assumed to hold the same value.
+            /// </summary>
+            public virtual int BusId
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["BusId"], typeof(int), true)));
+                }
+            }
+
+            public virtual int BusinessId
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["BusinessId"], typeof(int), true)));
+                }
+            }
+
+            public virtual decimal CashInHand
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CashInHand"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal ClosingStock
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ClosingStock"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Contract
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Contract"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal CostOfProduction
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CostOfProduction"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal CostOfSales
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CostOfSales"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual string FileNo
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["FileNo"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal ForeignCurExGain
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ForeignCurExGain"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal ForeignCurExLoss
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ForeignCurExLoss"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal GrossProfitLoss
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["GrossProfitLoss"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Unboxed to bool, so the converted value must be a boolean for this read to succeed.
+            /// </summary>
+            public virtual bool HaveFinanceInd
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["HaveFinanceInd"], typeof(bool), true)));
+                }
+            }
+
+            public virtual string IdentSName
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["IdentSName"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal Interest
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Interest"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Investment
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Investment"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual bool IsLinkNonAllowableExpenses
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["IsLinkNonAllowableExpenses"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool IsLinkTotalCostFixedAsset
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["IsLinkTotalCostFixedAsset"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool IsSME
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["IsSME"], typeof(bool), true)));
+                }
+            }
+
+            public virtual decimal Land
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Land"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal LoanFromDirector
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["LoanFromDirector"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Loans
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Loans"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal LoanToDirector
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["LoanToDirector"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal LongTermLiability
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["LongTermLiability"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Maintenance
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Maintenance"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal NetProfitLoss
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["NetProfitLoss"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal NonAllowableExpenses
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["NonAllowableExpenses"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal NonTaxableProfit
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["NonTaxableProfit"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OpeningStock
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OpeningStock"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OtherBusIncome
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OtherBusIncome"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OtherCurrentAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OtherCurrentAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OtherCurrentLiability
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OtherCurrentLiability"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OtherExpenditure
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OtherExpenditure"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OtherFixAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OtherFixAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal OtherIncome
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["OtherIncome"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal PaidUpCapital
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["PaidUpCapital"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Identifier columns are unboxed to int; a value outside the int range or a null
+            /// result makes the read throw.
+            /// </summary>
+            public virtual int PersonId
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["PersonId"], typeof(int), true)));
+                }
+            }
+
+            public virtual decimal Plant
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Plant"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// The DALBEREX...Count columns are read as bool despite their names, so the data must
+            /// convert to true or false rather than a count.
+            /// </summary>
+            public virtual bool DALBEREXCashInHandCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXCashInHandCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXClosingStockCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXClosingStockCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXContractCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXContractCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXCostOfProductionCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXCostOfProductionCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXForeignCurExGainCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXForeignCurExGainCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXForeignCurExLossCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXForeignCurExLossCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXInterestCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXInterestCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXInvestmentCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXInvestmentCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXLandCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXLandCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXLoanFromDirectorCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXLoanFromDirectorCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXLoansCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXLoansCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXLoanToDirectorCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXLoanToDirectorCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXLongTermLiabilityCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXLongTermLiabilityCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXMaintenanceCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXMaintenanceCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXNonTaxableProfitCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXNonTaxableProfitCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXOpeningStockCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXOpeningStockCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXOtherBusIncomeCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXOtherBusIncomeCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXOtherIncomeCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXOtherIncomeCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXPlantCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXPlantCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXProfessionalFeeCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXProfessionalFeeCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXProfitLossAppCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXProfitLossAppCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXPromotionCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXPromotionCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXPurchasesCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXPurchasesCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXRentalCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXRentalCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXResearchCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXResearchCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXReserveAccountCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXReserveAccountCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXRoyaltyCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXRoyaltyCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXSalaryCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXSalaryCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXSalesCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXSalesCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXStockCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXStockCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXStockOptionCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXStockOptionCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXSundryCreditorCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXSundryCreditorCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXSundryDebtorCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXSundryDebtorCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXTechnicalFeeCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXTechnicalFeeCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXTradeCreditorCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXTradeCreditorCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXTradeDebtorCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXTradeDebtorCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXTravelCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXTravelCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual bool DALBEREXVehicleCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXVehicleCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual decimal ProfessionalFee
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ProfessionalFee"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal ProfitLossApp
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ProfitLossApp"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Promotion
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Promotion"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Purchases
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Purchases"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Rental
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Rental"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Research
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Research"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal ReserveAccount
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ReserveAccount"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Royalty
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Royalty"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Salary
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Salary"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Sales
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Sales"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Stock
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Stock"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal StockOption
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["StockOption"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal SundryCreditor
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["SundryCreditor"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal SundryDebtor
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["SundryDebtor"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Unboxed to int; the read fails if the converted value is null or not an int.
+            /// </summary>
+            public virtual int TaxId
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["TaxId"], typeof(int), true)));
+                }
+            }
+
+            /// <summary>
+            /// Read as a string, so a null value reaches the layout unchanged.
+            /// </summary>
+            public virtual string TaxRefNumber2
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["TaxRefNumber2"], typeof(string), true)));
+                }
+            }
+
+            /// <summary>
+            /// Unboxed to int, so the year column must convert to an int for this read to succeed.
+            /// </summary>
+            public virtual int TaxYear
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["TaxYear"], typeof(int), true)));
+                }
+            }
+
+            public virtual decimal TechnicalFee
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TechnicalFee"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalAsset"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Totals are read as stored values, not recomputed from the item columns above, so
+            /// they agree with those items only if the data already does.
+            /// </summary>
+            public virtual decimal TotalCostFixedAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalCostFixedAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalCurrentAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalCurrentAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalCurrentLiability
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalCurrentLiability"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalEquity
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalEquity"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalExpenditure
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalExpenditure"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalFixAsset
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalFixAsset"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TotalLiability
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalLiability"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Read directly from its own column; nothing here checks that it equals TotalLiability
+            /// plus TotalEquity.
+            /// </summary>
+            public virtual decimal TotalLiabilitynEquity
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TotalLiabilitynEquity"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Read as a string, so a null value reaches the layout unchanged.
+            /// </summary>
+            public virtual string TrackId
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["TrackId"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal TradeCreditor
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TradeCreditor"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal TradeDebtor
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["TradeDebtor"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Travel
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Travel"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Vehicle
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Vehicle"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal DirectorFee
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["DirectorFee"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Unboxed to bool like the other DALBEREX flags, so the column must convert to true or
+            /// false.
+            /// </summary>
+            public virtual bool DALBEREXDirectorFeeCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXDirectorFeeCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual string TypeOfBusActivity
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["TypeOfBusActivity"], typeof(string), true)));
+                }
+            }
+
+            public virtual bool DALBEREXInputTaxNotClaimCount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["DALBEREXInputTaxNotClaimCount"], typeof(bool), true)));
+                }
+            }
+
+            public virtual decimal InputTaxNotClaim
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["InputTaxNotClaim"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual string BusRemark
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusRemark"], typeof(string), true)));
+                }
+            }
+
+            /// <summary>
+            /// Unboxed to int; the read fails if the converted value is null or not an int.
+            /// </summary>
+            public virtual int OrderNo
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["OrderNo"], typeof(int), true)));
+                }
+            }
+        }
+
+        /// <summary>Внутренний класс, описывает табличный источник (DataSource)</summary>
+        public partial class ParentRelationDALBEREXStockOptionRelation : Stimulsoft.Report.Dictionary.StiDataRow
+        {
+            /// <summary>
+            /// Wraps an existing data row rather than copying values, so every accessor below reads
+            /// the current value of the underlying row each time it is called.
+            /// </summary>
+            public ParentRelationDALBEREXStockOptionRelation(Stimulsoft.Report.Dictionary.StiDataRow dataRow) : 
+                    base(dataRow)
+            {
+            }
+
+            /// <summary>
+            /// Same column keys as the other relation classes; keep the string keys identical when
+            /// the data columns change.
+            /// </summary>
+            public virtual string BusCode
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusCode"], typeof(string), true)));
+                }
+            }
+
+            public virtual string BusCompanyName
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusCompanyName"], typeof(string), true)));
+                }
+            }
+
+            public virtual string BusDescription
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["BusDescription"], typeof(string), true)));
+                }
+            }
+
+            public virtual int BusId
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["BusId"], typeof(int), true)));
+                }
+            }
+
+            public virtual int BusinessId
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["BusinessId"], typeof(int), true)));
+                }
+            }
+
+            public virtual decimal CashInHand
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CashInHand"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal ClosingStock
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ClosingStock"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Contract
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Contract"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal CostOfProduction
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CostOfProduction"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal CostOfSales
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CostOfSales"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual string FileNo
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["FileNo"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal ForeignCurExGain
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ForeignCurExGain"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal ForeignCurExLoss
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["ForeignCurExLoss"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal GrossProfitLoss
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["GrossProfitLoss"], typeof(decimal), true)));
+                }
+            }
+
+            /// <summary>
+            /// Unboxed to bool, so the converted value must be a boolean for this read to succeed.
+            /// </summary>
+            public virtual bool HaveFinanceInd
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["HaveFinanceInd"], typeof(bool), true)));
+                }
+            }
+
+            public virtual string IdentSName
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["IdentSName"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal Interest
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Interest"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal Investment
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Investment"], typeof(decimal), true)));
+                }
+            }
+        }
+        #endregion DataSources
+    }
+    #endregion StiReport.Engine
+}
+#pragma warning restore 1591
