@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -11,14 +12,17 @@ using Xunit;
 namespace Tax.Tests
 {
     /// <summary>
-    /// Starts TaxServer as its own process, with its own config file, and registers a remoting
-    /// client channel; the tests reach the served classes over tcp as a client would.
+    /// Starts the SQL Server stand-in on the port of TaxServer's connection string, then TaxServer,
+    /// each as its own process, as the README starts them, and registers a remoting client channel;
+    /// the tests reach the served classes over tcp as a client would, and the stand-in through
+    /// System.Data.SqlClient.
     /// </summary>
     public sealed class TaxServerFixture : IDisposable
     {
         private static bool clientChannelRegistered;
-        private readonly Process server;
+        private readonly Process sqlServer, server;
         public readonly int Port;
+        public readonly string ConnectionString;
 
         public TaxServerFixture()
         {
@@ -26,8 +30,13 @@ namespace Tax.Tests
             XmlDocument config = new XmlDocument();
             config.Load(exe + ".config");
             Port = int.Parse(((XmlElement)config.SelectSingleNode("//channel")).GetAttribute("port"));
+            ConnectionString = ((XmlElement)config.SelectSingleNode("//connectionStrings/add[@name='ConnectionString']")).GetAttribute("connectionString");
+            string[] dataSource = new SqlConnectionStringBuilder(ConnectionString).DataSource.Split(',');
+            string sqlServerExe = Path.Combine(RepoRoot(), "stubs", "SqlServer", "bin", BuildConfiguration(), "net48", "SqlServer.exe");
+            sqlServer = Process.Start(new ProcessStartInfo("mono", "\"" + sqlServerExe + "\" " + dataSource[1]) { UseShellExecute = false });
+            WaitForPort(sqlServer, dataSource[0], int.Parse(dataSource[1]));
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            WaitForPort(Port);
+            WaitForPort(server, "127.0.0.1", Port);
             if (!clientChannelRegistered)
             {
                 ChannelServices.RegisterChannel(new TcpClientChannel(), false);
@@ -53,30 +62,33 @@ namespace Tax.Tests
             return AppDomain.CurrentDomain.BaseDirectory.Contains(Path.DirectorySeparatorChar + "Release" + Path.DirectorySeparatorChar) ? "Release" : "Debug";
         }
 
-        private void WaitForPort(int port)
+        private static void WaitForPort(Process process, string host, int port)
         {
             for (int i = 0; i < 200; i++)
             {
                 try
                 {
-                    using (new TcpClient("127.0.0.1", port))
+                    using (new TcpClient(host, port))
                         return;
                 }
                 catch (SocketException)
                 {
-                    if (server.HasExited)
-                        throw new InvalidOperationException("TaxServer exited with code " + server.ExitCode);
+                    if (process.HasExited)
+                        throw new InvalidOperationException(process.StartInfo.Arguments + " exited with code " + process.ExitCode);
                     Thread.Sleep(100);
                 }
             }
-            throw new TimeoutException("TaxServer did not open port " + port);
+            throw new TimeoutException(process.StartInfo.Arguments + " did not open port " + port);
         }
 
         public void Dispose()
         {
-            if (!server.HasExited)
-                server.Kill();
-            server.WaitForExit();
+            foreach (Process process in new[] { server, sqlServer })
+            {
+                if (!process.HasExited)
+                    process.Kill();
+                process.WaitForExit();
+            }
         }
     }
 
