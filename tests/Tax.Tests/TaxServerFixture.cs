@@ -33,8 +33,12 @@ namespace Tax.Tests
             ConnectionString = ((XmlElement)config.SelectSingleNode("//connectionStrings/add[@name='ConnectionString']")).GetAttribute("connectionString");
             string[] dataSource = new SqlConnectionStringBuilder(ConnectionString).DataSource.Split(',');
             string sqlServerExe = Path.Combine(RepoRoot(), "stubs", "SqlServer", "bin", BuildConfiguration(), "net48", "SqlServer.exe");
-            sqlServer = Process.Start(new ProcessStartInfo("mono", "\"" + sqlServerExe + "\" " + dataSource[1]) { UseShellExecute = false });
-            WaitForPort(sqlServer, dataSource[0], int.Parse(dataSource[1]));
+            // .ci/run starts the stand-in before the tests; one is started here when none listens.
+            if (!Listening(dataSource[0], int.Parse(dataSource[1])))
+            {
+                sqlServer = Process.Start(new ProcessStartInfo("mono", "\"" + sqlServerExe + "\" " + dataSource[1]) { UseShellExecute = false });
+                WaitForPort(sqlServer, dataSource[0], int.Parse(dataSource[1]));
+            }
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             WaitForPort(server, "127.0.0.1", Port);
             if (!clientChannelRegistered)
@@ -62,21 +66,28 @@ namespace Tax.Tests
             return AppDomain.CurrentDomain.BaseDirectory.Contains(Path.DirectorySeparatorChar + "Release" + Path.DirectorySeparatorChar) ? "Release" : "Debug";
         }
 
+        private static bool Listening(string host, int port)
+        {
+            try
+            {
+                using (new TcpClient(host, port))
+                    return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
         private static void WaitForPort(Process process, string host, int port)
         {
             for (int i = 0; i < 200; i++)
             {
-                try
-                {
-                    using (new TcpClient(host, port))
-                        return;
-                }
-                catch (SocketException)
-                {
-                    if (process.HasExited)
-                        throw new InvalidOperationException(process.StartInfo.Arguments + " exited with code " + process.ExitCode);
-                    Thread.Sleep(100);
-                }
+                if (Listening(host, port))
+                    return;
+                if (process.HasExited)
+                    throw new InvalidOperationException(process.StartInfo.Arguments + " exited with code " + process.ExitCode);
+                Thread.Sleep(100);
             }
             throw new TimeoutException(process.StartInfo.Arguments + " did not open port " + port);
         }
@@ -85,6 +96,8 @@ namespace Tax.Tests
         {
             foreach (Process process in new[] { server, sqlServer })
             {
+                if (process == null)
+                    continue;
                 if (!process.HasExited)
                     process.Kill();
                 process.WaitForExit();
