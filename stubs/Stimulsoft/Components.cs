@@ -71,7 +71,7 @@ namespace Stimulsoft.Report.Components
         public RectangleD ClientRectangle { get; set; }
         public StiPage Page { get; set; }
         public StiContainer Parent { get; set; }
-        public StiReport Report { get { return report ?? (Page == this ? null : Page?.Report); } set { report = value; } }
+        public StiReport Report { get { return report ?? Page?.Report; } set { report = value; } }
         public bool Enabled { get; set; } = true;
         public bool CanGrow { get; set; }
         public bool CanShrink { get; set; }
@@ -187,6 +187,7 @@ namespace Stimulsoft.Report.Components
     public class StiHeaderBand : StiDynamicBand
     {
         public bool PrintIfEmpty { get; set; }
+        /// <summary>Repeats the header on each page its data band runs onto (the reports never turn it off).</summary>
         public bool PrintOnAllPages { get; set; } = true;
         public bool KeepHeaderTogether { get; set; }
     }

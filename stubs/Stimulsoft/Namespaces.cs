@@ -1,7 +1,6 @@
 // Stand-in for the Stimulsoft report engine (see Report.cs): the namespaces the reports name in
-// using directives and use nothing from. Each holds one empty marker class, so that it exists.
-namespace Stimulsoft { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Base { internal static class NamespaceMarker { } }
+// using directives and use nothing from. Each holds an empty marker class, so that it exists (and
+// so do the namespaces that enclose it).
 namespace Stimulsoft.Base.Chart { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Context { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Design { internal static class NamespaceMarker { } }
@@ -13,7 +12,6 @@ namespace Stimulsoft.Base.Forms { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Gis { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.IO { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Imaging { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Base.Json { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Json.Bson { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Json.Converters { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Json.Linq { internal static class NamespaceMarker { } }
@@ -27,15 +25,12 @@ namespace Stimulsoft.Base.Serialization { internal static class NamespaceMarker 
 namespace Stimulsoft.Base.Serializing { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Survey { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Base.Svg { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Controls { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Dashboards { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Dialogs { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Controls.Win { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DashboardViewer { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DataVisualization.Chart { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DataVisualization.Charting { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.Design { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Controls.Win.DotNetBar { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DotNetBar.Controls { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DotNetBar.Metro { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DotNetBar.Navigation { internal static class NamespaceMarker { } }
@@ -49,7 +44,6 @@ namespace Stimulsoft.Controls.Win.DotNetMagic.Menus { internal static class Name
 namespace Stimulsoft.Controls.Win.DotNetMagic.Metro { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.DotNetMagic.Ribbon { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Controls.Win.StiToolWindows.ProjectExplorerItems { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Data { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Data.Engine { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Database { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Localization { internal static class NamespaceMarker { } }
@@ -57,21 +51,17 @@ namespace Stimulsoft.Report.Add { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Angles { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Angular { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Annotations { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.BarCodes { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.BarCodes.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Barcodes { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Bars { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Base { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Binarization { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Blockly { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Blocks { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Blocks.Header { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Blocks.HeaderFooters { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Blocks.Headers { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Blocks.Headers.Tables { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Buttons { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Call { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Chart { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Chart.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Chart.Geoms { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Chart.Json { internal static class NamespaceMarker { } }
@@ -82,12 +72,10 @@ namespace Stimulsoft.Report.CodeDom { internal static class NamespaceMarker { } 
 namespace Stimulsoft.Report.Components.BarCodes { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.ContainerLayouts { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.CrossTab { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Components.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.Design.RibbonForm { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.PivotTable { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.RichTextArea { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.ShapeTypes { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Components.Table { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.Table.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.Text { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Components.TextEditor { internal static class NamespaceMarker { } }
@@ -97,13 +85,10 @@ namespace Stimulsoft.Report.CrossLinq { internal static class NamespaceMarker { 
 namespace Stimulsoft.Report.CrossTab.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.CrossTab.Json { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Css { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Dashboard { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Dashboard.Styles { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Dashboard.Widgets { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Dashboard.Widgets.List { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Dashboard.Widgets.Menu { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Dashboard.Widgets.Table { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Design.Tools { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Dialogs { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Dictionary.Analysis { internal static class NamespaceMarker { } }
@@ -117,7 +102,6 @@ namespace Stimulsoft.Report.Europe { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Evaluation { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Excel { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Exceptions { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Export { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Export.CsvExport { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Export.Dbf { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Export.Excel2003 { internal static class NamespaceMarker { } }
@@ -145,15 +129,12 @@ namespace Stimulsoft.Report.Export.XpsExport { internal static class NamespaceMa
 namespace Stimulsoft.Report.Expressions { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Func { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Functions.Financial { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Gauge { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Gauge.Helpers { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Gis { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.GridView { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Gui { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Help { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Helpers { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Helpers.Creation { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Helpers.Data { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Helpers.Data.Generator { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Helpers.Parsers { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Helpers.Tools { internal static class NamespaceMarker { } }
@@ -161,7 +142,6 @@ namespace Stimulsoft.Report.Images { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Import { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Input { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Json { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Map { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Map.Data { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Maps { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Math { internal static class NamespaceMarker { } }
@@ -193,7 +173,6 @@ namespace Stimulsoft.Report.SocialMediaImpressions { internal static class Names
 namespace Stimulsoft.Report.StartupHelpers { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.StiScriptTools { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Strings { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Styles { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Styles.Design { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Subreport { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Synchronize { internal static class NamespaceMarker { } }
@@ -206,11 +185,9 @@ namespace Stimulsoft.Report.Utils { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.View { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Viewer { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Watermarks { internal static class NamespaceMarker { } }
-namespace Stimulsoft.Report.Web { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Web.Visitors { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Window { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Wpf { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Xml { internal static class NamespaceMarker { } }
 namespace Stimulsoft.Report.Zip { internal static class NamespaceMarker { } }
-namespace Stimulsoft.System { internal static class NamespaceMarker { } }
 namespace Stimulsoft.System.Windows.Forms { internal static class NamespaceMarker { } }
