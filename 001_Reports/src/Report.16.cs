@@ -5,7 +5,7 @@ namespace Reports
     /// <summary>
     /// Класс, описывающий отчет.
     /// </summary>
-    public class Report : Stimulsoft.Report.StiReport
+    public partial class Report : Stimulsoft.Report.StiReport
     {
         #region StiReport.Designer generated code - do not modify
 		#region Component Designer generated code

@@ -249,6 +249,8 @@ namespace Stimulsoft.Report.Components
         public event EventHandler EndRender;
         /// <summary>Raised once for each row the band prints.</summary>
         public event EventHandler Rendering;
+        /// <summary>Raised with the source on each row; a row whose handler leaves Value false is not printed.</summary>
+        public event StiFilterEventHandler GetFilter;
 
         /// <summary>Rows the band runs over where it stands (its master's current row for a detail band).</summary>
         public int Count { get { return Report == null ? CountData : Report.RowsOf(this).Count; } }
@@ -256,6 +258,13 @@ namespace Stimulsoft.Report.Components
         internal void InvokeBeginRender() { BeginRender?.Invoke(this, EventArgs.Empty); }
         internal void InvokeEndRender() { EndRender?.Invoke(this, EventArgs.Empty); }
         internal void InvokeRendering() { Rendering?.Invoke(this, EventArgs.Empty); }
+
+        internal bool InvokeGetFilter()
+        {
+            StiFilterEventArgs e = new StiFilterEventArgs();
+            GetFilter?.Invoke(this, e);
+            return e.Value;
+        }
     }
 
     // Texts: each print keeps its value in TextValue of the printed copy.
@@ -295,7 +304,8 @@ namespace Stimulsoft.Report.Components
         public string ExcelDataValue { get; set; }
         public Font Font { get; set; }
         public StiBrush TextBrush { get; set; }
-        public StiFormatService TextFormat { get; set; }
+        /// <summary>The general format (a value's own text) until the report sets another.</summary>
+        public StiFormatService TextFormat { get; set; } = new StiFormatService();
         public StiTextOptions TextOptions { get; set; }
         public StiTextQuality TextQuality { get; set; }
         public StiTextHorAlignment HorAlignment { get; set; }

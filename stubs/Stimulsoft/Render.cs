@@ -130,6 +130,7 @@ namespace Stimulsoft.Report
                 DataRow parent = SourceOf(master)?.CurrentRow;
                 rows = rows.Where(r => parent != null && StiDataRelation.Matches(parent, relation.ParentColumns, r, relation.ChildColumns));
             }
+            rows = rows.Where(r => Keeps(band, source, r)).ToList();
             string[] sort = band.Sort ?? new string[0];
             for (int i = sort.Length - 2; i >= 0; i -= 2)
             {
@@ -138,6 +139,19 @@ namespace Stimulsoft.Report
                 rows = sort[i] == "DESC" ? rows.OrderByDescending(key, Comparer<object>.Default) : rows.OrderBy(key, Comparer<object>.Default);
             }
             return rows.ToList();
+        }
+
+        /// <summary>The band's filter on a row, its source standing on that row.</summary>
+        private static bool Keeps(StiDataBand band, StiDataSource source, DataRow row)
+        {
+            List<DataRow> savedRows = source.Rows;
+            int savedPosition = source.Position;
+            source.Rows = new List<DataRow> { row };
+            source.Position = 0;
+            bool keep = band.InvokeGetFilter();
+            source.Rows = savedRows;
+            source.Position = savedPosition;
+            return keep;
         }
 
         /// <summary>Stands the band's source on each of the band's rows in turn, then back where it was.</summary>

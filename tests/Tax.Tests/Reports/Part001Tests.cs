@@ -1,0 +1,68 @@
+using System.Data;
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>Report part 001: the partnership return (Form PT), rendered from FormPT.xml.</summary>
+    public class Part001Tests
+    {
+        [Fact]
+        public void FormPT001_PrintsTheReturnFromRptFormCWithItsPageCount()
+        {
+            string text = ReportRunner.Render("001_Reports", ReportRunner.ReadData("FormPT.xml"));
+
+            Assert.Contains("Text15: PT1234567890", text);
+            Assert.Contains("Text70: 5000", text);
+            Assert.Contains("Text53: Muka surat 1/11", text);
+        }
+
+        [Fact]
+        public void FormPT001_ListsOnlyThePartnersWhoHaveNotResigned()
+        {
+            string text = ReportRunner.Render("001_Reports", ReportRunner.ReadData("FormPT.xml"));
+
+            Assert.Contains("Text919: AHMAD BIN ALI", text);
+            Assert.DoesNotContain("LIM AH KOW", text);
+        }
+
+        [Fact]
+        public void FormPT001_TotalsSchedule6OnceItsRowsHavePrinted()
+        {
+            string text = ReportRunner.Render("001_Reports", ReportRunner.ReadData("FormPT.xml"));
+
+            Assert.Contains("Text1029: 1,500", text);
+            Assert.Contains("Text1038: 4,000", text);
+        }
+
+        [Fact]
+        public void FormPT001_HidesAD4LineWithNeitherCodeNorAmount()
+        {
+            DataSet data = ReportRunner.ReadData("FormPT.xml");
+            string oneLine = ReportRunner.Render("001_Reports", data);
+            data.Tables["IncentiveClaim"].Columns.Add("ExemptCodeDFour2");
+            data.Tables["IncentiveClaim"].Rows[0]["ExemptCodeDFour2"] = "E2";
+            string twoLines = ReportRunner.Render("001_Reports", data);
+
+            Assert.Contains("Text183: E1", oneLine);
+            Assert.DoesNotContain("Text189:", oneLine);
+            Assert.Contains("Text189: E2", twoLines);
+        }
+
+        [Fact]
+        public void FormPT001_PrintFormPTOnlyDropsTheAppendixPages()
+        {
+            StiReport report = ReportRunner.Load("001_Reports");
+            report.GetType().GetField("PrintFormPTOnly").SetValue(report, true);
+            DataSet data = ReportRunner.ReadData("FormPT.xml");
+            report.RegData(data.DataSetName, data);
+            report.Render();
+            string text = report.RenderedPagesToText();
+
+            Assert.Contains("Page 1 (Page1)", text);
+            Assert.DoesNotContain("(PageAppendix1)", text);
+            Assert.DoesNotContain("(PageDirector)", text);
+            Assert.DoesNotContain("(PageFinancialPart1)", text);
+        }
+    }
+}
