@@ -14,8 +14,6 @@ namespace Tax.Common {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BusinessStaffInfoDataTable : global::System.Data.TypedTableBase<BusinessStaffInfoRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

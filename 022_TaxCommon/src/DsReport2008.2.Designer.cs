@@ -4,12 +4,6 @@ namespace Tax.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsReport2008")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DsReport2008 : global::System.Data.DataSet {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
@@ -313,18 +307,6 @@ namespace Tax.Common {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
         internal void InitVars() {
             this.InitVars(true);
-        }
-
-        public DsReport2008.RptBlankFormCRDataTable RptBlankFormCR {
-            get {
-                return this.tableRptBlankFormCR;
-            }
-        }
-
-        public DsReport2008.PartNCDataTable PartNC {
-            get {
-                return this.tablePartNC;
-            }
         }
 
         public DsReport2008.RptFormCDataTable RptFormC {

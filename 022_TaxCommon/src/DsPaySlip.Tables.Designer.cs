@@ -1,0 +1,922 @@
+// The members of the typed DataSet DsPaySlip that no other piece holds: its tables, their rows,
+// row-change events and handlers, written in the style of the generated pieces beside it.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Xml;
+
+namespace Tax.Common {
+
+    public partial class DsPaySlip : DataSet {
+
+        private BusinessStaffInfoDataTable tableBusinessStaffInfo;
+
+        private PaySlipHeaderDataTable tablePaySlipHeader;
+
+        private RptFormE2008DataTable tableRptFormE2008;
+
+        private SalaryMonthlyDetailDataTable tableSalaryMonthlyDetail;
+
+        private SalaryDetailDataTable tableSalaryDetail;
+
+        public DsPaySlip() {
+            this.BeginInit();
+            this.InitClass();
+            CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        protected DsPaySlip(SerializationInfo info, StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                CollectionChangeEventHandler schemaChangedHandler1 = new CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == SchemaSerializationMode.IncludeSchema)) {
+                DataSet ds = new DataSet();
+                ds.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
+                if ((ds.Tables["BusinessStaffInfo"] != null)) {
+                    base.Tables.Add(new BusinessStaffInfoDataTable(ds.Tables["BusinessStaffInfo"]));
+                }
+                if ((ds.Tables["PaySlipHeader"] != null)) {
+                    base.Tables.Add(new PaySlipHeaderDataTable(ds.Tables["PaySlipHeader"]));
+                }
+                if ((ds.Tables["RptFormE2008"] != null)) {
+                    base.Tables.Add(new RptFormE2008DataTable(ds.Tables["RptFormE2008"]));
+                }
+                if ((ds.Tables["SalaryMonthlyDetail"] != null)) {
+                    base.Tables.Add(new SalaryMonthlyDetailDataTable(ds.Tables["SalaryMonthlyDetail"]));
+                }
+                if ((ds.Tables["SalaryDetail"] != null)) {
+                    base.Tables.Add(new SalaryDetailDataTable(ds.Tables["SalaryDetail"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        public override DataSet Clone() {
+            DsPaySlip cln = ((DsPaySlip)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        internal void InitVars(bool initTable) {
+            this.tableBusinessStaffInfo = ((BusinessStaffInfoDataTable)(base.Tables["BusinessStaffInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableBusinessStaffInfo != null)) {
+                    this.tableBusinessStaffInfo.InitVars();
+                }
+            }
+            this.tablePaySlipHeader = ((PaySlipHeaderDataTable)(base.Tables["PaySlipHeader"]));
+            if ((initTable == true)) {
+                if ((this.tablePaySlipHeader != null)) {
+                    this.tablePaySlipHeader.InitVars();
+                }
+            }
+            this.tableRptFormE2008 = ((RptFormE2008DataTable)(base.Tables["RptFormE2008"]));
+            if ((initTable == true)) {
+                if ((this.tableRptFormE2008 != null)) {
+                    this.tableRptFormE2008.InitVars();
+                }
+            }
+            this.tableSalaryMonthlyDetail = ((SalaryMonthlyDetailDataTable)(base.Tables["SalaryMonthlyDetail"]));
+            if ((initTable == true)) {
+                if ((this.tableSalaryMonthlyDetail != null)) {
+                    this.tableSalaryMonthlyDetail.InitVars();
+                }
+            }
+            this.tableSalaryDetail = ((SalaryDetailDataTable)(base.Tables["SalaryDetail"]));
+            if ((initTable == true)) {
+                if ((this.tableSalaryDetail != null)) {
+                    this.tableSalaryDetail.InitVars();
+                }
+            }
+        }
+
+        private void InitClass() {
+            this.DataSetName = "DsPaySlip";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DsPaySlip.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+            this.tableBusinessStaffInfo = new BusinessStaffInfoDataTable();
+            base.Tables.Add(this.tableBusinessStaffInfo);
+            this.tablePaySlipHeader = new PaySlipHeaderDataTable();
+            base.Tables.Add(this.tablePaySlipHeader);
+            this.tableRptFormE2008 = new RptFormE2008DataTable();
+            base.Tables.Add(this.tableRptFormE2008);
+            this.tableSalaryMonthlyDetail = new SalaryMonthlyDetailDataTable();
+            base.Tables.Add(this.tableSalaryMonthlyDetail);
+            this.tableSalaryDetail = new SalaryDetailDataTable();
+            base.Tables.Add(this.tableSalaryDetail);
+        }
+
+        private void SchemaChanged(object sender, CollectionChangeEventArgs e) {
+            if ((e.Action == CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        public delegate void RptFormE2008RowChangeEventHandler(object sender, RptFormE2008RowChangeEvent e);
+
+        public partial class BusinessStaffInfoDataTable {
+
+            public DataColumn o7NoOfChildColumn {
+                get {
+                    return this.columno7NoOfChild;
+                }
+            }
+
+            public DataColumn o8NoOfChildColumn {
+                get {
+                    return this.columno8NoOfChild;
+                }
+            }
+
+            public DataColumn o9NoOfChildColumn {
+                get {
+                    return this.columno9NoOfChild;
+                }
+            }
+
+            public DataColumn o10NoOfChildColumn {
+                get {
+                    return this.columno10NoOfChild;
+                }
+            }
+
+            public DataColumn o11NoOfChildColumn {
+                get {
+                    return this.columno11NoOfChild;
+                }
+            }
+
+            public DataColumn o12NoOfChildColumn {
+                get {
+                    return this.columno12NoOfChild;
+                }
+            }
+
+            public DataColumn o13NoOfChildColumn {
+                get {
+                    return this.columno13NoOfChild;
+                }
+            }
+
+            public DataColumn o14NoOfChildColumn {
+                get {
+                    return this.columno14NoOfChild;
+                }
+            }
+
+            public DataColumn o15NoOfChildColumn {
+                get {
+                    return this.columno15NoOfChild;
+                }
+            }
+
+            public DataColumn o16NoOfChildColumn {
+                get {
+                    return this.columno16NoOfChild;
+                }
+            }
+
+            public DataColumn o17NoOfChildColumn {
+                get {
+                    return this.columno17NoOfChild;
+                }
+            }
+
+            public DataColumn o18NoOfChildColumn {
+                get {
+                    return this.columno18NoOfChild;
+                }
+            }
+
+            public DataColumn o19NoOfChildColumn {
+                get {
+                    return this.columno19NoOfChild;
+                }
+            }
+
+            public DataColumn o20NoOfChildColumn {
+                get {
+                    return this.columno20NoOfChild;
+                }
+            }
+
+            public DataColumn o21NoOfChildColumn {
+                get {
+                    return this.columno21NoOfChild;
+                }
+            }
+
+            public DataColumn o22NoOfChildColumn {
+                get {
+                    return this.columno22NoOfChild;
+                }
+            }
+
+            public DataColumn o1TotalReliefColumn {
+                get {
+                    return this.columno1TotalRelief;
+                }
+            }
+
+            public DataColumn o2TotalReliefColumn {
+                get {
+                    return this.columno2TotalRelief;
+                }
+            }
+
+            public DataColumn o3TotalReliefColumn {
+                get {
+                    return this.columno3TotalRelief;
+                }
+            }
+
+            public DataColumn o4TotalReliefColumn {
+                get {
+                    return this.columno4TotalRelief;
+                }
+            }
+
+            public DataColumn o5TotalReliefColumn {
+                get {
+                    return this.columno5TotalRelief;
+                }
+            }
+
+            public DataColumn o6TotalReliefColumn {
+                get {
+                    return this.columno6TotalRelief;
+                }
+            }
+
+            public DataColumn o7TotalReliefColumn {
+                get {
+                    return this.columno7TotalRelief;
+                }
+            }
+
+            public DataColumn o8TotalReliefColumn {
+                get {
+                    return this.columno8TotalRelief;
+                }
+            }
+
+            public DataColumn o9TotalReliefColumn {
+                get {
+                    return this.columno9TotalRelief;
+                }
+            }
+
+            public DataColumn o10TotalReliefColumn {
+                get {
+                    return this.columno10TotalRelief;
+                }
+            }
+
+            public DataColumn o11TotalReliefColumn {
+                get {
+                    return this.columno11TotalRelief;
+                }
+            }
+
+            public DataColumn o12TotalReliefColumn {
+                get {
+                    return this.columno12TotalRelief;
+                }
+            }
+
+            public DataColumn o13TotalReliefColumn {
+                get {
+                    return this.columno13TotalRelief;
+                }
+            }
+
+            public DataColumn o14TotalReliefColumn {
+                get {
+                    return this.columno14TotalRelief;
+                }
+            }
+
+            public DataColumn o15TotalReliefColumn {
+                get {
+                    return this.columno15TotalRelief;
+                }
+            }
+
+            public DataColumn o16TotalReliefColumn {
+                get {
+                    return this.columno16TotalRelief;
+                }
+            }
+
+            public DataColumn o17TotalReliefColumn {
+                get {
+                    return this.columno17TotalRelief;
+                }
+            }
+
+            public DataColumn o18TotalReliefColumn {
+                get {
+                    return this.columno18TotalRelief;
+                }
+            }
+
+            public DataColumn o19TotalReliefColumn {
+                get {
+                    return this.columno19TotalRelief;
+                }
+            }
+
+            public DataColumn o20TotalReliefColumn {
+                get {
+                    return this.columno20TotalRelief;
+                }
+            }
+
+            public DataColumn o21TotalReliefColumn {
+                get {
+                    return this.columno21TotalRelief;
+                }
+            }
+
+            public DataColumn o22TotalReliefColumn {
+                get {
+                    return this.columno22TotalRelief;
+                }
+            }
+
+            public DataColumn o1BenefitInKindColumn {
+                get {
+                    return this.columno1BenefitInKind;
+                }
+            }
+
+            public DataColumn o2BenefitInKindColumn {
+                get {
+                    return this.columno2BenefitInKind;
+                }
+            }
+
+            public DataColumn o3BenefitInKindColumn {
+                get {
+                    return this.columno3BenefitInKind;
+                }
+            }
+
+            public DataColumn o4BenefitInKindColumn {
+                get {
+                    return this.columno4BenefitInKind;
+                }
+            }
+
+            public DataColumn o5BenefitInKindColumn {
+                get {
+                    return this.columno5BenefitInKind;
+                }
+            }
+
+            public DataColumn o6BenefitInKindColumn {
+                get {
+                    return this.columno6BenefitInKind;
+                }
+            }
+
+            public DataColumn o7BenefitInKindColumn {
+                get {
+                    return this.columno7BenefitInKind;
+                }
+            }
+
+            public DataColumn o8BenefitInKindColumn {
+                get {
+                    return this.columno8BenefitInKind;
+                }
+            }
+
+            public DataColumn o9BenefitInKindColumn {
+                get {
+                    return this.columno9BenefitInKind;
+                }
+            }
+
+            public DataColumn o10BenefitInKindColumn {
+                get {
+                    return this.columno10BenefitInKind;
+                }
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new BusinessStaffInfoRow(builder);
+            }
+
+            protected override Type GetRowType() {
+                return typeof(BusinessStaffInfoRow);
+            }
+        }
+
+        public partial class BusinessStaffInfoRow : DataRow {
+
+            private BusinessStaffInfoDataTable tableBusinessStaffInfo;
+
+            internal BusinessStaffInfoRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBusinessStaffInfo = ((BusinessStaffInfoDataTable)(this.Table));
+            }
+        }
+
+        public partial class PaySlipHeaderDataTable {
+
+            public PaySlipHeaderDataTable() {
+                this.TableName = "PaySlipHeader";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal PaySlipHeaderDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PaySlipHeaderRow(builder);
+            }
+
+            protected override Type GetRowType() {
+                return typeof(PaySlipHeaderRow);
+            }
+        }
+
+        public partial class PaySlipHeaderRow : DataRow {
+
+            private PaySlipHeaderDataTable tablePaySlipHeader;
+
+            internal PaySlipHeaderRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePaySlipHeader = ((PaySlipHeaderDataTable)(this.Table));
+            }
+        }
+
+        public partial class RptFormE2008DataTable {
+
+            private DataColumn columnTaxId;
+            private DataColumn columnPersonId;
+            private DataColumn columnTaxYear;
+            private DataColumn columnBusinessId;
+            private DataColumn columnTaxAgentAppoint;
+            private DataColumn columnTaxAgentName;
+            private DataColumn columnTaxAgentLicenseNo;
+            private DataColumn columnFirmAuditLicenceNo;
+            private DataColumn columnFirmName;
+            private DataColumn columnFirmTaxType;
+            private DataColumn columnFirmTaxRefNumber;
+            private DataColumn columnFirmAddress;
+            private DataColumn columnFirmAddress1;
+            private DataColumn columnFirmAddress2;
+            private DataColumn columnFirmAddress3;
+            private DataColumn columnFirmPostCode;
+            private DataColumn columnFirmTown;
+            private DataColumn columnFirmState;
+            private DataColumn columnFirmTelNumber;
+            private DataColumn columnFirmTelNumber2;
+            private DataColumn columnFirmTelNo0;
+            private DataColumn columnFirmTelNo1;
+            private DataColumn columnFirmHPNumber;
+            private DataColumn columnFirmEmail;
+            private DataColumn columnFirmBusRegisterNo;
+            private DataColumn columnIsCompany;
+            private DataColumn columnBusRegisterNo;
+            private DataColumn columnNewBusRegisterNumber;
+            private DataColumn columnStatusOfBusiness;
+            private DataColumn columnTaxType;
+            private DataColumn columnCompanyName;
+            private DataColumn columnTaxRefNumber;
+            private DataColumn columnTaxRefNumber2;
+            private DataColumn columnTaxRefNumber3;
+            private DataColumn columnICNumber;
+            private DataColumn columnICNumber2;
+            private DataColumn columnOldICNo;
+            private DataColumn columnPassportNo;
+            private DataColumn columnCorAddress;
+            private DataColumn columnCorAddress1;
+            private DataColumn columnCorAddress2;
+            private DataColumn columnCorAddress3;
+            private DataColumn columnCorPostCode;
+            private DataColumn columnCorState;
+            private DataColumn columnCorTown;
+            private DataColumn columnCountryCorId;
+            private DataColumn columnCorCountryCode;
+            private DataColumn columnCorCountryCode3;
+            private DataColumn columnCorCountryName;
+            private DataColumn columnEmployerNumber;
+            private DataColumn columnEmployerTelNumber;
+            private DataColumn columnEmployerHPNumber;
+            private DataColumn columnEmail;
+            private DataColumn columnIncludePrePrinted;
+            private DataColumn columnTotalCurEmployee;
+            private DataColumn columnTotalNewEmployee;
+            private DataColumn columnTotalEmployeeLeftMalaysia;
+            private DataColumn columnTotalSTDEmployee;
+            private DataColumn columnTotalCesEmployee;
+            private DataColumn columnPicPage1;
+            private DataColumn columnPicPage5;
+            private DataColumn columnPicPage4;
+            private DataColumn columnPicPage3;
+            private DataColumn columnPicPage2;
+            private DataColumn columnDecName;
+            private DataColumn columnDecUseCard;
+            private DataColumn columnDecDesignation;
+            private DataColumn columnDecPayerSignDate;
+            private DataColumn columnDecCardNo;
+            private DataColumn columnDecFormMadeBy;
+            private DataColumn columnReportLeftMalaysia;
+
+            public RptFormE2008DataTable() {
+                this.TableName = "RptFormE2008";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal RptFormE2008DataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public event RptFormE2008RowChangeEventHandler RptFormE2008RowChanging;
+
+            public event RptFormE2008RowChangeEventHandler RptFormE2008RowChanged;
+
+            public event RptFormE2008RowChangeEventHandler RptFormE2008RowDeleting;
+
+            public event RptFormE2008RowChangeEventHandler RptFormE2008RowDeleted;
+        }
+
+        public partial class RptFormE2008Row : DataRow {
+
+            private RptFormE2008DataTable tableRptFormE2008;
+
+            internal RptFormE2008Row(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRptFormE2008 = ((RptFormE2008DataTable)(this.Table));
+            }
+        }
+
+        public class RptFormE2008RowChangeEvent : EventArgs {
+
+            private RptFormE2008Row eventRow;
+
+            private DataRowAction eventAction;
+
+            public RptFormE2008RowChangeEvent(RptFormE2008Row row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public RptFormE2008Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [Serializable]
+        public partial class SalaryMonthlyDetailDataTable : TypedTableBase<SalaryMonthlyDetailRow> {
+
+            private DataColumn columnTaxId;
+            private DataColumn columnPersonId;
+            private DataColumn columnTaxYear;
+            private DataColumn columnBusinessId;
+            private DataColumn columnEmployeeId;
+            private DataColumn columnTypeId;
+            private DataColumn columnTypeName;
+            private DataColumn columnEmployeeName;
+            private DataColumn columnJanAmt;
+            private DataColumn columnFebAmt;
+            private DataColumn columnMarAmt;
+            private DataColumn columnAprAmt;
+            private DataColumn columnMayAmt;
+            private DataColumn columnJunAmt;
+            private DataColumn columnJulAmt;
+            private DataColumn columnAugAmt;
+            private DataColumn columnSepAmt;
+            private DataColumn columnOctAmt;
+            private DataColumn columnNovAmt;
+            private DataColumn columnDecAmt;
+            private DataColumn columnOrderNo;
+            private DataColumn columnCardNo;
+
+            public SalaryMonthlyDetailDataTable() {
+                this.TableName = "SalaryMonthlyDetail";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal SalaryMonthlyDetailDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            internal void InitVars() {
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnPersonId = base.Columns["PersonId"];
+                this.columnTaxYear = base.Columns["TaxYear"];
+                this.columnBusinessId = base.Columns["BusinessId"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnTypeName = base.Columns["TypeName"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnJanAmt = base.Columns["JanAmt"];
+                this.columnFebAmt = base.Columns["FebAmt"];
+                this.columnMarAmt = base.Columns["MarAmt"];
+                this.columnAprAmt = base.Columns["AprAmt"];
+                this.columnMayAmt = base.Columns["MayAmt"];
+                this.columnJunAmt = base.Columns["JunAmt"];
+                this.columnJulAmt = base.Columns["JulAmt"];
+                this.columnAugAmt = base.Columns["AugAmt"];
+                this.columnSepAmt = base.Columns["SepAmt"];
+                this.columnOctAmt = base.Columns["OctAmt"];
+                this.columnNovAmt = base.Columns["NovAmt"];
+                this.columnDecAmt = base.Columns["DecAmt"];
+                this.columnOrderNo = base.Columns["OrderNo"];
+                this.columnCardNo = base.Columns["CardNo"];
+            }
+
+            private void InitClass() {
+                this.columnTaxId = new DataColumn("TaxId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnPersonId = new DataColumn("PersonId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnPersonId);
+                this.columnTaxYear = new DataColumn("TaxYear", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxYear);
+                this.columnBusinessId = new DataColumn("BusinessId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnBusinessId);
+                this.columnEmployeeId = new DataColumn("EmployeeId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnTypeId = new DataColumn("TypeId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnTypeName = new DataColumn("TypeName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnTypeName);
+                this.columnEmployeeName = new DataColumn("EmployeeName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnJanAmt = new DataColumn("JanAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnJanAmt);
+                this.columnFebAmt = new DataColumn("FebAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFebAmt);
+                this.columnMarAmt = new DataColumn("MarAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnMarAmt);
+                this.columnAprAmt = new DataColumn("AprAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnAprAmt);
+                this.columnMayAmt = new DataColumn("MayAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnMayAmt);
+                this.columnJunAmt = new DataColumn("JunAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnJunAmt);
+                this.columnJulAmt = new DataColumn("JulAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnJulAmt);
+                this.columnAugAmt = new DataColumn("AugAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnAugAmt);
+                this.columnSepAmt = new DataColumn("SepAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnSepAmt);
+                this.columnOctAmt = new DataColumn("OctAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnOctAmt);
+                this.columnNovAmt = new DataColumn("NovAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnNovAmt);
+                this.columnDecAmt = new DataColumn("DecAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnDecAmt);
+                this.columnOrderNo = new DataColumn("OrderNo", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnOrderNo);
+                this.columnCardNo = new DataColumn("CardNo", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCardNo);
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new SalaryMonthlyDetailRow(builder);
+            }
+
+            protected override Type GetRowType() {
+                return typeof(SalaryMonthlyDetailRow);
+            }
+        }
+
+        public partial class SalaryMonthlyDetailRow : DataRow {
+
+            private SalaryMonthlyDetailDataTable tableSalaryMonthlyDetail;
+
+            internal SalaryMonthlyDetailRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSalaryMonthlyDetail = ((SalaryMonthlyDetailDataTable)(this.Table));
+            }
+        }
+
+        [Serializable]
+        public partial class SalaryDetailDataTable : TypedTableBase<SalaryDetailRow> {
+
+            private DataColumn columnTaxId;
+            private DataColumn columnPersonId;
+            private DataColumn columnTaxYear;
+            private DataColumn columnBusinessId;
+            private DataColumn columnEmployeeId;
+            private DataColumn columnTypeId;
+            private DataColumn columnEmployeeName;
+            private DataColumn columnTotalAmt;
+            private DataColumn columnOrderNo;
+            private DataColumn columnCardNo;
+            private DataColumn columnTypeName;
+            private DataColumn columnCatOfEmployee;
+            private DataColumn columnNoOfChild;
+            private DataColumn columnCessationDate;
+            private DataColumn columnCommencementDate;
+            private DataColumn columnStatusOfEmployee;
+            private DataColumn columnDateOfRetireEndContract;
+            private DataColumn columnICNumber;
+            private DataColumn columnPassportNo;
+            private DataColumn columnDesignation;
+            private DataColumn columnTaxRefNumber;
+            private DataColumn columnSOCSONo;
+            private DataColumn columnEPFNo;
+
+            public SalaryDetailDataTable() {
+                this.TableName = "SalaryDetail";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal SalaryDetailDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            internal void InitVars() {
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnPersonId = base.Columns["PersonId"];
+                this.columnTaxYear = base.Columns["TaxYear"];
+                this.columnBusinessId = base.Columns["BusinessId"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnTotalAmt = base.Columns["TotalAmt"];
+                this.columnOrderNo = base.Columns["OrderNo"];
+                this.columnCardNo = base.Columns["CardNo"];
+                this.columnTypeName = base.Columns["TypeName"];
+                this.columnCatOfEmployee = base.Columns["CatOfEmployee"];
+                this.columnNoOfChild = base.Columns["NoOfChild"];
+                this.columnCessationDate = base.Columns["CessationDate"];
+                this.columnCommencementDate = base.Columns["CommencementDate"];
+                this.columnStatusOfEmployee = base.Columns["StatusOfEmployee"];
+                this.columnDateOfRetireEndContract = base.Columns["DateOfRetireEndContract"];
+                this.columnICNumber = base.Columns["ICNumber"];
+                this.columnPassportNo = base.Columns["PassportNo"];
+                this.columnDesignation = base.Columns["Designation"];
+                this.columnTaxRefNumber = base.Columns["TaxRefNumber"];
+                this.columnSOCSONo = base.Columns["SOCSONo"];
+                this.columnEPFNo = base.Columns["EPFNo"];
+            }
+
+            private void InitClass() {
+                this.columnTaxId = new DataColumn("TaxId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnPersonId = new DataColumn("PersonId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnPersonId);
+                this.columnTaxYear = new DataColumn("TaxYear", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxYear);
+                this.columnBusinessId = new DataColumn("BusinessId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnBusinessId);
+                this.columnEmployeeId = new DataColumn("EmployeeId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
+                this.columnTypeId = new DataColumn("TypeId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnEmployeeName = new DataColumn("EmployeeName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnTotalAmt = new DataColumn("TotalAmt", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnTotalAmt);
+                this.columnOrderNo = new DataColumn("OrderNo", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnOrderNo);
+                this.columnCardNo = new DataColumn("CardNo", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCardNo);
+                this.columnTypeName = new DataColumn("TypeName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnTypeName);
+                this.columnCatOfEmployee = new DataColumn("CatOfEmployee", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnCatOfEmployee);
+                this.columnNoOfChild = new DataColumn("NoOfChild", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnNoOfChild);
+                this.columnCessationDate = new DataColumn("CessationDate", typeof(global::System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnCessationDate);
+                this.columnCommencementDate = new DataColumn("CommencementDate", typeof(global::System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnCommencementDate);
+                this.columnStatusOfEmployee = new DataColumn("StatusOfEmployee", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnStatusOfEmployee);
+                this.columnDateOfRetireEndContract = new DataColumn("DateOfRetireEndContract", typeof(global::System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnDateOfRetireEndContract);
+                this.columnICNumber = new DataColumn("ICNumber", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnICNumber);
+                this.columnPassportNo = new DataColumn("PassportNo", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPassportNo);
+                this.columnDesignation = new DataColumn("Designation", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnDesignation);
+                this.columnTaxRefNumber = new DataColumn("TaxRefNumber", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxRefNumber);
+                this.columnSOCSONo = new DataColumn("SOCSONo", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnSOCSONo);
+                this.columnEPFNo = new DataColumn("EPFNo", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnEPFNo);
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new SalaryDetailRow(builder);
+            }
+
+            protected override Type GetRowType() {
+                return typeof(SalaryDetailRow);
+            }
+        }
+
+        public partial class SalaryDetailRow : DataRow {
+
+            private SalaryDetailDataTable tableSalaryDetail;
+
+            internal SalaryDetailRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSalaryDetail = ((SalaryDetailDataTable)(this.Table));
+            }
+        }
+    }
+}
