@@ -6,7 +6,7 @@ namespace Reports
         /// Typed view over one row of the schedule's data table; every column property reads the
         /// current row by column name, so a renamed column must be renamed in the string key too.
         /// </summary>
-        public class RptHK_2_5DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class RptHK_2_5DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             public virtual decimal H2Percent
             {

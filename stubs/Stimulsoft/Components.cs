@@ -249,6 +249,8 @@ namespace Stimulsoft.Report.Components
         public event EventHandler EndRender;
         /// <summary>Raised once for each row the band prints.</summary>
         public event EventHandler Rendering;
+        /// <summary>Raised for each row of the band's source; the band prints the rows whose Value stays true.</summary>
+        public event StiFilterEventHandler GetFilter;
 
         /// <summary>Rows the band runs over where it stands (its master's current row for a detail band).</summary>
         public int Count { get { return Report == null ? CountData : Report.RowsOf(this).Count; } }
@@ -256,6 +258,8 @@ namespace Stimulsoft.Report.Components
         internal void InvokeBeginRender() { BeginRender?.Invoke(this, EventArgs.Empty); }
         internal void InvokeEndRender() { EndRender?.Invoke(this, EventArgs.Empty); }
         internal void InvokeRendering() { Rendering?.Invoke(this, EventArgs.Empty); }
+        internal bool HasFilter { get { return GetFilter != null; } }
+        internal bool InvokeGetFilter() { StiFilterEventArgs e = new StiFilterEventArgs(); GetFilter(this, e); return e.Value; }
     }
 
     // Texts: each print keeps its value in TextValue of the printed copy.

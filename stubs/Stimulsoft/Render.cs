@@ -57,15 +57,30 @@ namespace Stimulsoft.Report
                     RenderPage(pageTemplate);
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
-            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts)
+            ResolveStoredTexts();
+            RestoreState("Render");
+        }
+
+        /// <summary>
+        /// Gives the printed copies kept with StoreToPrinted their text from what SetText set, each on
+        /// its own page number: once a data band has ended (so a band's total goes to the copies printed
+        /// with that band) and once the report has ended. Copies whose text has no SetText yet wait.
+        /// </summary>
+        private void ResolveStoredTexts()
+        {
+            int pageNumber = PageNumber;
+            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts.ToList())
             {
+                if (stored.Item1.valueAtEnd == null && stored.Item1.excelValueAtEnd == null)
+                    continue;
                 PageNumber = stored.Item3;
                 if (stored.Item1.valueAtEnd != null)
                     stored.Item2.TextValue = stored.Item1.valueAtEnd(stored.Item2);
                 if (stored.Item1.excelValueAtEnd != null && stored.Item2 is StiText)
                     ((StiText)stored.Item2).ExcelDataValue = stored.Item1.excelValueAtEnd(stored.Item2);
+                storedTexts.Remove(stored);
             }
-            RestoreState("Render");
+            PageNumber = pageNumber;
         }
 
         /// <summary>The rendered pages as text: a line for each page, then one for each printed text or image.</summary>
@@ -130,6 +145,8 @@ namespace Stimulsoft.Report
                 DataRow parent = SourceOf(master)?.CurrentRow;
                 rows = rows.Where(r => parent != null && StiDataRelation.Matches(parent, relation.ParentColumns, r, relation.ChildColumns));
             }
+            if (band.HasFilter)
+                rows = FilterRows(band, source, rows.ToList());
             string[] sort = band.Sort ?? new string[0];
             for (int i = sort.Length - 2; i >= 0; i -= 2)
             {
@@ -138,6 +155,18 @@ namespace Stimulsoft.Report
                 rows = sort[i] == "DESC" ? rows.OrderByDescending(key, Comparer<object>.Default) : rows.OrderBy(key, Comparer<object>.Default);
             }
             return rows.ToList();
+        }
+
+        /// <summary>The rows for which the band's GetFilter leaves Value true, its source standing on each in turn.</summary>
+        private static List<DataRow> FilterRows(StiDataBand band, StiDataSource source, List<DataRow> rows)
+        {
+            List<DataRow> savedRows = source.Rows;
+            int savedPosition = source.Position;
+            source.Rows = rows;
+            List<DataRow> kept = rows.Where((r, i) => { source.Position = i; return band.InvokeGetFilter(); }).ToList();
+            source.Rows = savedRows;
+            source.Position = savedPosition;
+            return kept;
         }
 
         /// <summary>Stands the band's source on each of the band's rows in turn, then back where it was.</summary>
@@ -367,6 +396,7 @@ namespace Stimulsoft.Report
                 LineThrough = savedLineThrough;
             }
             band.InvokeEndRender();
+            ResolveStoredTexts();
             run.GroupHeaders.ForEach(g => g.InvokeEndRender());
         }
 
