@@ -57,15 +57,30 @@ namespace Stimulsoft.Report
                     RenderPage(pageTemplate);
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
-            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts)
+            ResolveStoredTexts();
+            RestoreState("Render");
+        }
+
+        /// <summary>
+        /// Gives the printed copies kept with StoreToPrinted their text from what SetText set, each on
+        /// its own page number: once a data band has ended (so a band's total goes to the copies printed
+        /// with that band) and once the report has ended. Copies whose text has no SetText yet wait.
+        /// </summary>
+        private void ResolveStoredTexts()
+        {
+            int pageNumber = PageNumber;
+            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts.ToList())
             {
+                if (stored.Item1.valueAtEnd == null && stored.Item1.excelValueAtEnd == null)
+                    continue;
                 PageNumber = stored.Item3;
                 if (stored.Item1.valueAtEnd != null)
                     stored.Item2.TextValue = stored.Item1.valueAtEnd(stored.Item2);
                 if (stored.Item1.excelValueAtEnd != null && stored.Item2 is StiText)
                     ((StiText)stored.Item2).ExcelDataValue = stored.Item1.excelValueAtEnd(stored.Item2);
+                storedTexts.Remove(stored);
             }
-            RestoreState("Render");
+            PageNumber = pageNumber;
         }
 
         /// <summary>The rendered pages as text: a line for each page, then one for each printed text or image.</summary>
@@ -381,6 +396,7 @@ namespace Stimulsoft.Report
                 LineThrough = savedLineThrough;
             }
             band.InvokeEndRender();
+            ResolveStoredTexts();
             run.GroupHeaders.ForEach(g => g.InvokeEndRender());
         }
 
