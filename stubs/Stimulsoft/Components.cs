@@ -155,7 +155,11 @@ namespace Stimulsoft.Report.Components
     {
         /// <summary>Guid of the page printed in this component's place (that page is not printed on its own).</summary>
         public string SubReportPageGuid { get; set; }
+        /// <summary>The page printed in this component's place, given as the page itself.</summary>
+        public StiPage SubReportPage { get; set; }
         public string SubReportUrl { get; set; }
+
+        internal bool Prints(StiPage page) { return page == SubReportPage || page.Guid != null && page.Guid == SubReportPageGuid; }
     }
 
     // Bands: Render prints each band's components once per print of the band.

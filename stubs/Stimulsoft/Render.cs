@@ -51,9 +51,9 @@ namespace Stimulsoft.Report
             storedTexts.Clear();
             lastPrinted.Clear();
             TotalPageCount = 0;
-            HashSet<string> subReportGuids = new HashSet<string>(AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().Select(s => s.SubReportPageGuid));
+            List<StiSubReport> subReports = AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().ToList();
             foreach (StiPage pageTemplate in Pages)
-                if (pageTemplate.Guid == null || !subReportGuids.Contains(pageTemplate.Guid))
+                if (!subReports.Any(s => s.Prints(pageTemplate)))
                     RenderPage(pageTemplate);
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
@@ -116,7 +116,7 @@ namespace Stimulsoft.Report
             return string.IsNullOrEmpty(band.DataSourceName) ? null : DataSources[band.DataSourceName];
         }
 
-        /// <summary>The rows a band prints where it stands: its source's, under its master's current row, sorted; CountData (at least one) empty rows without a source.</summary>
+        /// <summary>The rows a band prints where it stands: its source's, under its master's current row (its relation's parent's where the master has no source), sorted; CountData (at least one) empty rows without a source.</summary>
         internal List<DataRow> RowsOf(StiDataBand band)
         {
             StiDataSource source = SourceOf(band);
@@ -127,7 +127,7 @@ namespace Stimulsoft.Report
             StiDataRelation relation = string.IsNullOrEmpty(band.DataRelationName) ? null : Dictionary.Relations[band.DataRelationName];
             if (master != null && relation != null)
             {
-                DataRow parent = SourceOf(master)?.CurrentRow;
+                DataRow parent = (SourceOf(master) ?? relation.ParentSource)?.CurrentRow;
                 rows = rows.Where(r => parent != null && StiDataRelation.Matches(parent, relation.ParentColumns, r, relation.ChildColumns));
             }
             string[] sort = band.Sort ?? new string[0];
@@ -491,7 +491,7 @@ namespace Stimulsoft.Report
                 ((StiImage)printed).imageData = (byte[])ChangeType(ReadColumn(image.DataColumn), typeof(byte[]), false);
             StiSubReport subReport = component as StiSubReport;
             if (subReport != null)
-                subReportPages.AddRange(Pages.Cast<StiPage>().Where(p => p.Guid == subReport.SubReportPageGuid));
+                subReportPages.AddRange(Pages.Cast<StiPage>().Where(subReport.Prints));
             StiContainer container = component as StiContainer;
             if (container != null)
             {
