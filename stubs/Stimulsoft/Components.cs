@@ -215,8 +215,11 @@ namespace Stimulsoft.Report.Components
 
         /// <summary>The group's condition: a new group starts when its value changes.</summary>
         public event StiValueEventHandler GetValue;
+        /// <summary>Raised as each group starts.</summary>
         public event EventHandler BeginRender;
+        /// <summary>Raised as each group ends, after its footer.</summary>
         public event EventHandler EndRender;
+        /// <summary>Raised for each row of the group.</summary>
         public event EventHandler Rendering;
 
         internal object InvokeGetValue()

@@ -51,21 +51,35 @@ namespace Stimulsoft.Report
             storedTexts.Clear();
             lastPrinted.Clear();
             TotalPageCount = 0;
+            foreach (StiSimpleText text in AllComponents(Pages.Cast<StiPage>()).OfType<StiSimpleText>())
+                text.valueAtEnd = null;
             List<StiSubReport> subReports = AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().ToList();
             foreach (StiPage pageTemplate in Pages)
                 if (!subReports.Any(s => s.Prints(pageTemplate)))
                     RenderPage(pageTemplate);
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
-            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts)
+            FillStoredTexts();
+            RestoreState("Render");
+        }
+
+        /// <summary>
+        /// Gives the printed copies kept so far of each text whose SetText has been called their
+        /// values (as on the page each was printed on), once: a group's totals when the group ends,
+        /// the page counts when rendering ends.
+        /// </summary>
+        private void FillStoredTexts()
+        {
+            int pageNumber = PageNumber;
+            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts.Where(t => t.Item1.valueAtEnd != null).ToList())
             {
                 PageNumber = stored.Item3;
-                if (stored.Item1.valueAtEnd != null)
-                    stored.Item2.TextValue = stored.Item1.valueAtEnd(stored.Item2);
+                stored.Item2.TextValue = stored.Item1.valueAtEnd(stored.Item2);
                 if (stored.Item1.excelValueAtEnd != null && stored.Item2 is StiText)
                     ((StiText)stored.Item2).ExcelDataValue = stored.Item1.excelValueAtEnd(stored.Item2);
+                storedTexts.Remove(stored);
             }
-            RestoreState("Render");
+            PageNumber = pageNumber;
         }
 
         /// <summary>The rendered pages as text: a line for each page, then one for each printed text or image.</summary>
@@ -298,7 +312,6 @@ namespace Stimulsoft.Report
         {
             StiDataBand band = run.Band;
             band.InvokeBeginRender();
-            run.GroupHeaders.ForEach(g => g.InvokeBeginRender());
             List<DataRow> rows = RowsOf(band);
             if (rows.Count == 0)
             {
@@ -341,12 +354,13 @@ namespace Stimulsoft.Report
                         {
                             if (run.GroupHeaders[g].NewPageBefore && bodyPrinted)
                                 BreakPage();
-                            run.GroupHeaders[g].InvokeRendering();
+                            run.GroupHeaders[g].InvokeBeginRender();
                             PrintBand(run.GroupHeaders[g]);
                         }
                     }
                     Line = row - groupStart + 1;
                     LineThrough = row + 1;
+                    run.GroupHeaders.ForEach(g => g.InvokeRendering());
                     band.InvokeRendering();
                     PrintBand(band);
                     run.Details.ForEach(PrintRun);
@@ -367,10 +381,10 @@ namespace Stimulsoft.Report
                 LineThrough = savedLineThrough;
             }
             band.InvokeEndRender();
-            run.GroupHeaders.ForEach(g => g.InvokeEndRender());
+            FillStoredTexts();
         }
 
-        /// <summary>Prints the footers of the groups from the given one inwards, innermost first.</summary>
+        /// <summary>Ends the groups from the given one inwards, innermost first: prints each one's footer, then raises its header's EndRender.</summary>
         private void CloseGroups(Run run, int from)
         {
             for (int g = run.GroupHeaders.Count - 1; g >= from; g--)
@@ -382,6 +396,8 @@ namespace Stimulsoft.Report
                     if (run.GroupFooters[footer].NewPageAfter)
                         BreakPage();
                 }
+                run.GroupHeaders[g].InvokeEndRender();
+                FillStoredTexts();
             }
         }
 

@@ -1,0 +1,45 @@
+using System.Data;
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>014_Reports: the fixed asset additions schedule.</summary>
+    public class Part014Tests
+    {
+        [Fact]
+        public void FixedAssetAddition_ListsTheAssetsAndTotalsEachGroupTheBusinessAndAll()
+        {
+            string text = ReportRunner.Render("014_Reports", ReportRunner.ReadData("FixedAssetAddition.xml"));
+
+            Assert.Contains("Text1: MAJU JAYA SDN BHD", text);
+            Assert.Matches("Text8: Plant and machinery\\s+TextAssetDescription: Lathe\\s[\\s\\S]*TextDateOfPurchase: 15/03/08\\s[\\s\\S]*Text20: 15000\\s[\\s\\S]*Text8: Motor vehicles\\s[\\s\\S]*Text20: 30000\\s", text);
+            Assert.Contains("Text24: 45000", text);
+            Assert.Contains("Text30: 45000", text);
+        }
+
+        [Fact]
+        public void FixedAssetAddition_FollowsTheCallersSwitches()
+        {
+            DataSet data = ReportRunner.ReadData("FixedAssetAddition.xml");
+            string plain = ReportRunner.Render("014_Reports", data);
+            StiReport report = ReportRunner.Load("014_Reports");
+            report.GetType().GetField("HideDateOfPurchase").SetValue(report, true);
+            report.GetType().GetField("HaveBusinessAdjustmentFigure").SetValue(report, true);
+            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, true);
+            report.GetType().GetField("CertifiedByName").SetValue(report, "TAN CHARTERED");
+            report.RegData(data.DataSetName, data);
+            report.Render();
+            string switched = report.RenderedPagesToText();
+
+            Assert.Contains("TextDateOfPurchase: 15/03/08", plain);
+            Assert.Contains("Text35: ACA absorbed", plain);
+            Assert.DoesNotContain("Text49:", plain);
+            Assert.DoesNotContain("Text167:", plain);
+            Assert.DoesNotContain("TextDateOfPurchase:", switched);
+            Assert.DoesNotContain("Text35:", switched);
+            Assert.Contains("Text49: -", switched);
+            Assert.Contains("Text167: TAN CHARTERED", switched);
+        }
+    }
+}
