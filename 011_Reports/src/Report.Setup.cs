@@ -2,6 +2,12 @@ namespace Reports
 {
     public partial class Report
     {
+        /// <summary>
+        /// The report's setup: creates the data sources, the relations from Business to its detail
+        /// sources (keyed as the other Business reports key them), the page, bands and texts, wires
+        /// their handlers, then runs InitializeComponent6, which places them. The bands after
+        /// DataHK1EMain print under each of its Business rows, as InitializeComponent6 says.
+        /// </summary>
         private void InitializeComponent()
         {
             this.NeedsCompiling = false;

@@ -2,6 +2,12 @@ namespace Reports
 {
     public partial class Report
     {
+        /// <summary>
+        /// The report's setup: creates the data sources, the relations that GetParentData names,
+        /// the components that the setup pieces do not create, wires their handlers, runs the
+        /// pieces, then gives each sub-report component the page of its number (that page's bands
+        /// name the component's band as their master).
+        /// </summary>
         private void InitializeComponent()
         {
             this.NeedsCompiling = false;

@@ -2,6 +2,11 @@ namespace Reports
 {
     public partial class Report
     {
+        /// <summary>
+        /// The report's setup: creates the data sources, the page, bands and texts, wires their
+        /// handlers and places each component in the band declared before it (the fields are
+        /// declared in the order of the report's tree).
+        /// </summary>
         private void InitializeComponent()
         {
             this.NeedsCompiling = false;
