@@ -51,9 +51,11 @@ namespace Stimulsoft.Report
             storedTexts.Clear();
             lastPrinted.Clear();
             TotalPageCount = 0;
-            HashSet<string> subReportGuids = new HashSet<string>(AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().Select(s => s.SubReportPageGuid));
+            foreach (StiSimpleText text in AllComponents(Pages.Cast<StiPage>()).OfType<StiSimpleText>())
+                text.valueAtEnd = null;
+            List<StiSubReport> subReports = AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().ToList();
             foreach (StiPage pageTemplate in Pages)
-                if (pageTemplate.Guid == null || !subReportGuids.Contains(pageTemplate.Guid))
+                if (!subReports.Any(s => s.Prints(pageTemplate)))
                     RenderPage(pageTemplate);
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
@@ -63,8 +65,8 @@ namespace Stimulsoft.Report
 
         /// <summary>
         /// Gives the printed copies kept with StoreToPrinted their text from what SetText set, each on
-        /// its own page number: once a data band has ended (so a band's total goes to the copies printed
-        /// with that band) and once the report has ended. Copies whose text has no SetText yet wait.
+        /// its own page number: once a data band or a group has ended (so its total goes to the copies
+        /// printed with it) and once the report has ended. Copies whose text has no SetText yet wait.
         /// </summary>
         private void ResolveStoredTexts()
         {
@@ -131,7 +133,7 @@ namespace Stimulsoft.Report
             return string.IsNullOrEmpty(band.DataSourceName) ? null : DataSources[band.DataSourceName];
         }
 
-        /// <summary>The rows a band prints where it stands: its source's, under its master's current row, sorted; CountData (at least one) empty rows without a source.</summary>
+        /// <summary>The rows a band prints where it stands: its source's, under its master's current row (its relation's parent's where the master has no source), sorted; CountData (at least one) empty rows without a source.</summary>
         internal List<DataRow> RowsOf(StiDataBand band)
         {
             StiDataSource source = SourceOf(band);
@@ -142,7 +144,7 @@ namespace Stimulsoft.Report
             StiDataRelation relation = string.IsNullOrEmpty(band.DataRelationName) ? null : Dictionary.Relations[band.DataRelationName];
             if (master != null && relation != null)
             {
-                DataRow parent = SourceOf(master)?.CurrentRow;
+                DataRow parent = (SourceOf(master) ?? relation.ParentSource)?.CurrentRow;
                 rows = rows.Where(r => parent != null && StiDataRelation.Matches(parent, relation.ParentColumns, r, relation.ChildColumns));
             }
             rows = rows.Where(r => Keeps(band, source, r)).ToList();
@@ -327,7 +329,6 @@ namespace Stimulsoft.Report
         {
             StiDataBand band = run.Band;
             band.InvokeBeginRender();
-            run.GroupHeaders.ForEach(g => g.InvokeBeginRender());
             List<DataRow> rows = RowsOf(band);
             if (rows.Count == 0)
             {
@@ -370,12 +371,13 @@ namespace Stimulsoft.Report
                         {
                             if (run.GroupHeaders[g].NewPageBefore && bodyPrinted)
                                 BreakPage();
-                            run.GroupHeaders[g].InvokeRendering();
+                            run.GroupHeaders[g].InvokeBeginRender();
                             PrintBand(run.GroupHeaders[g]);
                         }
                     }
                     Line = row - groupStart + 1;
                     LineThrough = row + 1;
+                    run.GroupHeaders.ForEach(g => g.InvokeRendering());
                     band.InvokeRendering();
                     PrintBand(band);
                     run.Details.ForEach(PrintRun);
@@ -397,10 +399,9 @@ namespace Stimulsoft.Report
             }
             band.InvokeEndRender();
             ResolveStoredTexts();
-            run.GroupHeaders.ForEach(g => g.InvokeEndRender());
         }
 
-        /// <summary>Prints the footers of the groups from the given one inwards, innermost first.</summary>
+        /// <summary>Ends the groups from the given one inwards, innermost first: prints each one's footer, then raises its header's EndRender.</summary>
         private void CloseGroups(Run run, int from)
         {
             for (int g = run.GroupHeaders.Count - 1; g >= from; g--)
@@ -412,6 +413,8 @@ namespace Stimulsoft.Report
                     if (run.GroupFooters[footer].NewPageAfter)
                         BreakPage();
                 }
+                run.GroupHeaders[g].InvokeEndRender();
+                ResolveStoredTexts();
             }
         }
 
@@ -521,7 +524,7 @@ namespace Stimulsoft.Report
                 ((StiImage)printed).imageData = (byte[])ChangeType(ReadColumn(image.DataColumn), typeof(byte[]), false);
             StiSubReport subReport = component as StiSubReport;
             if (subReport != null)
-                subReportPages.AddRange(Pages.Cast<StiPage>().Where(p => p.Guid == subReport.SubReportPageGuid));
+                subReportPages.AddRange(Pages.Cast<StiPage>().Where(subReport.Prints));
             StiContainer container = component as StiContainer;
             if (container != null)
             {
