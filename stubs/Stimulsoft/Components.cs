@@ -295,7 +295,7 @@ namespace Stimulsoft.Report.Components
         public string ExcelDataValue { get; set; }
         public Font Font { get; set; }
         public StiBrush TextBrush { get; set; }
-        public StiFormatService TextFormat { get; set; }
+        public StiFormatService TextFormat { get; set; } = new StiFormatService();
         public StiTextOptions TextOptions { get; set; }
         public StiTextQuality TextQuality { get; set; }
         public StiTextHorAlignment HorAlignment { get; set; }
