@@ -34,7 +34,7 @@ namespace Stimulsoft.Report
         private StiPage template, page;
         private double used, available;
         private bool bodyPrinted, noBreaks;
-        private readonly List<StiPage> subReportPages = new List<StiPage>();
+        private readonly List<StiContainer> subReportPages = new List<StiContainer>();
 
         /// <summary>The pages Render made: copies of the bands and components printed, each text holding its value.</summary>
         public StiPagesCollection RenderedPages { get; } = new StiPagesCollection();
@@ -298,7 +298,6 @@ namespace Stimulsoft.Report
         {
             StiDataBand band = run.Band;
             band.InvokeBeginRender();
-            run.GroupHeaders.ForEach(g => g.InvokeBeginRender());
             List<DataRow> rows = RowsOf(band);
             if (rows.Count == 0)
             {
@@ -339,12 +338,13 @@ namespace Stimulsoft.Report
                         groupStart = row;
                         for (int g = changed; g < groupValues.Length; g++)
                         {
+                            run.GroupHeaders[g].InvokeBeginRender();
                             if (run.GroupHeaders[g].NewPageBefore && bodyPrinted)
                                 BreakPage();
-                            run.GroupHeaders[g].InvokeRendering();
                             PrintBand(run.GroupHeaders[g]);
                         }
                     }
+                    run.GroupHeaders.ForEach(g => g.InvokeRendering());
                     Line = row - groupStart + 1;
                     LineThrough = row + 1;
                     band.InvokeRendering();
@@ -366,11 +366,10 @@ namespace Stimulsoft.Report
                 Line = savedLine;
                 LineThrough = savedLineThrough;
             }
-            band.InvokeEndRender();
-            run.GroupHeaders.ForEach(g => g.InvokeEndRender());
+            EndRenderOf(band.InvokeEndRender);
         }
 
-        /// <summary>Prints the footers of the groups from the given one inwards, innermost first.</summary>
+        /// <summary>Ends the groups from the given one inwards, innermost first: each its footer, then its header's EndRender.</summary>
         private void CloseGroups(Run run, int from)
         {
             for (int g = run.GroupHeaders.Count - 1; g >= from; g--)
@@ -382,7 +381,32 @@ namespace Stimulsoft.Report
                     if (run.GroupFooters[footer].NewPageAfter)
                         BreakPage();
                 }
+                EndRenderOf(run.GroupHeaders[g].InvokeEndRender);
             }
+        }
+
+        /// <summary>
+        /// Raises a band's EndRender; the texts printed so far whose SetText (or SetExcelText) it
+        /// called take their values now, as a group's totals do when the group ends.
+        /// </summary>
+        private void EndRenderOf(Action endRender)
+        {
+            List<Tuple<StiGetValue, StiGetExcelValue>> before = storedTexts.Select(s => Tuple.Create(s.Item1.valueAtEnd, s.Item1.excelValueAtEnd)).ToList();
+            endRender();
+            int pageNumber = PageNumber;
+            for (int i = before.Count - 1; i >= 0; i--)
+            {
+                Tuple<StiSimpleText, StiSimpleText, int> stored = storedTexts[i];
+                if (ReferenceEquals(stored.Item1.valueAtEnd, before[i].Item1) && ReferenceEquals(stored.Item1.excelValueAtEnd, before[i].Item2))
+                    continue;
+                PageNumber = stored.Item3;
+                if (stored.Item1.valueAtEnd != null)
+                    stored.Item2.TextValue = stored.Item1.valueAtEnd(stored.Item2);
+                if (stored.Item1.excelValueAtEnd != null && stored.Item2 is StiText)
+                    ((StiText)stored.Item2).ExcelDataValue = stored.Item1.excelValueAtEnd(stored.Item2);
+                storedTexts.RemoveAt(i);
+            }
+            PageNumber = pageNumber;
         }
 
         /// <summary>
@@ -412,9 +436,9 @@ namespace Stimulsoft.Report
             List<StiChildBand> children;
             if (band.Enabled && childBands.TryGetValue(band, out children))
                 children.ForEach(PrintBand);
-            List<StiPage> subReports = subReportPages.ToList();
+            List<StiContainer> subReports = subReportPages.ToList();
             subReportPages.Clear();
-            foreach (StiPage subReport in subReports)
+            foreach (StiContainer subReport in subReports)
                 PrintItems(Layout(subReport));
         }
 
@@ -496,6 +520,8 @@ namespace Stimulsoft.Report
             if (container != null)
             {
                 StiContainer printedContainer = (StiContainer)printed;
+                if (container.Components.OfType<StiBand>().Any())
+                    subReportPages.Add(container);
                 printedContainer.Components = new StiComponentsCollection();
                 foreach (StiComponent inner in container.Components)
                 {
