@@ -1,5 +1,3 @@
-using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -9,13 +7,7 @@ namespace Tax.Tests.Reports
     {
         private static string Render(params object[] fieldsAndValues)
         {
-            StiReport report = ReportRunner.Load("017_Reports");
-            for (int i = 0; i < fieldsAndValues.Length; i += 2)
-                report.GetType().GetField((string)fieldsAndValues[i]).SetValue(report, fieldsAndValues[i + 1]);
-            DataSet data = ReportRunner.ReadData("CapitalAllowance.xml");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("017_Reports").With(fieldsAndValues), ReportRunner.ReadData("CapitalAllowance.xml"));
         }
 
         [Fact]

@@ -24,10 +24,23 @@ namespace Tax.Tests.Reports
             return data;
         }
 
+        /// <summary>Sets the public fields that the program sets on a report before rendering it: name, value, name, value...</summary>
+        public static StiReport With(this StiReport report, params object[] fieldsAndValues)
+        {
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                report.GetType().GetField((string)fieldsAndValues[i]).SetValue(report, fieldsAndValues[i + 1]);
+            return report;
+        }
+
         /// <summary>Renders the part from data (none when null) and returns its pages as text.</summary>
         public static string Render(string part, DataSet data, string className = null)
         {
-            StiReport report = Load(part, className);
+            return Render(Load(part, className), data);
+        }
+
+        /// <summary>Renders a loaded report from data (none when null) and returns its pages as text.</summary>
+        public static string Render(StiReport report, DataSet data)
+        {
             if (data != null)
                 report.RegData(data.DataSetName, data);
             report.Render();
