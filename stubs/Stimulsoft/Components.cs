@@ -249,6 +249,17 @@ namespace Stimulsoft.Report.Components
         public event EventHandler EndRender;
         /// <summary>Raised once for each row the band prints.</summary>
         public event EventHandler Rendering;
+        /// <summary>Raised with the band's source on each of its rows: a row left with Value false is not printed.</summary>
+        public event StiFilterEventHandler GetFilter;
+
+        internal bool HasFilter { get { return GetFilter != null; } }
+
+        internal bool InvokeGetFilter()
+        {
+            StiFilterEventArgs e = new StiFilterEventArgs();
+            GetFilter(this, e);
+            return e.Value;
+        }
 
         /// <summary>Rows the band runs over where it stands (its master's current row for a detail band).</summary>
         public int Count { get { return Report == null ? CountData : Report.RowsOf(this).Count; } }

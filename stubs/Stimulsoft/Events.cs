@@ -31,4 +31,5 @@ namespace Stimulsoft.Report.Events
     public delegate void StiGetValueEventHandler(object sender, StiGetValueEventArgs e);
     public delegate void StiGetExcelValueEventHandler(object sender, StiGetExcelValueEventArgs e);
     public delegate void StiValueEventHandler(object sender, StiValueEventArgs e);
+    public delegate void StiFilterEventHandler(object sender, StiFilterEventArgs e);
 }

@@ -116,7 +116,7 @@ namespace Stimulsoft.Report
             return string.IsNullOrEmpty(band.DataSourceName) ? null : DataSources[band.DataSourceName];
         }
 
-        /// <summary>The rows a band prints where it stands: its source's, under its master's current row, sorted; CountData (at least one) empty rows without a source.</summary>
+        /// <summary>The rows a band prints where it stands: its source's, under its master's current row, kept by its filter, sorted; CountData (at least one) empty rows without a source.</summary>
         internal List<DataRow> RowsOf(StiDataBand band)
         {
             StiDataSource source = SourceOf(band);
@@ -129,6 +129,14 @@ namespace Stimulsoft.Report
             {
                 DataRow parent = SourceOf(master)?.CurrentRow;
                 rows = rows.Where(r => parent != null && StiDataRelation.Matches(parent, relation.ParentColumns, r, relation.ChildColumns));
+            }
+            if (band.HasFilter)
+            {
+                List<DataRow> savedRows = source.Rows;
+                int savedPosition = source.Position;
+                rows = rows.Where(r => { source.Rows = new List<DataRow> { r }; source.Position = 0; return band.InvokeGetFilter(); }).ToList();
+                source.Rows = savedRows;
+                source.Position = savedPosition;
             }
             string[] sort = band.Sort ?? new string[0];
             for (int i = sort.Length - 2; i >= 0; i -= 2)
