@@ -86,7 +86,8 @@ namespace Stimulsoft.Report.Components
         public StiPrintOnType PrintOn { get; set; }
         public StiRestrictions Restrictions { get; set; }
         public StiBrush Brush { get; set; }
-        public StiBorder Border { get; set; }
+        /// <summary>A plain border until the report sets another.</summary>
+        public StiBorder Border { get; set; } = new StiBorder();
 
         public event EventHandler BeforePrint;
         public event EventHandler AfterPrint;
@@ -123,6 +124,8 @@ namespace Stimulsoft.Report.Components
     }
 
     public class StiPanel : StiContainer { }
+
+    public class StiCheckBox : StiComponent { }
 
     public class StiWatermark
     {
@@ -355,6 +358,7 @@ namespace Stimulsoft.Report.Components
         public double CellWidth { get; set; }
         public double CellHeight { get; set; }
         public bool ContinuousText { get; set; }
+        public double VertSpacing { get; set; }
     }
 
     public class StiRichText : StiSimpleText
