@@ -1,0 +1,43 @@
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>Report part 026: the comparative partnership business income schedule, rendered from PartnershipComparative.xml.</summary>
+    public class Part026Tests
+    {
+        private static string Render(params object[] fieldsAndValues)
+        {
+            StiReport report = ReportRunner.Load("026_Reports");
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                report.GetType().GetField((string)fieldsAndValues[i]).SetValue(report, fieldsAndValues[i + 1]);
+            report.RegData("DsReport2008", ReportRunner.ReadData("PartnershipComparative.xml"));
+            report.Render();
+            return report.RenderedPagesToText();
+        }
+
+        [Fact]
+        public void PartnershipComparative026_ListsEachBusinessWithItsOwnFiguresAndTheirDifference()
+        {
+            string text = Render();
+
+            Assert.Matches("Text1502: WHOLESALE\\s+Text11: TRADING ACCOUNT\\s+Text125: Sales\\s+Text126: 100000\\s+Text127: 80000\\s+Text128: 20000\\s", text);
+            Assert.Matches("Text1502: RETAIL \\(BRANCH\\)\\s+Text125: Sales\\s+Text126: 5000\\s+Text127: 5000\\s+Text128: -\\s", text);
+        }
+
+        [Fact]
+        public void PartnershipComparative026_PrintsTheOptionalPartsOnlyWhereTheCallerSwitchesThemOn()
+        {
+            string plain = Render();
+            string options = Render("ShowContentNumber", true, "ContentNumber", 4, "IncludeCertifiedBy", true, "CertifiedByName", "ALI");
+
+            Assert.Contains("TextPageNumber2: Page 1 of 1", plain);
+            Assert.DoesNotContain("TextContentNumber:", plain);
+            Assert.DoesNotContain("Text167:", plain);
+            Assert.DoesNotContain("TextPageNumber2:", options);
+            Assert.Contains("TextPageNumber1: Page 1 of 1", options);
+            Assert.Contains("TextContentNumber: 5", options);
+            Assert.Contains("Text167: ALI", options);
+        }
+    }
+}
