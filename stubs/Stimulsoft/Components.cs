@@ -124,6 +124,8 @@ namespace Stimulsoft.Report.Components
 
     public class StiPanel : StiContainer { }
 
+    public class StiCheckBox : StiComponent { }
+
     public class StiWatermark
     {
         public string Text { get; set; }
@@ -362,6 +364,7 @@ namespace Stimulsoft.Report.Components
         public double CellWidth { get; set; }
         public double CellHeight { get; set; }
         public bool ContinuousText { get; set; }
+        public double VertSpacing { get; set; }
     }
 
     public class StiRichText : StiSimpleText
