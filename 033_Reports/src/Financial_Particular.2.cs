@@ -359,7 +359,7 @@ namespace Reports
         {
             // The Excel export gets the unformatted number rather than the bracketed or dash
             // display text, so spreadsheets receive a numeric value.
-            e.Value = (object)this.ToString(PartN.Land);
+            e.Value = this.ToString(PartN.Land);
         }
 
         public void Text8__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -396,7 +396,7 @@ namespace Reports
 
         public void Text200__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = (object)this.ToString(PNLand.Amount);
+            e.Value = this.ToString(PNLand.Amount);
         }
 
         public void Text200__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -426,7 +426,7 @@ namespace Reports
 
         public void Text201__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = (object)this.ToString(PNLand.Amount);
+            e.Value = this.ToString(PNLand.Amount);
         }
 
         public void Text201__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -447,7 +447,7 @@ namespace Reports
 
         public void Text202__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = (object)this.ToString(PartN.Land);
+            e.Value = this.ToString(PartN.Land);
         }
 
         public void Text202__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -491,7 +491,7 @@ namespace Reports
 
         public void Text4__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = (object)this.ToString(PartN.Plant);
+            e.Value = this.ToString(PartN.Plant);
         }
 
         public void Text4__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -526,7 +526,7 @@ namespace Reports
 
         public void Text204__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = (object)this.ToString(PNPlant.Amount);
+            e.Value = this.ToString(PNPlant.Amount);
         }
 
         public void Text204__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -721,7 +721,7 @@ namespace Reports
 
         public void Text11__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = (object)this.ToString(PartN.OtherFixAssets);
+            e.Value = this.ToString(PartN.OtherFixAssets);
         }
 
         public void Text11__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
