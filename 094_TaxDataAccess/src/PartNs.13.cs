@@ -3,8 +3,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 
-using Tax.Common.Entity;
-using Tax.Entity;
 using Tax.Common.Configuration;
 
 namespace Tax.DataAccess

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Tax.Utilities;
 
 namespace Tax.DataAccess
 {

@@ -3,7 +3,6 @@ namespace Tax.DataAccess
     using System;
     using System.Data;
     using System.Data.SqlClient;
-    using Tax.Entity;
 
     public partial class PartNs : IDisposable
             {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Tax.Common.Configuration;
-using Tax.Common.Enum;
 
 namespace Tax.DataAccess
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
+using Configuration = Tax.Common.Configuration;
 
 namespace Tax.DataAccess
 {

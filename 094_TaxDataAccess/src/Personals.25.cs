@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
-using Tax.Common.Enumeration;
 using System.Data;
 
 namespace Tax.DataAccess

@@ -3,7 +3,6 @@ namespace Tax.DataAccess
 	using System;
 	using System.Data;
 	using System.Data.SqlClient;
-	using Tax.Lib.Utility;
 	using Tax.Common;
 
 	public partial class Personals: IDisposable

@@ -1,7 +1,6 @@
     using System.Data.SqlClient;
     using System.Data;
     using System;
-    using Common.Raw;
     using Tax.Common.Configuration;
 
     namespace Tax.DataAccess

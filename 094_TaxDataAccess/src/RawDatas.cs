@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Tax.Common;
-using Tax.Common.bltaxmasterTableAdapters;
 
 namespace Tax.DataAccess
 {

@@ -3,8 +3,6 @@ namespace Tax.DataAccess
     using System;
     using System.Data;
     using System.Data.SqlClient;
-    using Common.Utils;
-    using Common.DataAccess;
     public partial class RawDatas : IDisposable
     {
         #region Variable Declaration

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Security.Permissions;
 using Tax.Common.Configuration;
-using Tax.DataAccess.Types.Raw;
 
 
 namespace Tax.DataAccess

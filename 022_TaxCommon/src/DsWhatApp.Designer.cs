@@ -1,0 +1,146 @@
+// The typed DataSet DsWhatApp, which no file held: the tables and columns that the data-access
+// layer, the facade and the report parts use, written in the style of the generated designer code.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Xml;
+
+namespace Tax.Common {
+
+    [Serializable]
+    public partial class DsWhatApp : DataSet {
+
+        private HPNumberInfoDataTable tableHPNumberInfo;
+
+        public DsWhatApp() {
+            this.BeginInit();
+            this.InitClass();
+            CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        protected DsWhatApp(SerializationInfo info, StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                CollectionChangeEventHandler schemaChangedHandler1 = new CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == SchemaSerializationMode.IncludeSchema)) {
+                DataSet ds = new DataSet();
+                ds.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
+                if ((ds.Tables["HPNumberInfo"] != null)) {
+                    base.Tables.Add(new HPNumberInfoDataTable(ds.Tables["HPNumberInfo"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        public override DataSet Clone() {
+            DsWhatApp cln = ((DsWhatApp)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        internal void InitVars(bool initTable) {
+            this.tableHPNumberInfo = ((HPNumberInfoDataTable)(base.Tables["HPNumberInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableHPNumberInfo != null)) {
+                    this.tableHPNumberInfo.InitVars();
+                }
+            }
+        }
+
+        private void InitClass() {
+            this.DataSetName = "DsWhatApp";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DsWhatApp.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+            this.tableHPNumberInfo = new HPNumberInfoDataTable();
+            base.Tables.Add(this.tableHPNumberInfo);
+        }
+
+        private void SchemaChanged(object sender, CollectionChangeEventArgs e) {
+            if ((e.Action == CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [Serializable]
+        public partial class HPNumberInfoDataTable : TypedTableBase<HPNumberInfoRow> {
+
+            public HPNumberInfoDataTable() {
+                this.TableName = "HPNumberInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal HPNumberInfoDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            internal void InitVars() {
+            }
+
+            private void InitClass() {
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new HPNumberInfoRow(builder);
+            }
+
+            protected override Type GetRowType() {
+                return typeof(HPNumberInfoRow);
+            }
+        }
+
+        public partial class HPNumberInfoRow : DataRow {
+
+            private HPNumberInfoDataTable tableHPNumberInfo;
+
+            internal HPNumberInfoRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableHPNumberInfo = ((HPNumberInfoDataTable)(this.Table));
+            }
+        }
+    }
+}

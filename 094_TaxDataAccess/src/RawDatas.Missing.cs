@@ -1,0 +1,140 @@
+// The command builders that the pieces of RawDatas call and no piece holds, written in the pattern
+// of the builders beside them: each writes to the transfer database through
+// GetConnectionTransferTo(); the Raw_ inserts are cached in the shared insertCmd field.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Tax.Common.Configuration;
+
+namespace Tax.DataAccess
+{
+    public partial class RawDatas
+    {
+        private SqlCommand insert_TaxFileRemarkCmd;
+        private SqlCommand update_TaxFileRemarkCmd;
+
+        /// <summary>
+        /// Builds the sp_add_Raw_PNCommission insert command, or returns the cached insertCmd.
+        /// </summary>
+        private SqlCommand GetPNCommission_InsertCmd()
+        {
+            if (insertCmd != null) return insertCmd;
+            insertCmd = new SqlCommand();
+            insertCmd.Connection = GetConnectionTransferTo();
+            insertCmd.CommandText = "sp_add_Raw_PNCommission";
+            insertCmd.CommandType = CommandType.StoredProcedure;
+            insertCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
+            insertCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
+            insertCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
+            insertCmd.Parameters.Add("@BusinessId", SqlDbType.Int).SourceColumn = "BusinessId";
+            insertCmd.Parameters.Add("@BusId", SqlDbType.Int).SourceColumn = "BusId";
+            insertCmd.Parameters.Add("@PItemNo", SqlDbType.Int).SourceColumn = "PItemNo";
+            insertCmd.Parameters.Add("@Description", SqlDbType.VarChar, 200).SourceColumn = "Description";
+            insertCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
+            return insertCmd;
+        }
+
+        /// <summary>
+        /// Built once while the field is null, with the parameters of the ReliefD18 insert of
+        /// Reliefs, for sp_add_Raw_ReliefD18.
+        /// </summary>
+        private SqlCommand GetReliefD18_InsertCmd()
+        {
+            if (insertCmd == null)
+            {
+                insertCmd = new SqlCommand();
+                insertCmd.Connection = GetConnectionTransferTo();
+                insertCmd.CommandText = "sp_add_Raw_ReliefD18";
+                insertCmd.CommandType = CommandType.StoredProcedure;
+                insertCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
+                insertCmd.Parameters.Add("@D18ItemNo", SqlDbType.Int).SourceColumn = "D18ItemNo";
+                insertCmd.Parameters.Add("@Description", SqlDbType.VarChar, 100).SourceColumn = "Description";
+                insertCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
+            }
+            return insertCmd;
+        }
+
+        /// <summary>
+        /// Built once while the field is null, for sp_add_Raw_SubSection127ThreeA. No file names
+        /// the columns of this table beyond the TaxId every raw table is keyed on, so TaxId is what
+        /// it sends.
+        /// </summary>
+        private SqlCommand GetSubSection127ThreeA_InsertCmd()
+        {
+            if (insertCmd == null)
+            {
+                insertCmd = new SqlCommand();
+                insertCmd.Connection = GetConnectionTransferTo();
+                insertCmd.CommandText = "sp_add_Raw_SubSection127ThreeA";
+                insertCmd.CommandType = CommandType.StoredProcedure;
+                insertCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
+            }
+            return insertCmd;
+        }
+
+        /// <summary>
+        /// Built once while the field is null, for sp_add_Raw_Declaration. As for
+        /// SubSection127ThreeA, TaxId is the one column of this table that any file names.
+        /// </summary>
+        private SqlCommand GetDeclaration_InsertCmd()
+        {
+            if (insertCmd == null)
+            {
+                insertCmd = new SqlCommand();
+                insertCmd.Connection = GetConnectionTransferTo();
+                insertCmd.CommandText = "sp_add_Raw_Declaration";
+                insertCmd.CommandType = CommandType.StoredProcedure;
+                insertCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
+            }
+            return insertCmd;
+        }
+
+        /// <summary>
+        /// The insert that goes with GetTaxFileRemark_DeleteCmd, on the transfer database.
+        /// </summary>
+        private SqlCommand GetTaxFileRemark_InsertCmd()
+        {
+            if (insert_TaxFileRemarkCmd == null)
+            {
+                insert_TaxFileRemarkCmd = new SqlCommand();
+                insert_TaxFileRemarkCmd.Connection = this.GetConnectionTransferTo();
+                insert_TaxFileRemarkCmd.CommandText = "sp_add_TaxFileRemark";
+                insert_TaxFileRemarkCmd.CommandType = CommandType.StoredProcedure;
+                insert_TaxFileRemarkCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
+                insert_TaxFileRemarkCmd.Parameters.Add("@Remark", SqlDbType.NVarChar, -1).SourceColumn = "Remark";
+            }
+            return insert_TaxFileRemarkCmd;
+        }
+
+        /// <summary>
+        /// The update that goes with GetTaxFileRemark_DeleteCmd, on the transfer database.
+        /// </summary>
+        private SqlCommand GetTaxFileRemark_EditCmd()
+        {
+            if (update_TaxFileRemarkCmd == null)
+            {
+                update_TaxFileRemarkCmd = new SqlCommand();
+                update_TaxFileRemarkCmd.Connection = this.GetConnectionTransferTo();
+                update_TaxFileRemarkCmd.CommandText = "sp_upd_TaxFileRemark";
+                update_TaxFileRemarkCmd.CommandType = CommandType.StoredProcedure;
+                update_TaxFileRemarkCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
+                update_TaxFileRemarkCmd.Parameters.Add("@Remark", SqlDbType.NVarChar, -1).SourceColumn = "Remark";
+            }
+            return update_TaxFileRemarkCmd;
+        }
+
+        private SqlCommand GetBusinessNonAllowableExpenditureLink_DeleteCmd()
+        {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessNonAllowableExpenditureLink")
+            {
+                deleteCmd = new SqlCommand();
+                deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
+                deleteCmd.CommandText = "sp_del_Raw_BusinessNonAllowableExpenditureLink";
+                deleteCmd.CommandType = CommandType.StoredProcedure;
+                deleteCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
+                deleteCmd.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
+            }
+            return deleteCmd;
+        }
+    }
+}
