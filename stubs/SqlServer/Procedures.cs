@@ -17,8 +17,9 @@
 // upd and del, 1 when a row was touched, else 0; for reads, the int or bit column named by what
 // follows the table in the name (sp_get_Personal_IsMale) in the first row, else 1 when a row
 // matched, else 0. An output parameter gets the same-named column of the first row touched; where
-// there is no such column, a yes/no call (not get, all or print) gives an int or bit output 1 or 0
-// as a row matched, and leaves others null.
+// there is no such column, a read named for the last of a column (sp_get_PNSales_Last_PItemNo)
+// gives its Last<column> output that column of the last row matched, a yes/no call (not get, all
+// or print) gives an int or bit output 1 or 0 as a row matched, and others are left null.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -112,8 +113,11 @@ namespace Stubs.SqlServer
                 object named = first == null ? null : Value(first, tail);
                 result.Status = !write && (named is int || named is bool) ? Convert.ToInt32(named) : touched.Count > 0 ? 1 : 0;
                 bool yesNo = !write && verb != "get" && verb != "all" && verb != "print";
+                string lastOf = !write && touched.Count > 0 && tail.StartsWith("Last_", StringComparison.OrdinalIgnoreCase) ? tail.Substring(5) : null;
                 foreach (Param p in parameters.Where(p => p.Output))
-                    p.Value = first != null && first.ContainsKey(p.Column) ? first[p.Column] : yesNo && p.Type.IsIntOrBit ? (object)(touched.Count > 0 ? 1 : 0) : null;
+                    p.Value = first != null && first.ContainsKey(p.Column) ? first[p.Column]
+                        : lastOf != null && p.Column.Equals("Last" + lastOf, StringComparison.OrdinalIgnoreCase) ? Value(touched[touched.Count - 1], lastOf)
+                        : yesNo && p.Type.IsIntOrBit ? (object)(touched.Count > 0 ? 1 : 0) : null;
             }
             return result;
         }

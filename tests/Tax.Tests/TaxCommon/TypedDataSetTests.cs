@@ -18,6 +18,8 @@ namespace Tax.Tests.TaxCommon
         {
             typeof(DsPersonal), typeof(DsBusiness), typeof(DsPaySlip), typeof(DsRawData),
             typeof(DsReport), typeof(DsReport2007), typeof(DsReport2008), typeof(DsSuperiorComSec),
+            typeof(DsRelief), typeof(DsPartN), typeof(DsMPartnershipStatutoryIncome), typeof(DsWhatApp),
+            typeof(DsEmail), typeof(DsDefault), typeof(DsFormR50Info), typeof(DsImportAA),
         };
 
         [Theory]
