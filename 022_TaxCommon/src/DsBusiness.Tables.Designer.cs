@@ -851,8 +851,11 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class NonAllowableExpenditureDataTable : TypedTableBase<NonAllowableExpenditureRow> {
+
+            private DataColumn columnName;
+            private DataColumn columnIsActive;
+            private DataColumn columnNonExpendId;
 
             public NonAllowableExpenditureDataTable() {
                 this.TableName = "NonAllowableExpenditure";
@@ -877,9 +880,18 @@ namespace Tax.Common {
             }
 
             internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnIsActive = base.Columns["IsActive"];
+                this.columnNonExpendId = base.Columns["NonExpendId"];
             }
 
             private void InitClass() {
+                this.columnName = new DataColumn("Name", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIsActive = new DataColumn("IsActive", typeof(bool), null, MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
+                this.columnNonExpendId = new DataColumn("NonExpendId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnNonExpendId);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
@@ -951,7 +963,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class BusinessNonAllowableLoseDataTable : TypedTableBase<BusinessNonAllowableLoseRow> {
 
             private DataColumn columnTaxId;
@@ -3603,8 +3614,40 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class BusinessInterestRestrictDataTable : TypedTableBase<BusinessInterestRestrictRow> {
+
+            private DataColumn columnTaxId;
+            private DataColumn columnPersonId;
+            private DataColumn columnTaxYear;
+            private DataColumn columnBusinessId;
+            private DataColumn columnBusId;
+            private DataColumn columnAccount;
+            private DataColumn columnFItemNo;
+            private DataColumn columnItemNo;
+            private DataColumn columnIntType;
+            private DataColumn columnIncomeTypeId;
+            private DataColumn columnDescription;
+            private DataColumn columnIsYearBasis;
+            private DataColumn columnFor1Month;
+            private DataColumn columnFor2Month;
+            private DataColumn columnFor3Month;
+            private DataColumn columnFor4Month;
+            private DataColumn columnFor5Month;
+            private DataColumn columnFor6Month;
+            private DataColumn columnFor7Month;
+            private DataColumn columnFor8Month;
+            private DataColumn columnFor9Month;
+            private DataColumn columnFor10Month;
+            private DataColumn columnFor11Month;
+            private DataColumn columnFor12Month;
+            private DataColumn columnFor13Month;
+            private DataColumn columnFor14Month;
+            private DataColumn columnFor15Month;
+            private DataColumn columnFor16Month;
+            private DataColumn columnFor17Month;
+            private DataColumn columnFor18Month;
+            private DataColumn columnForYear;
+            private DataColumn columnTrackId;
 
             public BusinessInterestRestrictDataTable() {
                 this.TableName = "BusinessInterestRestrict";
@@ -3629,9 +3672,105 @@ namespace Tax.Common {
             }
 
             internal void InitVars() {
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnPersonId = base.Columns["PersonId"];
+                this.columnTaxYear = base.Columns["TaxYear"];
+                this.columnBusinessId = base.Columns["BusinessId"];
+                this.columnBusId = base.Columns["BusId"];
+                this.columnAccount = base.Columns["Account"];
+                this.columnFItemNo = base.Columns["FItemNo"];
+                this.columnItemNo = base.Columns["ItemNo"];
+                this.columnIntType = base.Columns["IntType"];
+                this.columnIncomeTypeId = base.Columns["IncomeTypeId"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnIsYearBasis = base.Columns["IsYearBasis"];
+                this.columnFor1Month = base.Columns["For1Month"];
+                this.columnFor2Month = base.Columns["For2Month"];
+                this.columnFor3Month = base.Columns["For3Month"];
+                this.columnFor4Month = base.Columns["For4Month"];
+                this.columnFor5Month = base.Columns["For5Month"];
+                this.columnFor6Month = base.Columns["For6Month"];
+                this.columnFor7Month = base.Columns["For7Month"];
+                this.columnFor8Month = base.Columns["For8Month"];
+                this.columnFor9Month = base.Columns["For9Month"];
+                this.columnFor10Month = base.Columns["For10Month"];
+                this.columnFor11Month = base.Columns["For11Month"];
+                this.columnFor12Month = base.Columns["For12Month"];
+                this.columnFor13Month = base.Columns["For13Month"];
+                this.columnFor14Month = base.Columns["For14Month"];
+                this.columnFor15Month = base.Columns["For15Month"];
+                this.columnFor16Month = base.Columns["For16Month"];
+                this.columnFor17Month = base.Columns["For17Month"];
+                this.columnFor18Month = base.Columns["For18Month"];
+                this.columnForYear = base.Columns["ForYear"];
+                this.columnTrackId = base.Columns["TrackId"];
             }
 
             private void InitClass() {
+                this.columnTaxId = new DataColumn("TaxId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnPersonId = new DataColumn("PersonId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnPersonId);
+                this.columnTaxYear = new DataColumn("TaxYear", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxYear);
+                this.columnBusinessId = new DataColumn("BusinessId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnBusinessId);
+                this.columnBusId = new DataColumn("BusId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnBusId);
+                this.columnAccount = new DataColumn("Account", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnAccount);
+                this.columnFItemNo = new DataColumn("FItemNo", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnFItemNo);
+                this.columnItemNo = new DataColumn("ItemNo", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnItemNo);
+                this.columnIntType = new DataColumn("IntType", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnIntType);
+                this.columnIncomeTypeId = new DataColumn("IncomeTypeId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnIncomeTypeId);
+                this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnIsYearBasis = new DataColumn("IsYearBasis", typeof(bool), null, MappingType.Element);
+                base.Columns.Add(this.columnIsYearBasis);
+                this.columnFor1Month = new DataColumn("For1Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor1Month);
+                this.columnFor2Month = new DataColumn("For2Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor2Month);
+                this.columnFor3Month = new DataColumn("For3Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor3Month);
+                this.columnFor4Month = new DataColumn("For4Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor4Month);
+                this.columnFor5Month = new DataColumn("For5Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor5Month);
+                this.columnFor6Month = new DataColumn("For6Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor6Month);
+                this.columnFor7Month = new DataColumn("For7Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor7Month);
+                this.columnFor8Month = new DataColumn("For8Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor8Month);
+                this.columnFor9Month = new DataColumn("For9Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor9Month);
+                this.columnFor10Month = new DataColumn("For10Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor10Month);
+                this.columnFor11Month = new DataColumn("For11Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor11Month);
+                this.columnFor12Month = new DataColumn("For12Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor12Month);
+                this.columnFor13Month = new DataColumn("For13Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor13Month);
+                this.columnFor14Month = new DataColumn("For14Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor14Month);
+                this.columnFor15Month = new DataColumn("For15Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor15Month);
+                this.columnFor16Month = new DataColumn("For16Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor16Month);
+                this.columnFor17Month = new DataColumn("For17Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor17Month);
+                this.columnFor18Month = new DataColumn("For18Month", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnFor18Month);
+                this.columnForYear = new DataColumn("ForYear", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnForYear);
+                this.columnTrackId = new DataColumn("TrackId", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnTrackId);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
@@ -3703,7 +3842,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class BusinessAllowableExpensesDataTable : TypedTableBase<BusinessAllowableExpensesRow> {
 
             private DataColumn columnAccount;
@@ -3802,7 +3940,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class BusinessTaxableIncomeDataTable : TypedTableBase<BusinessTaxableIncomeRow> {
 
             private DataColumn columnAccount;

@@ -2804,7 +2804,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InstalmentEmployerDataTable : TypedTableBase<InstalmentEmployerRow> {
 
             private DataColumn columnTaxId;
@@ -2887,7 +2886,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InstalmentOtherPaymentDataTable : TypedTableBase<InstalmentOtherPaymentRow> {
 
             private DataColumn columnTaxId;
@@ -2962,7 +2960,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InstalmentPreYearDataTable : TypedTableBase<InstalmentPreYearRow> {
 
             private DataColumn columnTaxId;
@@ -3037,7 +3034,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InstalmentSelfDataTable : TypedTableBase<InstalmentSelfRow> {
 
             private DataColumn columnTaxId;
@@ -3112,7 +3108,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InterestADataTable : TypedTableBase<InterestARow> {
 
             private DataColumn columnTaxId;
@@ -3203,7 +3198,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InterestBDataTable : TypedTableBase<InterestBRow> {
 
             private DataColumn columnTaxId;
@@ -3294,7 +3288,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class LevyDataTable : TypedTableBase<LevyRow> {
 
             private DataColumn columnTaxId;
@@ -3369,7 +3362,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class PersonalComputerDataTable : TypedTableBase<PersonalComputerRow> {
 
             private DataColumn columnTaxId;
@@ -3436,7 +3428,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class EmploymentA1DataTable : TypedTableBase<EmploymentA1Row> {
 
             private DataColumn columnTaxId;
@@ -17958,6 +17949,8 @@ namespace Tax.Common {
         [Serializable]
         public partial class DeclarationDataTable : TypedTableBase<DeclarationRow> {
 
+            private DataColumn columnTaxId;
+
             public DeclarationDataTable() {
                 this.TableName = "Declaration";
                 this.BeginInit();
@@ -17988,9 +17981,12 @@ namespace Tax.Common {
             }
 
             internal void InitVars() {
+                this.columnTaxId = base.Columns["TaxId"];
             }
 
             private void InitClass() {
+                this.columnTaxId = new DataColumn("TaxId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
@@ -23068,7 +23064,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class DeemInterestDataTable : TypedTableBase<DeemInterestRow> {
 
             private DataColumn columnTaxId;
@@ -24669,7 +24664,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class DonationC34DataTable : TypedTableBase<DonationC34Row> {
 
             private DataColumn columnTaxId;
@@ -24913,6 +24907,8 @@ namespace Tax.Common {
         [Serializable]
         public partial class SubSection127ThreeADataTable : TypedTableBase<SubSection127ThreeARow> {
 
+            private DataColumn columnTaxId;
+
             public SubSection127ThreeADataTable() {
                 this.TableName = "SubSection127ThreeA";
                 this.BeginInit();
@@ -24943,9 +24939,12 @@ namespace Tax.Common {
             }
 
             internal void InitVars() {
+                this.columnTaxId = base.Columns["TaxId"];
             }
 
             private void InitClass() {
+                this.columnTaxId = new DataColumn("TaxId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
@@ -27719,7 +27718,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class InstalmentSection107DDataTable : TypedTableBase<InstalmentSection107DRow> {
 
             private DataColumn columnTaxId;
@@ -27798,7 +27796,6 @@ namespace Tax.Common {
             }
         }
 
-        [Serializable]
         public partial class Personal_OtherInfoDataTable : TypedTableBase<Personal_OtherInfoRow> {
 
             private DataColumn columnTaxId;
