@@ -86,7 +86,7 @@ namespace Stimulsoft.Report.Components
         public StiPrintOnType PrintOn { get; set; }
         public StiRestrictions Restrictions { get; set; }
         public StiBrush Brush { get; set; }
-        public StiBorder Border { get; set; }
+        public StiBorder Border { get; set; } = new StiBorder();
 
         public event EventHandler BeforePrint;
         public event EventHandler AfterPrint;

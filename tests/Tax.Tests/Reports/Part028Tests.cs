@@ -1,0 +1,61 @@
+using System.Data;
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>Report part 028: the comparative tax computation, rendered from TaxCompComparative.xml.</summary>
+    public class Part028Tests
+    {
+        private static string Render(string field = null, object value = null, string field2 = null, object value2 = null)
+        {
+            StiReport report = ReportRunner.Load("028_Reports");
+            if (field != null)
+                report.GetType().GetField(field).SetValue(report, value);
+            if (field2 != null)
+                report.GetType().GetField(field2).SetValue(report, value2);
+            DataSet data = ReportRunner.ReadData("TaxCompComparative.xml");
+            report.RegData(data.DataSetName, data);
+            report.Render();
+            return report.RenderedPagesToText();
+        }
+
+        [Fact]
+        public void TaxComp028_PrintsEachLineWithBothYearsAndTheirDifference()
+        {
+            string text = Render();
+
+            Assert.Contains("Text6: YEAR OF ASSESSMENT 2020", text);
+            Assert.Matches("Text34: Aggregate income\\s+Text36: 1500\\s+Text37: 1200\\s+Text35: 300\\s", text);
+            Assert.Contains("TextPageNumber2: Page 1 of 1", text);
+        }
+
+        [Fact]
+        public void TaxComp028_ShowsZeroAsADashAndHidesTheMissingFigureMarker()
+        {
+            string text = Render();
+
+            Assert.Matches("Text34: Approved donations\\s+Text36: -\\s", text);
+            Assert.DoesNotContain("99999999", text);
+        }
+
+        [Fact]
+        public void TaxComp028_ShowContentNumberNumbersThePagesFromTheCallersCount()
+        {
+            string plain = Render();
+            string numbered = Render("ShowContentNumber", true, "ContentNumber", 4);
+
+            Assert.DoesNotContain("TextContentNumber:", plain);
+            Assert.Contains("TextContentNumber: 5", numbered);
+            Assert.Contains("TextPageNumber1: Page 1 of 1", numbered);
+            Assert.DoesNotContain("TextPageNumber2:", numbered);
+        }
+
+        [Fact]
+        public void TaxComp028_PrintsTheCertifierOnlyWhenAsked()
+        {
+            Assert.DoesNotContain("Certified by:", Render());
+            Assert.Contains("Text167: LIM AH KOW", Render("IncludeCertifiedBy", true, "CertifiedByName", "LIM AH KOW"));
+        }
+    }
+}
