@@ -155,7 +155,11 @@ namespace Stimulsoft.Report.Components
     {
         /// <summary>Guid of the page printed in this component's place (that page is not printed on its own).</summary>
         public string SubReportPageGuid { get; set; }
+        /// <summary>The page printed in this component's place, given as the page itself.</summary>
+        public StiPage SubReportPage { get; set; }
         public string SubReportUrl { get; set; }
+
+        internal bool Prints(StiPage page) { return page == SubReportPage || page.Guid != null && page.Guid == SubReportPageGuid; }
     }
 
     // Bands: Render prints each band's components once per print of the band.
@@ -211,8 +215,11 @@ namespace Stimulsoft.Report.Components
 
         /// <summary>The group's condition: a new group starts when its value changes.</summary>
         public event StiValueEventHandler GetValue;
+        /// <summary>Raised as each group starts.</summary>
         public event EventHandler BeginRender;
+        /// <summary>Raised as each group ends, after its footer.</summary>
         public event EventHandler EndRender;
+        /// <summary>Raised for each row of the group.</summary>
         public event EventHandler Rendering;
 
         internal object InvokeGetValue()

@@ -326,11 +326,17 @@ namespace Stimulsoft.Report.Dictionary
         public static object Next(StiDataSource source, string column) { return Read(source, source.Position + 1, column); }
         public static bool NextIsNull(StiDataSource source, string column) { return Next(source, column) == null; }
 
+        /// <summary>The column's value in the row at index, as the type the source declares for the column.</summary>
         private static object Read(StiDataSource source, int index, string column)
         {
             DataRow row = source.RowAt(index);
             object value = row == null || !row.Table.Columns.Contains(column) ? null : row[column];
-            return value is DBNull ? null : value;
+            if (value == null || value is DBNull)
+                return null;
+            foreach (StiDataColumn declared in source.Columns)
+                if (declared.Name == column && declared.Type != null)
+                    return StiReport.ChangeType(value, declared.Type, false);
+            return value;
         }
     }
 }

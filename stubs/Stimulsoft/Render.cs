@@ -51,21 +51,38 @@ namespace Stimulsoft.Report
             storedTexts.Clear();
             lastPrinted.Clear();
             TotalPageCount = 0;
-            HashSet<string> subReportGuids = new HashSet<string>(AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().Select(s => s.SubReportPageGuid));
+            foreach (StiSimpleText text in AllComponents(Pages.Cast<StiPage>()).OfType<StiSimpleText>())
+                text.valueAtEnd = null;
+            List<StiSubReport> subReports = AllComponents(Pages.Cast<StiPage>()).OfType<StiSubReport>().ToList();
             foreach (StiPage pageTemplate in Pages)
-                if (pageTemplate.Guid == null || !subReportGuids.Contains(pageTemplate.Guid))
+                if (!subReports.Any(s => s.Prints(pageTemplate)))
                     RenderPage(pageTemplate);
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
-            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts)
+            ResolveStoredTexts();
+            RestoreState("Render");
+        }
+
+        /// <summary>
+        /// Gives the printed copies kept with StoreToPrinted their text from what SetText set, each on
+        /// its own page number: once a data band or a group has ended (so its total goes to the copies
+        /// printed with it) and once the report has ended. Copies whose text has no SetText yet wait.
+        /// </summary>
+        private void ResolveStoredTexts()
+        {
+            int pageNumber = PageNumber;
+            foreach (Tuple<StiSimpleText, StiSimpleText, int> stored in storedTexts.ToList())
             {
+                if (stored.Item1.valueAtEnd == null && stored.Item1.excelValueAtEnd == null)
+                    continue;
                 PageNumber = stored.Item3;
                 if (stored.Item1.valueAtEnd != null)
                     stored.Item2.TextValue = stored.Item1.valueAtEnd(stored.Item2);
                 if (stored.Item1.excelValueAtEnd != null && stored.Item2 is StiText)
                     ((StiText)stored.Item2).ExcelDataValue = stored.Item1.excelValueAtEnd(stored.Item2);
+                storedTexts.Remove(stored);
             }
-            RestoreState("Render");
+            PageNumber = pageNumber;
         }
 
         /// <summary>The rendered pages as text: a line for each page, then one for each printed text or image.</summary>
@@ -116,7 +133,7 @@ namespace Stimulsoft.Report
             return string.IsNullOrEmpty(band.DataSourceName) ? null : DataSources[band.DataSourceName];
         }
 
-        /// <summary>The rows a band prints where it stands: its source's, under its master's current row, sorted; CountData (at least one) empty rows without a source.</summary>
+        /// <summary>The rows a band prints where it stands: its source's, under its master's current row (its relation's parent's where the master has no source), sorted; CountData (at least one) empty rows without a source.</summary>
         internal List<DataRow> RowsOf(StiDataBand band)
         {
             StiDataSource source = SourceOf(band);
@@ -127,7 +144,7 @@ namespace Stimulsoft.Report
             StiDataRelation relation = string.IsNullOrEmpty(band.DataRelationName) ? null : Dictionary.Relations[band.DataRelationName];
             if (master != null && relation != null)
             {
-                DataRow parent = SourceOf(master)?.CurrentRow;
+                DataRow parent = (SourceOf(master) ?? relation.ParentSource)?.CurrentRow;
                 rows = rows.Where(r => parent != null && StiDataRelation.Matches(parent, relation.ParentColumns, r, relation.ChildColumns));
             }
             rows = rows.Where(r => Keeps(band, source, r)).ToList();
@@ -312,7 +329,6 @@ namespace Stimulsoft.Report
         {
             StiDataBand band = run.Band;
             band.InvokeBeginRender();
-            run.GroupHeaders.ForEach(g => g.InvokeBeginRender());
             List<DataRow> rows = RowsOf(band);
             if (rows.Count == 0)
             {
@@ -355,12 +371,13 @@ namespace Stimulsoft.Report
                         {
                             if (run.GroupHeaders[g].NewPageBefore && bodyPrinted)
                                 BreakPage();
-                            run.GroupHeaders[g].InvokeRendering();
+                            run.GroupHeaders[g].InvokeBeginRender();
                             PrintBand(run.GroupHeaders[g]);
                         }
                     }
                     Line = row - groupStart + 1;
                     LineThrough = row + 1;
+                    run.GroupHeaders.ForEach(g => g.InvokeRendering());
                     band.InvokeRendering();
                     PrintBand(band);
                     run.Details.ForEach(PrintRun);
@@ -381,10 +398,10 @@ namespace Stimulsoft.Report
                 LineThrough = savedLineThrough;
             }
             band.InvokeEndRender();
-            run.GroupHeaders.ForEach(g => g.InvokeEndRender());
+            ResolveStoredTexts();
         }
 
-        /// <summary>Prints the footers of the groups from the given one inwards, innermost first.</summary>
+        /// <summary>Ends the groups from the given one inwards, innermost first: prints each one's footer, then raises its header's EndRender.</summary>
         private void CloseGroups(Run run, int from)
         {
             for (int g = run.GroupHeaders.Count - 1; g >= from; g--)
@@ -396,6 +413,8 @@ namespace Stimulsoft.Report
                     if (run.GroupFooters[footer].NewPageAfter)
                         BreakPage();
                 }
+                run.GroupHeaders[g].InvokeEndRender();
+                ResolveStoredTexts();
             }
         }
 
@@ -505,7 +524,7 @@ namespace Stimulsoft.Report
                 ((StiImage)printed).imageData = (byte[])ChangeType(ReadColumn(image.DataColumn), typeof(byte[]), false);
             StiSubReport subReport = component as StiSubReport;
             if (subReport != null)
-                subReportPages.AddRange(Pages.Cast<StiPage>().Where(p => p.Guid == subReport.SubReportPageGuid));
+                subReportPages.AddRange(Pages.Cast<StiPage>().Where(subReport.Prints));
             StiContainer container = component as StiContainer;
             if (container != null)
             {
