@@ -3,6 +3,7 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
+using Stimulsoft.Report.Events;
 using System;
 using System.Drawing;
 

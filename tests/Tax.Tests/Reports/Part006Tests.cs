@@ -1,0 +1,64 @@
+using System.Data;
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>006_Reports: the revised tax computation of a company (Form C).</summary>
+    public class Part006Tests
+    {
+        private static string Render(DataSet data, string field = null, object value = null)
+        {
+            StiReport report = ReportRunner.Load("006_Reports");
+            if (field != null)
+                report.GetType().GetField(field).SetValue(report, value);
+            report.RegData(data.DataSetName, data);
+            report.Render();
+            return report.RenderedPagesToText();
+        }
+
+        [Fact]
+        public void TaxCompRevised_ListsTheGroupReliefCompaniesWithTheirTotalAndPageNofM()
+        {
+            string text = ReportRunner.Render("006_Reports", ReportRunner.ReadData("TaxCompRevised.xml"));
+
+            Assert.Contains("Text165: BASIS PERIOD 01-Jan-2009 TO 31-Dec-2009", text);
+            Assert.Matches("Text84: - ANAK SATU SDN BHD\\s+Text85: 1000\\s+Text84: - ANAK DUA SDN BHD\\s+Text85: 2000\\s+Text83: 3000", text);
+            Assert.Contains("Text136: Page 1 of 1", text);
+        }
+
+        [Fact]
+        public void TaxCompRevised_PrintsThePenaltyOfAnUnderEstimateOnlyWhenAsked()
+        {
+            DataSet data = ReportRunner.ReadData("TaxCompRevised.xml");
+            string plain = Render(data);
+            string withPenalty = Render(data, "IncludePenalty", true);
+
+            Assert.DoesNotContain("Text127:", plain);
+            Assert.Contains("Text131: 3,000.00", withPenalty);
+            Assert.Contains("Text134: 1,000.00", withPenalty);
+            Assert.Contains("Text127: 100.00", withPenalty);
+            Assert.Contains("Text135: 3,900.00", withPenalty);
+        }
+
+        [Fact]
+        public void TaxCompRevised_PrintsTheCertifierAndTheFooterOnlyWhenAsked()
+        {
+            DataSet data = ReportRunner.ReadData("TaxCompRevised.xml");
+            string plain = Render(data);
+            StiReport report = ReportRunner.Load("006_Reports");
+            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, true);
+            report.GetType().GetField("CertifiedByName").SetValue(report, "TAN CHARTERED");
+            report.GetType().GetField("IncludeTaxAgent").SetValue(report, true);
+            report.GetType().GetField("TaxAgentName").SetValue(report, "TAN & CO");
+            report.RegData(data.DataSetName, data);
+            report.Render();
+            string switched = report.RenderedPagesToText();
+
+            Assert.DoesNotContain("Text167:", plain);
+            Assert.DoesNotContain("Text1:", plain);
+            Assert.Contains("Text167: TAN CHARTERED", switched);
+            Assert.Contains("Text1: TAN & CO", switched);
+        }
+    }
+}
