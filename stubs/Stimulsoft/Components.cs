@@ -86,7 +86,7 @@ namespace Stimulsoft.Report.Components
         public StiPrintOnType PrintOn { get; set; }
         public StiRestrictions Restrictions { get; set; }
         public StiBrush Brush { get; set; }
-        public StiBorder Border { get; set; }
+        public StiBorder Border { get; set; } = new StiBorder();
 
         public event EventHandler BeforePrint;
         public event EventHandler AfterPrint;
@@ -123,6 +123,8 @@ namespace Stimulsoft.Report.Components
     }
 
     public class StiPanel : StiContainer { }
+
+    public class StiCheckBox : StiComponent { }
 
     public class StiWatermark
     {
@@ -362,6 +364,7 @@ namespace Stimulsoft.Report.Components
         public double CellWidth { get; set; }
         public double CellHeight { get; set; }
         public bool ContinuousText { get; set; }
+        public double VertSpacing { get; set; }
     }
 
     public class StiRichText : StiSimpleText

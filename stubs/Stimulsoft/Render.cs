@@ -34,7 +34,7 @@ namespace Stimulsoft.Report
         private StiPage template, page;
         private double used, available;
         private bool bodyPrinted, noBreaks;
-        private readonly List<StiPage> subReportPages = new List<StiPage>();
+        private readonly List<StiContainer> subReportPages = new List<StiContainer>();
 
         /// <summary>The pages Render made: copies of the bands and components printed, each text holding its value.</summary>
         public StiPagesCollection RenderedPages { get; } = new StiPagesCollection();
@@ -445,9 +445,9 @@ namespace Stimulsoft.Report
             List<StiChildBand> children;
             if (band.Enabled && childBands.TryGetValue(band, out children))
                 children.ForEach(PrintBand);
-            List<StiPage> subReports = subReportPages.ToList();
+            List<StiContainer> subReports = subReportPages.ToList();
             subReportPages.Clear();
-            foreach (StiPage subReport in subReports)
+            foreach (StiContainer subReport in subReports)
                 PrintItems(Layout(subReport));
         }
 
@@ -529,6 +529,8 @@ namespace Stimulsoft.Report
             if (container != null)
             {
                 StiContainer printedContainer = (StiContainer)printed;
+                if (container.Components.OfType<StiBand>().Any())
+                    subReportPages.Add(container);
                 printedContainer.Components = new StiComponentsCollection();
                 foreach (StiComponent inner in container.Components)
                 {
