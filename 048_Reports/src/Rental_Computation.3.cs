@@ -10,46 +10,6 @@ namespace Reports
 {
     public partial class Rental_Computation : Stimulsoft.Report.StiReport
     {
-        public Stimulsoft.Report.Components.StiText TextPageNumber2;
-        public Stimulsoft.Report.Components.StiText TextPageNumber1;
-        public Stimulsoft.Report.Components.StiText Text39;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text39_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text39_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text39_Sum3;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text39_Sum4;
-        public Stimulsoft.Report.Components.StiText Text78;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text78_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text78_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text78_Sum3;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text78_Sum4;
-        public Stimulsoft.Report.Components.StiGroupHeaderBand GroupHeader1;
-        public Stimulsoft.Report.Components.StiText Text32;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text32_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text32_Sum2;
-        public Stimulsoft.Report.Components.StiText Text37;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text37_Sum;
-        public Stimulsoft.Report.Components.StiText Text38;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text38_Sum;
-        public Stimulsoft.Report.Components.StiText Text11;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text11_Sum;
-        public Stimulsoft.Report.Components.StiGroupHeaderBand GroupHeader3;
-        public Stimulsoft.Report.Components.StiDataBand DataRentalAllocate;
-        public Stimulsoft.Report.Components.StiText Text64;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text64_Sum;
-        public Stimulsoft.Report.Components.StiText Text65;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text65_Sum;
-        public Stimulsoft.Report.Components.StiText Text66;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text66_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text66_Sum2;
-        public Stimulsoft.Report.Components.StiText Text67;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text67_Sum;
-        public Stimulsoft.Report.Components.StiText Text68;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text68_Sum;
-        public Stimulsoft.Report.Components.StiText Text69;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text69_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text69_Sum2;
-        public Reports.Rental_Computation.RptPropertyDataSource RptProperty;
-        public Reports.Rental_Computation.RentalAllocateDataSource RentalAllocate;
 
 
         /// <summary>
