@@ -1,5 +1,6 @@
 namespace Reports
 {
+    using Stimulsoft.Report;
     public partial class Report : Stimulsoft.Report.StiReport
     {
         public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
