@@ -479,6 +479,8 @@ namespace Stimulsoft.Report
         /// <summary>The copy of a component as printed now: a text with its value, an image with its data, a container with its printed components.</summary>
         private StiComponent PrintComponentCopy(StiComponent component)
         {
+            if (component is CrossTab.StiCrossTab)
+                return PrintCrossTab((CrossTab.StiCrossTab)component);
             string value = null;
             bool stored = false;
             StiSimpleText simpleText = component as StiSimpleText;
