@@ -8,7 +8,7 @@ namespace Tax.Tests.Reports
         [Fact]
         public void InterestRestrict_TotalsEachItemAndEachIncomeTypeWithADashForZero()
         {
-            string text = ReportRunner.Render("059_Reports", ReportRunner.ReadData("InterestRestrict.xml"));
+            string text = ReportRunner.Render("059_Reports", ReportRunner.ReadData("InterestRestrictYearly.xml"));
 
             Assert.Matches("Text16: 2,000.00\\s+Text16: -\\s", text);
             Assert.Matches("Text30: Business Income[\\s\\S]*Text32: -\\s+Text33: 1,500.00\\s+Text30: Rental Income[\\s\\S]*Text33: -", text);
@@ -17,8 +17,8 @@ namespace Tax.Tests.Reports
         [Fact]
         public void InterestRestrict_PrintsTheCertifierOnlyWhenAskedFor()
         {
-            string without = ReportRunner.Render("059_Reports", ReportRunner.ReadData("InterestRestrict.xml"));
-            string with = ReportRunner.Render(ReportRunner.Load("059_Reports").With("IncludeCertifiedBy", true, "CertifiedByName", "LIM"), ReportRunner.ReadData("InterestRestrict.xml"));
+            string without = ReportRunner.Render("059_Reports", ReportRunner.ReadData("InterestRestrictYearly.xml"));
+            string with = ReportRunner.Render(ReportRunner.Load("059_Reports").With("IncludeCertifiedBy", true, "CertifiedByName", "LIM"), ReportRunner.ReadData("InterestRestrictYearly.xml"));
 
             Assert.DoesNotContain("Text166:", without);
             Assert.Contains("Text167: LIM", with);
