@@ -305,6 +305,9 @@ namespace Stimulsoft.Report.Components
 
     public class StiText : StiSimpleText, IStiTextBrush, IStiFont, IStiTextFormat
     {
+        public StiText() { }
+        public StiText(RectangleD rectangle) { ClientRectangle = rectangle; }
+
         public bool AllowHtmlTags { get; set; }
         public bool CanBreak { get; set; }
         public bool HideZeros { get; set; }
