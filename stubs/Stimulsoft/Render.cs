@@ -363,7 +363,7 @@ namespace Stimulsoft.Report
                         if (row > 0 && source != null)
                             source.Position = row - 1;
                         if (row > 0)
-                            CloseGroups(run, changed);
+                            CloseGroups(run, changed, false);
                         if (source != null)
                             source.Position = row;
                         groupStart = row;
@@ -386,7 +386,7 @@ namespace Stimulsoft.Report
                 }
                 if (source != null)
                     source.Position = rows.Count - 1;
-                CloseGroups(run, 0);
+                CloseGroups(run, 0, true);
                 activeRuns.Remove(run);
                 run.Footers.ForEach(PrintBand);
                 if (source != null)
@@ -401,8 +401,8 @@ namespace Stimulsoft.Report
             ResolveStoredTexts();
         }
 
-        /// <summary>Ends the groups from the given one inwards, innermost first: prints each one's footer, then raises its header's EndRender.</summary>
-        private void CloseGroups(Run run, int from)
+        /// <summary>Ends the groups from the given one inwards, innermost first: prints each one's footer (a new page after it, unless the band's rows have ended), then raises its header's EndRender.</summary>
+        private void CloseGroups(Run run, int from, bool last)
         {
             for (int g = run.GroupHeaders.Count - 1; g >= from; g--)
             {
@@ -410,7 +410,7 @@ namespace Stimulsoft.Report
                 if (footer < run.GroupFooters.Count)
                 {
                     PrintBand(run.GroupFooters[footer]);
-                    if (run.GroupFooters[footer].NewPageAfter)
+                    if (run.GroupFooters[footer].NewPageAfter && !last)
                         BreakPage();
                 }
                 run.GroupHeaders[g].InvokeEndRender();
