@@ -62,6 +62,22 @@ namespace Tax.Common {
             this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public FormR50DataTable FormR50 {
+            get {
+                return this.tableFormR50;
+            }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public FormR50InfoDataTable FormR50Info {
+            get {
+                return this.tableFormR50Info;
+            }
+        }
+
         public override DataSet Clone() {
             DsFormR50Info cln = ((DsFormR50Info)(base.Clone()));
             cln.InitVars();
@@ -75,13 +91,11 @@ namespace Tax.Common {
 
         internal void InitVars(bool initTable) {
             this.tableFormR50 = ((FormR50DataTable)(base.Tables["FormR50"]));
+            this.tableFormR50Info = ((FormR50InfoDataTable)(base.Tables["FormR50Info"]));
             if ((initTable == true)) {
                 if ((this.tableFormR50 != null)) {
                     this.tableFormR50.InitVars();
                 }
-            }
-            this.tableFormR50Info = ((FormR50InfoDataTable)(base.Tables["FormR50Info"]));
-            if ((initTable == true)) {
                 if ((this.tableFormR50Info != null)) {
                     this.tableFormR50Info.InitVars();
                 }
@@ -131,6 +145,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
             }
 
@@ -159,6 +180,16 @@ namespace Tax.Common {
         [Serializable]
         public partial class FormR50InfoDataTable : TypedTableBase<FormR50InfoRow> {
 
+            private DataColumn columnTaxId;
+            private DataColumn columnName;
+            private DataColumn columnUseCardId;
+            private DataColumn columnCardNo;
+            private DataColumn columnDesignation;
+            private DataColumn columnS108Date;
+            private DataColumn columnS108Balance;
+            private DataColumn columnSignDate;
+            private DataColumn columnTrackId;
+
             public FormR50InfoDataTable() {
                 this.TableName = "FormR50Info";
                 this.BeginInit();
@@ -181,10 +212,44 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
+                this.columnTaxId = base.Columns["TaxId"];
+                this.columnName = base.Columns["Name"];
+                this.columnUseCardId = base.Columns["UseCardId"];
+                this.columnCardNo = base.Columns["CardNo"];
+                this.columnDesignation = base.Columns["Designation"];
+                this.columnS108Date = base.Columns["S108Date"];
+                this.columnS108Balance = base.Columns["S108Balance"];
+                this.columnSignDate = base.Columns["SignDate"];
+                this.columnTrackId = base.Columns["TrackId"];
             }
 
             private void InitClass() {
+                this.columnTaxId = new DataColumn("TaxId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.columnName = new DataColumn("Name", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnUseCardId = new DataColumn("UseCardId", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnUseCardId);
+                this.columnCardNo = new DataColumn("CardNo", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCardNo);
+                this.columnDesignation = new DataColumn("Designation", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnDesignation);
+                this.columnS108Date = new DataColumn("S108Date", typeof(global::System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnS108Date);
+                this.columnS108Balance = new DataColumn("S108Balance", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnS108Balance);
+                this.columnSignDate = new DataColumn("SignDate", typeof(global::System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnSignDate);
+                this.columnTrackId = new DataColumn("TrackId", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnTrackId);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {

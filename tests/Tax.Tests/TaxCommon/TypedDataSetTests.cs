@@ -20,6 +20,10 @@ namespace Tax.Tests.TaxCommon
             typeof(DsReport), typeof(DsReport2007), typeof(DsReport2008), typeof(DsSuperiorComSec),
             typeof(DsRelief), typeof(DsPartN), typeof(DsMPartnershipStatutoryIncome), typeof(DsWhatApp),
             typeof(DsEmail), typeof(DsDefault), typeof(DsFormR50Info), typeof(DsImportAA),
+            typeof(DsEmployment), typeof(DsExemptAccount), typeof(DsExpenditure), typeof(DsFilingMITRS), typeof(DsFinanceMethod),
+            typeof(DsFunction), typeof(DsGroupReliefCompany), typeof(DsIRB), typeof(DsIdentifier), typeof(DsIncentiveClaim),
+            typeof(DsIncentiveType), typeof(DsInstalment), typeof(DsInsuranceCompany), typeof(DsInsurancePolicyType),
+            typeof(DsInterest), typeof(DsMalaysiaState), typeof(DsManualSpouseTaxInfo),
         };
 
         [Theory]

@@ -1,0 +1,101 @@
+// The data-access class MalaysiaStates, which no file held: the members that MalaysiaStateInfo calls, written in the
+// pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Tax.Common;
+using Tax.Common.Configuration;
+
+namespace Tax.DataAccess
+{
+    public class MalaysiaStates : IDisposable
+    {
+        private SqlCommand allCmd;
+
+        // Shared by every load and save; null once the instance is disposed.
+        private SqlDataAdapter da;
+
+        // Created by GetConnection() on first call and shared by the commands built after it.
+        private SqlConnection connection;
+
+        public MalaysiaStates()
+        {
+            this.da = new SqlDataAdapter();
+        }
+
+        /// <summary>
+        /// Returns the connection to the tax database (MyConfiguration.ConnectionString), created on
+        /// the first call; the commands built after it run on it.
+        /// </summary>
+        private SqlConnection GetConnection()
+        {
+            if (this.connection == null)
+                this.connection = new SqlConnection(MyConfiguration.ConnectionString);
+
+            return this.connection;
+        }
+
+        /// <summary>
+        /// Returns the states of Malaysia.
+        /// </summary>
+        public DsMalaysiaState GetAll()
+        {
+            if (da == null)
+                throw new ObjectDisposedException(typeof(MalaysiaStates).FullName);
+
+            DsMalaysiaState dsMalaysiaState = new DsMalaysiaState();
+
+            da.TableMappings.Clear();
+            da.TableMappings.Add("Table", "MalaysiaState");
+            da.SelectCommand = GetAllCmd();
+            da.Fill(dsMalaysiaState);
+
+            return dsMalaysiaState;
+        }
+
+        private SqlCommand GetAllCmd()
+        {
+            if (allCmd == null)
+            {
+                allCmd = new SqlCommand();
+                allCmd.Connection = GetConnection();
+                allCmd.CommandText = "sp_all_MalaysiaState";
+                allCmd.CommandType = CommandType.StoredProcedure;
+            }
+            return allCmd;
+        }
+
+        /// <summary>
+        /// Releases every cached command with the connection it holds, then the adapter; a second
+        /// call finds nothing left.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (!disposing)
+                return;
+            if (allCmd != null)
+            {
+                if (allCmd.Connection != null)
+                    allCmd.Connection.Dispose();
+                allCmd.Dispose();
+                allCmd = null;
+            }
+            if (connection != null)
+            {
+                connection.Dispose();
+                connection = null;
+            }
+            if (da != null)
+            {
+                da.Dispose();
+                da = null;
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
