@@ -646,7 +646,7 @@ namespace Tax.DataAccess
             {
                 update_StatutoryIncomeCmd = new SqlCommand();
                 update_StatutoryIncomeCmd.Connection = GetConnection();
-                update_StatutoryIncomeCmd.CommandText = "sp_upd_MPartnershipStatutoryIncome_Amount";
+                update_StatutoryIncomeCmd.CommandText = "sp_upd_MPartnershipStatutoryIncome";
                 update_StatutoryIncomeCmd.CommandType = CommandType.StoredProcedure;
                 update_StatutoryIncomeCmd.Parameters.Add("@TaxId", SqlDbType.Int);
                 update_StatutoryIncomeCmd.Parameters.Add("@PersonId", SqlDbType.Int);
@@ -673,7 +673,7 @@ namespace Tax.DataAccess
             {
                 add_StatutoryIncomeCmd = new SqlCommand();
                 add_StatutoryIncomeCmd.Connection = GetConnection();
-                add_StatutoryIncomeCmd.CommandText = "sp_add_MPartnershipStatutoryIncome_Amount";
+                add_StatutoryIncomeCmd.CommandText = "sp_add_MPartnershipStatutoryIncome";
                 add_StatutoryIncomeCmd.CommandType = CommandType.StoredProcedure;
                 add_StatutoryIncomeCmd.Parameters.Add("@TaxId", SqlDbType.Int);
                 add_StatutoryIncomeCmd.Parameters.Add("@PersonId", SqlDbType.Int);
