@@ -61,18 +61,8 @@ namespace Reports
 		#endregion
 
 		#region Variables
-        public int AtStage;
         public string CertifiedByName;
-        public System.DateTime FinancialPeriodTo;
         public bool IncludeCertifiedBy;
-        public bool IncludeIdentifier;
-        public bool IncludePrepareBy;
-        public bool IncludePrintDate;
-        public bool IncludeTaxAgent;
-        public string PrepareByName;
-        public string TaxAgentName;
-        public int ContentNumber;
-        public bool ShowContentNumber;
 		#endregion
 
 		#region Components
@@ -87,7 +77,6 @@ namespace Reports
 		public Stimulsoft.Report.Components.StiText Text292;
 		public Stimulsoft.Report.Components.StiText Text196;
 		public Stimulsoft.Report.Components.StiText TextPageNumber2;
-		public Stimulsoft.Report.Components.StiText TextContentNumber;
 		public Stimulsoft.Report.Components.StiText TextPageNumber1;
 		public Stimulsoft.Report.Components.StiHorizontalLinePrimitive HorizontalLine1;
 		public Stimulsoft.Report.Components.StiPageFooterBand PageFooter1;
@@ -105,40 +94,26 @@ namespace Reports
 		public Stimulsoft.Report.Components.StiText Text1;
 		public Stimulsoft.Report.Components.StiDataBand DataPartNC22;
 		public Stimulsoft.Report.Components.StiText Text2;
-		public Stimulsoft.Report.Components.StiText Text18;
 		public Stimulsoft.Report.Components.StiDataBand Data57;
 		public Stimulsoft.Report.Components.StiText Text197;
-		public Stimulsoft.Report.Components.StiText Text198;
-		public Stimulsoft.Report.Components.StiText Text199;
 		public Stimulsoft.Report.Components.StiDataBand Data58;
-		public Stimulsoft.Report.Components.StiText Text200;
 		public Stimulsoft.Report.Components.StiHorizontalLinePrimitive HorizontalLine40;
 		public Stimulsoft.Report.Components.StiDataBand Data1;
 		public Stimulsoft.Report.Components.StiText Text3;
-		public Stimulsoft.Report.Components.StiText Text4;
 		public Stimulsoft.Report.Components.StiDataBand Data59;
 		public Stimulsoft.Report.Components.StiText Text201;
-		public Stimulsoft.Report.Components.StiText Text202;
-		public Stimulsoft.Report.Components.StiText Text203;
 		public Stimulsoft.Report.Components.StiDataBand Data60;
-		public Stimulsoft.Report.Components.StiText Text204;
 		public Stimulsoft.Report.Components.StiHorizontalLinePrimitive HorizontalLine41;
 		public Stimulsoft.Report.Components.StiDataBand Data2;
 		public Stimulsoft.Report.Components.StiText Text6;
-		public Stimulsoft.Report.Components.StiText Text8;
 		public Stimulsoft.Report.Components.StiDataBand Data61;
 		public Stimulsoft.Report.Components.StiText Text205;
-		public Stimulsoft.Report.Components.StiText Text206;
-		public Stimulsoft.Report.Components.StiText Text207;
 		public Stimulsoft.Report.Components.StiDataBand Data62;
-		public Stimulsoft.Report.Components.StiText Text208;
 		public Stimulsoft.Report.Components.StiHorizontalLinePrimitive HorizontalLine42;
 		public Stimulsoft.Report.Components.StiDataBand Data3;
 		public Stimulsoft.Report.Components.StiText Text10;
-		public Stimulsoft.Report.Components.StiText Text11;
 		public Stimulsoft.Report.Components.StiDataBand DataDALBEREXOtherFixAsset;
 		public Stimulsoft.Report.Components.StiText Text180;
-		public Stimulsoft.Report.Components.StiText Text181;
 		public Stimulsoft.Report.Components.StiDataBand DataDALBEREXOtherFixAsset2;
 		public Stimulsoft.Report.Components.StiText Text182;
 		public Stimulsoft.Report.Components.StiText Text193;
@@ -633,7 +608,6 @@ namespace Reports
 
 		#region DataSources
 		public Stimulsoft.Report.Print.StiPrinterSettings Financial_Particular_PrinterSettings;
-		public PartNCDataSource PartNC;
 		public DALBEREXCashInHandDataSource DALBEREXCashInHand;
 		public DALBEREXClosingStockDataSource DALBEREXClosingStock;
 		public DALBEREXContractDataSource DALBEREXContract;
@@ -642,7 +616,6 @@ namespace Reports
 		public DALBEREXForeignCurExLossDataSource DALBEREXForeignCurExLoss;
 		public DALBEREXInterestDataSource DALBEREXInterest;
 		public DALBEREXInvestmentDataSource DALBEREXInvestment;
-		public DALBEREXLandDataSource DALBEREXLand;
 		public DALBEREXLoanFromDirectorDataSource DALBEREXLoanFromDirector;
 		public DALBEREXLoansDataSource DALBEREXLoans;
 		public DALBEREXLoanToDirectorDataSource DALBEREXLoanToDirector;
@@ -654,9 +627,7 @@ namespace Reports
 		public DALBEREXOtherCurrentAssetDataSource DALBEREXOtherCurrentAsset;
 		public DALBEREXOtherCurrentLiabilityDataSource DALBEREXOtherCurrentLiability;
 		public DALBEREXOtherExpenditureDataSource DALBEREXOtherExpenditure;
-		public DALBEREXOtherFixAssetDataSource DALBEREXOtherFixAsset;
 		public DALBEREXOtherIncomeDataSource DALBEREXOtherIncome;
-		public DALBEREXPlantDataSource DALBEREXPlant;
 		public DALBEREXProfessionalFeeDataSource DALBEREXProfessionalFee;
 		public DALBEREXProfitLossAppDataSource DALBEREXProfitLossApp;
 		public DALBEREXPromotionDataSource DALBEREXPromotion;
@@ -675,7 +646,6 @@ namespace Reports
 		public DALBEREXTradeCreditorDataSource DALBEREXTradeCreditor;
 		public DALBEREXTradeDebtorDataSource DALBEREXTradeDebtor;
 		public DALBEREXTravelDataSource DALBEREXTravel;
-		public DALBEREXVehicleDataSource DALBEREXVehicle;
 		public DALBEREXDirectorFeeDataSource DALBEREXDirectorFee;
 		public DALBEREXInputTaxNotClaimDataSource DALBEREXInputTaxNotClaim;
 		#endregion

@@ -159,7 +159,7 @@ namespace Stimulsoft.Report
     public static class Totals
     {
         /// <summary>Sums what the report's method (object sender, StiValueEventArgs e) gives for each row of the band.</summary>
-        public static decimal Sum(StiComponent band, object report, string methodName)
+        public static decimal Sum(object band, object report, string methodName)
         {
             MethodInfo method = report.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             decimal sum = 0;
