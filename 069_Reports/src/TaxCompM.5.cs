@@ -22,20 +22,6 @@ namespace Reports
             e.Value = Text181.TextFormat.Format(this.CheckExcelValue(sender, (-RptFormM2009.D7)));
         }
 
-        public string TaxCompRemark;
-        public bool IsShowTaxCompRemark;
-        public string CertifiedByName;
-        public bool IncludeCertifiedBy;
-        public Stimulsoft.Report.Components.StiText TextPageNumber2;
-        public Stimulsoft.Report.Components.StiText TextPageNumber1;
-        public Stimulsoft.Report.Components.StiText Text181;
-        public Stimulsoft.Report.Components.StiText Text183;
-        public Stimulsoft.Report.Components.StiText Text185;
-        public Stimulsoft.Report.Components.StiText Text187;
-        public Stimulsoft.Report.Components.StiText Text191;
-        public Stimulsoft.Report.Components.StiText Text192;
-        public Stimulsoft.Report.Components.StiText Text193;
-        public TaxCompM.RptFormM2009DataSource RptFormM2009;
 
         /// <summary>
         /// Disabling the band and clearing its brush together keeps a hidden row from leaving a

@@ -1,0 +1,50 @@
+using System.Data;
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>069_Reports: the Form M tax computation (TaxCompM), rendered from TaxCompM.xml.</summary>
+    public class Part069Tests
+    {
+        [Fact]
+        public void TaxCompM_ListsTheBusinessesAndDonationsWithTheirTotals()
+        {
+            string text = ReportRunner.Render("069_Reports", ReportRunner.ReadData("TaxCompM.xml"));
+
+            Assert.Contains("Text2: JOHN SMITH", text);
+            Assert.Matches("Text13: 1.\\s+Text14: 47111 -\\s+Text15: SMITH TRADING\\s+Text16: 52000", text);
+            Assert.Contains("Text27: 52000", text);
+            Assert.Matches("Text60: - Government\\s+Text68: -1000\\s+Text69: -1000", text);
+        }
+
+        [Fact]
+        public void TaxCompM_LeavesOutEmptySections()
+        {
+            DataSet data = ReportRunner.ReadData("TaxCompM.xml");
+            data.Tables["BusinessIncome"].Clear();
+            data.Tables["RptFormM2009"].Rows[0]["TotalC23"] = "0";
+
+            string text = ReportRunner.Render("069_Reports", data);
+
+            Assert.DoesNotContain("Text11: BUSINESS INCOME", text);
+            Assert.DoesNotContain("Text28:", text);
+            Assert.DoesNotContain("Text60:", text);
+        }
+
+        [Fact]
+        public void TaxCompM_PrintsTheRemarkAndCertifierOnlyWhenTheCallerAsks()
+        {
+            DataSet data = ReportRunner.ReadData("TaxCompM.xml");
+            string plain = ReportRunner.Render("069_Reports", data);
+            StiReport report = ReportRunner.Load("069_Reports").With("IsShowTaxCompRemark", true, "TaxCompRemark", "Provisional",
+                "IncludeCertifiedBy", true, "CertifiedByName", "TAN CHARTERED");
+            string switched = ReportRunner.Render(report, data);
+
+            Assert.DoesNotContain("Text199:", plain);
+            Assert.DoesNotContain("Text201:", plain);
+            Assert.Contains("Text199: Provisional", switched);
+            Assert.Contains("Text201: TAN CHARTERED", switched);
+        }
+    }
+}
