@@ -419,7 +419,7 @@ namespace Stimulsoft.Report
         }
 
         /// <summary>
-        /// Prints one band on the page (a new page when it does not fit), then its child bands. What
+        /// Prints one band on the page (a new page when it does not fit), then, when it printed, its child bands. What
         /// its events change on the band and its components holds for this print only.
         /// </summary>
         private void PrintBand(StiBand band)
@@ -427,7 +427,8 @@ namespace Stimulsoft.Report
             List<StiComponent> all = AllComponents(new[] { band }).ToList();
             List<StiComponent> saved = all.Select(c => c.Copy()).ToList();
             band.InvokeBeforePrint();
-            if (band.Enabled)
+            bool enabled = band.Enabled;
+            if (enabled)
             {
                 double height = band.ClientRectangle.Height;
                 bool pageBand = band is StiPageHeaderBand || band is StiPageFooterBand;
@@ -443,7 +444,7 @@ namespace Stimulsoft.Report
             for (int i = 0; i < all.Count; i++)
                 all[i].RestoreFrom(saved[i]);
             List<StiChildBand> children;
-            if (band.Enabled && childBands.TryGetValue(band, out children))
+            if (enabled && childBands.TryGetValue(band, out children))
                 children.ForEach(PrintBand);
             List<StiContainer> subReports = subReportPages.ToList();
             subReportPages.Clear();
