@@ -17,24 +17,6 @@ namespace Reports
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        public bool NotShow_BusinessAdjustmentLoss_LossCarForwardData;
-        
-        public bool NotShow_BusinessAdjustmentLoss_LossBrForwardData;
-        
-        public StiText Text100;
-        
-        public StiText Text228;
-        
-        public BusinessDataSource Business;
-        
-        public BusinessAdjustmentLossDataSource BusinessAdjustmentLoss;
-        
-        public BusinessAdjustmentLoss_LossBrForwardDataSource BusinessAdjustmentLoss_LossBrForward;
-        
-        public BusinessAdjustmentLoss_LossCarForwardDataSource BusinessAdjustmentLoss_LossCarForward;
-        
-        public PartnershipCurrentYearLossInfoDataSource PartnershipCurrentYearLossInfo;
-        
         public void Text2__GetValue(object sender, StiGetValueEventArgs e)
         {
             e.Value = ("Adjustment:");

@@ -153,7 +153,7 @@ namespace Stimulsoft.Report.Components
         public void AddRange(StiPage[] pages) { foreach (StiPage p in pages) List.Add(p); }
     }
 
-    public class StiSubReport : StiComponent
+    public class StiSubReport : StiContainer
     {
         /// <summary>Guid of the page printed in this component's place (that page is not printed on its own).</summary>
         public string SubReportPageGuid { get; set; }
