@@ -12,7 +12,7 @@ namespace Reports {
         /// <summary>
         /// DataTableSource Data Source
         /// </summary>
-        public class RptFormBE2005DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource {
+        public partial class RptFormBE2005DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource {
             
             /// <summary>
             /// Each property reads the column whose name is in the quoted string, not the property
