@@ -3,6 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Data.SqlClient;
+using Stimulsoft.Report;
 
 namespace Reports
 {
