@@ -17,6 +17,8 @@ namespace Tax.Tests.Reports
             string text = Render();
 
             Assert.Matches("Text6: MAJU TRADING\\s[\\s\\S]*Text9: 150,000\\s[\\s\\S]*Text14: Renovation\\s[\\s\\S]*Text16: 170,000\\s[\\s\\S]*Text30: Motor car\\s[\\s\\S]*Text34: 130,000\\s[\\s\\S]*Text37: Lorry bought in December\\s+Text6: MAJU LOGISTICS\\s+DataReconciliationCA_QCost: Additions per accounts\\s+Text9: -\\s", text);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(text, "Text14: Renovation"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(text, "Text40: Haulage"));
         }
 
         [Fact]
