@@ -1,0 +1,104 @@
+// The data-access class CustomListings, which no file held: the members CustomListingInfo calls, written in the pattern of
+// Business, Reliefs and Personals.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Tax.Common;
+using Tax.Common.Configuration;
+
+namespace Tax.DataAccess
+{
+    public class CustomListings : IDisposable
+    {
+        // Built on first use by their Get*Cmd() builders and kept for the life of the instance.
+        private SqlCommand selectCmd;
+
+        // Shared by every load and save; null once the instance is disposed.
+        private SqlDataAdapter da;
+
+        // Created by GetConnection() on first call and shared by the commands built after it.
+        private SqlConnection connection;
+
+        public CustomListings()
+        {
+            this.da = new SqlDataAdapter();
+        }
+
+        /// <summary>
+        /// Returns the rows of the listing that customQuery describes; the query goes to the procedure
+        /// as a parameter.
+        /// </summary>
+        public DataTable CustomListing(string customQuery)
+        {
+            if (da == null)
+                throw new ObjectDisposedException(typeof(CustomListings).FullName);
+
+            DataTable table = new DataTable("CustomListing");
+            da.SelectCommand = GetCustomListingCmd();
+            da.SelectCommand.Parameters["@CustomQuery"].Value = (customQuery == null) ? (object)DBNull.Value : customQuery;
+            da.Fill(table);
+
+            return table;
+        }
+
+        private SqlCommand GetCustomListingCmd()
+        {
+            // The slot is shared with the other builders; it is rebuilt when it holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CustomListing")
+            {
+                selectCmd = new SqlCommand();
+                selectCmd.Connection = GetConnection();
+                selectCmd.CommandText = "sp_get_CustomListing";
+                selectCmd.CommandType = CommandType.StoredProcedure;
+                selectCmd.Parameters.Add("@CustomQuery", SqlDbType.VarChar, 4000);
+            }
+            return selectCmd;
+        }
+
+        /// <summary>
+        /// Returns the connection to the tax database (MyConfiguration.ConnectionString), created on
+        /// the first call; a save opens it and the commands it sends run on it.
+        /// </summary>
+        private SqlConnection GetConnection()
+        {
+            if (this.connection == null)
+                this.connection = new SqlConnection(MyConfiguration.ConnectionString);
+
+            return this.connection;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Releases every cached command with the connection it holds, then the adapter; the fields
+        /// are cleared, so a second call does nothing.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (!disposing)
+                return;
+
+            Release(ref this.selectCmd);
+
+            if (this.da != null)
+            {
+                this.da.Dispose();
+                this.da = null;
+            }
+        }
+
+        private static void Release(ref SqlCommand cmd)
+        {
+            if (cmd == null)
+                return;
+            if (cmd.Connection != null)
+                cmd.Connection.Dispose();
+            cmd.Dispose();
+            cmd = null;
+        }
+    }
+}
