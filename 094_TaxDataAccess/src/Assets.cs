@@ -2653,7 +2653,7 @@ namespace Tax.DataAccess
             da.SelectCommand.Parameters["@BusId"].Value = busId;
             da.SelectCommand.Parameters["@Include_ZeroInQECarForward"].Value = include_ZeroInQECarForward;
             da.SelectCommand.Parameters["@Include_ZeroInREBrForward"].Value = include_ZeroInREBrForward;
-            da.SelectCommand.Parameters["@Ca_SortByDateOfPurchase"].Value = ca_SortByDateOfPurchase;
+            da.SelectCommand.Parameters["@CA_SortByDateOfPurchase"].Value = ca_SortByDateOfPurchase;
             da.Fill(dsAss);
         }
 
@@ -2671,7 +2671,7 @@ namespace Tax.DataAccess
                 selectCmd.Parameters.Add("@BusId", SqlDbType.Int);
                 selectCmd.Parameters.Add("@Include_ZeroInQECarForward", SqlDbType.Bit);
                 selectCmd.Parameters.Add("@Include_ZeroInREBrForward", SqlDbType.Bit);
-                selectCmd.Parameters.Add("@Ca_SortByDateOfPurchase", SqlDbType.Bit);
+                selectCmd.Parameters.Add("@CA_SortByDateOfPurchase", SqlDbType.Bit);
             }
             return selectCmd;
         }
