@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Tax.BusinessFacade;
@@ -27,19 +26,23 @@ namespace Tax.Tests.BusinessFacade
         {
             DsAsset ds = new DsAsset();
             AddRow(ds.Asset, "TaxId", taxId, "BusinessId", 1, "BusId", 1, "AssetId", assetId, "AssetCatId", 1, "AssetDesc", description,
-                "DateOfPurchase", new DateTime(2024, 3, 1), "OriginalCost", 80000m);
+                "DateOfPurchase", new DateTime(2024, 3, 1), "OriginalCost", 80000m, "QualifyAmt", 76000m);
             return ds;
         }
 
         [Fact]
         public void AnAssetIsSavedToAndLoadedFromTheDatabaseItsFlagNames()
         {
-            int taxId = NewKey();
-            info.Update_Asset(Asset(taxId, NewKey(), "Lori Hino"), false);
+            int taxId = NewKey(), assetId = NewKey(), rawId = NewKey();
+            info.Update_Asset(Asset(taxId, assetId, "Lori Hino"), false);
             info.Update_Asset(Asset(taxId, NewKey(), "Jentolak"), true);
+            info.UpdateRawAsset(Asset(NewKey(), rawId, "Kren"), true);
 
             Assert.Equal("Lori Hino", Assert.Single(info.GetBusinessAssets_PM(null, taxId, 1, 1, false).Asset.Select())["AssetDesc"]);
             Assert.Equal("Jentolak", Assert.Single(info.GetBusinessAssets_PM(new DsAsset(), taxId, 1, 1, true).Asset.Select())["AssetDesc"]);
+            Assert.Equal(76000m, info.Get_Asset_CurYearQualifyAmt(assetId, 2024));
+            SqlConnectionStringBuilder transferTo = new SqlConnectionStringBuilder(server.ConnectionString) { InitialCatalog = "TaxTransferTo" };
+            Assert.Equal("Kren", Get(transferTo.ConnectionString, "Raw_Asset", "AssetId", rawId).Rows[0]["AssetDesc"]);
         }
 
         [Fact]
@@ -56,6 +59,7 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(60000m, info.Get_CapitalAllowance_QEBForward(assetId, 2024));
             Assert.Equal(45000m, info.Get_CapitalAllowance_REBForward(assetId, 2024));
             Assert.Equal(1, info.GetCapitalAllowance(null, assetId, 2024, false).CapitalAllowance.Count);
+            Assert.Equal(1, info.GetCapitalAllowance2(null, assetId, 2024).CapitalAllowance.Count);
             Assert.Single(info.Get_CapitalAllowance_AllTaxYears(assetId, 2024, false).TaxYear.Select("TaxYear = 2024"));
         }
 
@@ -92,6 +96,8 @@ namespace Tax.Tests.BusinessFacade
             Assert.False(info.Exist_Disposal(assetId, 2024, true));
             Assert.False(info.Exist_Disposal2(assetId, 2024, true));
             Assert.Equal(30000m, info.GetDisposal(null, assetId, 2024, false).Disposal.Rows[0]["DisposalAmt"]);
+            Assert.Equal(1, info.GetDisposalInfoOnly(assetId, 2024).Disposal.Count);
+            Assert.Equal(0, info.GetDisposal_PartialDisposalInfo(assetId, 2023).Disposal.Count);
         }
 
         [Fact]
