@@ -321,13 +321,13 @@ namespace Stimulsoft.Report
 
         /// <summary>
         /// Prints a data band once for each of its rows, with its source on that row: the headers
-        /// first, a group header where its value changes, the details under each row, the footers last.
+        /// first, a group header where its value changes (the group begins there: its BeginRender), the
+        /// details under each row, the footers last.
         /// </summary>
         private void PrintRun(Run run)
         {
             StiDataBand band = run.Band;
             band.InvokeBeginRender();
-            run.GroupHeaders.ForEach(g => g.InvokeBeginRender());
             List<DataRow> rows = RowsOf(band);
             if (rows.Count == 0)
             {
@@ -370,6 +370,7 @@ namespace Stimulsoft.Report
                         {
                             if (run.GroupHeaders[g].NewPageBefore && bodyPrinted)
                                 BreakPage();
+                            run.GroupHeaders[g].InvokeBeginRender();
                             run.GroupHeaders[g].InvokeRendering();
                             PrintBand(run.GroupHeaders[g]);
                         }
@@ -397,10 +398,12 @@ namespace Stimulsoft.Report
             }
             band.InvokeEndRender();
             ResolveStoredTexts();
-            run.GroupHeaders.ForEach(g => g.InvokeEndRender());
         }
 
-        /// <summary>Prints the footers of the groups from the given one inwards, innermost first.</summary>
+        /// <summary>
+        /// Closes the groups from the given one inwards, innermost first: prints each one's footer, then
+        /// ends the group (its header's EndRender), so the totals it set go to the copies printed in it.
+        /// </summary>
         private void CloseGroups(Run run, int from)
         {
             for (int g = run.GroupHeaders.Count - 1; g >= from; g--)
@@ -412,6 +415,8 @@ namespace Stimulsoft.Report
                     if (run.GroupFooters[footer].NewPageAfter)
                         BreakPage();
                 }
+                run.GroupHeaders[g].InvokeEndRender();
+                ResolveStoredTexts();
             }
         }
 
