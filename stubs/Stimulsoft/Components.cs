@@ -86,7 +86,8 @@ namespace Stimulsoft.Report.Components
         public StiPrintOnType PrintOn { get; set; }
         public StiRestrictions Restrictions { get; set; }
         public StiBrush Brush { get; set; }
-        public StiBorder Border { get; set; }
+        /// <summary>A component starts with a plain border (no sides), as the engine's do.</summary>
+        public StiBorder Border { get; set; } = new StiBorder();
 
         public event EventHandler BeforePrint;
         public event EventHandler AfterPrint;

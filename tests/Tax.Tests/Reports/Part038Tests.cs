@@ -1,0 +1,57 @@
+using System.Data;
+using Stimulsoft.Report;
+using Xunit;
+
+namespace Tax.Tests.Reports
+{
+    /// <summary>038_Reports: the controlled transaction form (company information, then the transactions page).</summary>
+    public class Part038Tests
+    {
+        private static string Render(DataSet data, bool includeCertifiedBy = false)
+        {
+            StiReport report = ReportRunner.Load("038_Reports");
+            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, includeCertifiedBy);
+            report.GetType().GetField("CertifiedByName").SetValue(report, "ALI");
+            report.RegData("DsReport2008", data);
+            report.Render();
+            return report.RenderedPagesToText();
+        }
+
+        [Fact]
+        public void ControlledTransaction_PrintsTheAnswersAndTheTransactionsInTheirOrder()
+        {
+            string text = Render(ReportRunner.ReadData("ControlledTransaction.xml"));
+
+            Assert.Contains("Text1259: Limited risk distributor", text);
+            Assert.Contains("Text1280: Cash pool leader", text);
+            Assert.Matches("Page 2 \\(Page2\\)[\\s\\S]*Text108: 1\\s+Text109: Sales / SPARE PARTS[\\s\\S]*Text111: 400000[\\s\\S]*Text108: 2\\s+Text109: Purchases[\\s\\S]*Text113: 250000", text);
+        }
+
+        [Fact]
+        public void ControlledTransaction_BlanksTheAnswersWhenNoDocumentationIsRequired()
+        {
+            DataSet data = ReportRunner.ReadData("ControlledTransaction.xml");
+            data.Tables["ControlledTransInfo"].Rows[0]["ReqPreContemTransferPricingDoc"] = "1";
+
+            string text = Render(data);
+
+            Assert.DoesNotContain("Text1259:", text);
+            Assert.DoesNotContain("Text1280:", text);
+        }
+
+        [Fact]
+        public void ControlledTransaction_CertifiesOnTheTransactionsPageOrOnTheFirstWhenThereAreNone()
+        {
+            DataSet data = ReportRunner.ReadData("ControlledTransaction.xml");
+            string withTransactions = Render(data, true);
+            data.Tables["ControlledTrans"].Clear();
+            string without = Render(data, true);
+
+            Assert.Contains("Text116: ALI", withTransactions);
+            Assert.DoesNotContain("Text20:", withTransactions);
+            Assert.DoesNotContain("Page 2", without);
+            Assert.Contains("Text20: ALI", without);
+            Assert.DoesNotContain("Text116:", Render(ReportRunner.ReadData("ControlledTransaction.xml")));
+        }
+    }
+}
