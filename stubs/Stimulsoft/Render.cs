@@ -322,7 +322,7 @@ namespace Stimulsoft.Report
         /// <summary>
         /// Prints a data band once for each of its rows, with its source on that row: the headers
         /// first, a group header where its value changes (the group begins there: its BeginRender), the
-        /// details under each row, the footers last.
+        /// details under each row, the footers last. Each row raises Rendering on its group headers and its band.
         /// </summary>
         private void PrintRun(Run run)
         {
@@ -371,12 +371,12 @@ namespace Stimulsoft.Report
                             if (run.GroupHeaders[g].NewPageBefore && bodyPrinted)
                                 BreakPage();
                             run.GroupHeaders[g].InvokeBeginRender();
-                            run.GroupHeaders[g].InvokeRendering();
                             PrintBand(run.GroupHeaders[g]);
                         }
                     }
                     Line = row - groupStart + 1;
                     LineThrough = row + 1;
+                    run.GroupHeaders.ForEach(g => g.InvokeRendering());
                     band.InvokeRendering();
                     PrintBand(band);
                     run.Details.ForEach(PrintRun);
