@@ -11,12 +11,6 @@ namespace Reports
 	{
 		#region  StiReport Designer generated code - do not modify
     #region StiReport Designer generated variables
-    public StiText TextPageNumber2;
-    public StiText TextPageNumber1;
-    public StiDataBand DataPermitExpenseDesc1;
-    public StiText Text13;
-    public StiSumIntFunctionService Text13_SumI;
-    public PermitExpenseDesc1DataSource PermitExpenseDesc1;
     #endregion StiReport Designer generated variables
 		#region StiReport Designer generated methods
 
