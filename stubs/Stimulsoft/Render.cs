@@ -323,7 +323,8 @@ namespace Stimulsoft.Report
 
         /// <summary>
         /// Prints a data band once for each of its rows, with its source on that row: the headers
-        /// first, a group header where its value changes, the details under each row, the footers last.
+        /// first, a group header where its value changes (the group begins there: its BeginRender), the
+        /// details under each row, the footers last. Each row raises Rendering on its group headers and its band.
         /// </summary>
         private void PrintRun(Run run)
         {
