@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using BusinessFacade;
+using Tax.BusinessFacade;
 using Tax.Common;
 
 namespace AIDocProcessing
