@@ -23,7 +23,7 @@ namespace Tax.Tests.TaxCommon
             row.IncomeTaxFileType = "Company";
             data.CommonData.Rows.Add(row);
 
-            XDocument xbrl = new MITRSGenerator(data).Export();
+            XDocument xbrl = XDocument.Parse(ExportInItsOwnDomain(data));
 
             XElement context = xbrl.Root.Elements(xbrli + "context").Single();
             Assert.Equal("C 2345678-09", context.Descendants(xbrli + "identifier").Single().Value);
@@ -33,6 +33,33 @@ namespace Tax.Tests.TaxCommon
             Assert.Equal("C 2345678-09", taxNumber.Value);
             Assert.Equal((string)context.Attribute("id"), (string)taxNumber.Attribute("contextRef"));
             Assert.Equal("2023-12-31", xbrl.Root.Element(lhdnm + "AccountingPeriodTo").Value);
+        }
+
+        /// <summary>
+        /// Under Mono, the HttpUtility that Export calls sets up System.Web's configuration system in
+        /// the AppDomain it runs in; ConfigurationManager then no longer reads this assembly's config
+        /// file, which the other tests read. The export runs in an AppDomain of its own.
+        /// </summary>
+        private static string ExportInItsOwnDomain(DsMITRS data)
+        {
+            AppDomain domain = AppDomain.CreateDomain("MITRSExport", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                Exporter exporter = (Exporter)domain.CreateInstanceAndUnwrap(typeof(Exporter).Assembly.FullName, typeof(Exporter).FullName);
+                return exporter.Export(data);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public class Exporter : MarshalByRefObject
+        {
+            public string Export(DsMITRS data)
+            {
+                return new MITRSGenerator(data).Export().ToString();
+            }
         }
 
         [Fact]
