@@ -1,0 +1,210 @@
+// The root of the report's setup, which the constructor calls and no file holds: the report's own
+// properties, the data sources and their relation (the one DataRptExpenditure and
+// RptExpenditure.RelationPropertyNExpenditure use, on the TaxId and PropertyItemNo the two sources
+// share), the first page and the components on it that the second piece does not create, the
+// property band over RptProperty, the handlers named after each component; then the second piece
+// (the second page and the lines) and the third, which places everything and adds the pages, the
+// relation and the sources.
+namespace Reports
+{
+    public partial class HK_4
+    {
+        private void InitializeComponent()
+        {
+            this.NeedsCompiling = false;
+            this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV1;
+            this.ReportAlias = "HK_4";
+            this.ReportName = "HK_4";
+            this.ReportUnit = Stimulsoft.Report.StiReportUnitType.Inches;
+            this.ScriptLanguage = Stimulsoft.Report.StiReportLanguageType.CSharp;
+            this.RptRentalHeader = new RptRentalHeaderDataSource();
+            this.RptProperty = new RptPropertyDataSource();
+            this.RptExpenditure = new RptExpenditureDataSource();
+            this.ParentRelationPropertyNExpenditure = new Stimulsoft.Report.Dictionary.StiDataRelation("RelationPropertyNExpenditure", "RelationPropertyNExpenditure", "RelationPropertyNExpenditure", this.RptProperty, this.RptExpenditure, new string[] {
+            "TaxId",
+            "PropertyItemNo"}, new string[] {
+            "TaxId",
+            "PropertyItemNo"});
+            this.Page1 = new Stimulsoft.Report.Components.StiPage();
+            this.Page1.Name = "Page1";
+            this.PageHeader1 = new Stimulsoft.Report.Components.StiPageHeaderBand();
+            this.PageHeader1.Name = "PageHeader1";
+            this.Text8 = new Stimulsoft.Report.Components.StiText();
+            this.Text8.Name = "Text8";
+            this.TextInCells1 = new Stimulsoft.Report.Components.StiTextInCells();
+            this.TextInCells1.Name = "TextInCells1";
+            this.Text177 = new Stimulsoft.Report.Components.StiText();
+            this.Text177.Name = "Text177";
+            this.TextInCells5 = new Stimulsoft.Report.Components.StiTextInCells();
+            this.TextInCells5.Name = "TextInCells5";
+            this.Text182 = new Stimulsoft.Report.Components.StiText();
+            this.Text182.Name = "Text182";
+            this.TextInCells6 = new Stimulsoft.Report.Components.StiTextInCells();
+            this.TextInCells6.Name = "TextInCells6";
+            this.TextInCells7 = new Stimulsoft.Report.Components.StiTextInCells();
+            this.TextInCells7.Name = "TextInCells7";
+            this.Text199 = new Stimulsoft.Report.Components.StiText();
+            this.Text199.Name = "Text199";
+            this.Text202 = new Stimulsoft.Report.Components.StiText();
+            this.Text202.Name = "Text202";
+            this.Text21 = new Stimulsoft.Report.Components.StiText();
+            this.Text21.Name = "Text21";
+            this.TextInCells8 = new Stimulsoft.Report.Components.StiTextInCells();
+            this.TextInCells8.Name = "TextInCells8";
+            this.HorizontalLine33 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
+            this.HorizontalLine33.Name = "HorizontalLine33";
+            this.PageFooter1 = new Stimulsoft.Report.Components.StiPageFooterBand();
+            this.PageFooter1.Name = "PageFooter1";
+            this.Text45 = new Stimulsoft.Report.Components.StiText();
+            this.Text45.Name = "Text45";
+            this.HeaderRptProperty = new Stimulsoft.Report.Components.StiHeaderBand();
+            this.HeaderRptProperty.Name = "HeaderRptProperty";
+            this.Text22 = new Stimulsoft.Report.Components.StiText();
+            this.Text22.Name = "Text22";
+            this.Text23 = new Stimulsoft.Report.Components.StiText();
+            this.Text23.Name = "Text23";
+            this.Text24 = new Stimulsoft.Report.Components.StiText();
+            this.Text24.Name = "Text24";
+            this.Text88 = new Stimulsoft.Report.Components.StiText();
+            this.Text88.Name = "Text88";
+            this.Text25 = new Stimulsoft.Report.Components.StiText();
+            this.Text25.Name = "Text25";
+            this.Text26 = new Stimulsoft.Report.Components.StiText();
+            this.Text26.Name = "Text26";
+            this.HorizontalLine43 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
+            this.HorizontalLine43.Name = "HorizontalLine43";
+            this.StartPointPrimitive1 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive1.Name = "StartPointPrimitive1";
+            this.EndPointPrimitive1 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive1.Name = "EndPointPrimitive1";
+            this.StartPointPrimitive2 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive2.Name = "StartPointPrimitive2";
+            this.EndPointPrimitive2 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive2.Name = "EndPointPrimitive2";
+            this.StartPointPrimitive3 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive3.Name = "StartPointPrimitive3";
+            this.EndPointPrimitive3 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive3.Name = "EndPointPrimitive3";
+            this.StartPointPrimitive4 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive4.Name = "StartPointPrimitive4";
+            this.EndPointPrimitive4 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive4.Name = "EndPointPrimitive4";
+            this.StartPointPrimitive5 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive5.Name = "StartPointPrimitive5";
+            this.EndPointPrimitive5 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive5.Name = "EndPointPrimitive5";
+            this.StartPointPrimitive6 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive6.Name = "StartPointPrimitive6";
+            this.EndPointPrimitive6 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive6.Name = "EndPointPrimitive6";
+            this.HorizontalLine1 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
+            this.HorizontalLine1.Name = "HorizontalLine1";
+            this.DataRptProperty = new Stimulsoft.Report.Components.StiDataBand();
+            this.DataRptProperty.Name = "DataRptProperty";
+            this.DataRptProperty.DataSourceName = "RptProperty";
+            this.Text27 = new Stimulsoft.Report.Components.StiText();
+            this.Text27.Name = "Text27";
+            this.Text28 = new Stimulsoft.Report.Components.StiText();
+            this.Text28.Name = "Text28";
+            this.Text29 = new Stimulsoft.Report.Components.StiText();
+            this.Text29.Name = "Text29";
+            this.Text30 = new Stimulsoft.Report.Components.StiText();
+            this.Text30.Name = "Text30";
+            this.Text31 = new Stimulsoft.Report.Components.StiText();
+            this.Text31.Name = "Text31";
+            this.StartPointPrimitive7 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive7.Name = "StartPointPrimitive7";
+            this.EndPointPrimitive7 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive7.Name = "EndPointPrimitive7";
+            this.StartPointPrimitive8 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive8.Name = "StartPointPrimitive8";
+            this.EndPointPrimitive8 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive8.Name = "EndPointPrimitive8";
+            this.StartPointPrimitive9 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive9.Name = "StartPointPrimitive9";
+            this.EndPointPrimitive9 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive9.Name = "EndPointPrimitive9";
+            this.StartPointPrimitive10 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive10.Name = "StartPointPrimitive10";
+            this.EndPointPrimitive10 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive10.Name = "EndPointPrimitive10";
+            this.StartPointPrimitive11 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive11.Name = "StartPointPrimitive11";
+            this.EndPointPrimitive11 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive11.Name = "EndPointPrimitive11";
+            this.StartPointPrimitive12 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive12.Name = "StartPointPrimitive12";
+            this.EndPointPrimitive12 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive12.Name = "EndPointPrimitive12";
+            this.HorizontalLine2 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
+            this.HorizontalLine2.Name = "HorizontalLine2";
+            this.FooterRptProperty = new Stimulsoft.Report.Components.StiFooterBand();
+            this.FooterRptProperty.Name = "FooterRptProperty";
+            this.Text32 = new Stimulsoft.Report.Components.StiText();
+            this.Text32.Name = "Text32";
+            this.Text32_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text33 = new Stimulsoft.Report.Components.StiText();
+            this.Text33.Name = "Text33";
+            this.Text17 = new Stimulsoft.Report.Components.StiText();
+            this.Text17.Name = "Text17";
+            this.Text19 = new Stimulsoft.Report.Components.StiText();
+            this.Text19.Name = "Text19";
+            this.Text20 = new Stimulsoft.Report.Components.StiText();
+            this.Text20.Name = "Text20";
+            this.StartPointPrimitive13 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive13.Name = "StartPointPrimitive13";
+            this.EndPointPrimitive13 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive13.Name = "EndPointPrimitive13";
+            this.StartPointPrimitive14 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive14.Name = "StartPointPrimitive14";
+            this.EndPointPrimitive14 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive14.Name = "EndPointPrimitive14";
+            this.StartPointPrimitive15 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
+            this.StartPointPrimitive15.Name = "StartPointPrimitive15";
+            this.EndPointPrimitive15 = new Stimulsoft.Report.Components.StiEndPointPrimitive();
+            this.EndPointPrimitive15.Name = "EndPointPrimitive15";
+            this.HorizontalLine3 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
+            this.HorizontalLine3.Name = "HorizontalLine3";
+            this.HorizontalLine4 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
+            this.HorizontalLine4.Name = "HorizontalLine4";
+            this.VerticalLine1 = new Stimulsoft.Report.Components.StiVerticalLinePrimitive();
+            this.VerticalLine1.Name = "VerticalLine1";
+            this.VerticalLine2 = new Stimulsoft.Report.Components.StiVerticalLinePrimitive();
+            this.VerticalLine2.Name = "VerticalLine2";
+            this.VerticalLine3 = new Stimulsoft.Report.Components.StiVerticalLinePrimitive();
+            this.VerticalLine3.Name = "VerticalLine3";
+            this.VerticalLine4 = new Stimulsoft.Report.Components.StiVerticalLinePrimitive();
+            this.VerticalLine4.Name = "VerticalLine4";
+            this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+            this.TextInCells1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells1__GetValue);
+            this.Text177.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text177__GetValue);
+            this.TextInCells5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells5__GetValue);
+            this.Text182.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text182__GetValue);
+            this.TextInCells6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells6__GetValue);
+            this.TextInCells7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells7__GetValue);
+            this.Text199.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text199__GetValue);
+            this.Text202.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text202__GetValue);
+            this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+            this.TextInCells8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells8__GetValue);
+            this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
+            this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+            this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+            this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+            this.Text88.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text88__GetValue);
+            this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+            this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+            this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+            this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+            this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
+            this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+            this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+            this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+            this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+            this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
+            this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+            this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+            this.InitializeComponent2();
+            this.InitializeComponent3();
+        }
+    }
+}
