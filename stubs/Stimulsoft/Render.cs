@@ -438,7 +438,7 @@ namespace Stimulsoft.Report
                 printed.ClientRectangle = new RectangleD(band.ClientRectangle.Left, used, band.ClientRectangle.Width, height);
                 page.Components.Add(printed);
                 used += height;
-                bodyPrinted |= !pageBand;
+                bodyPrinted |= !pageBand && height > 0;
                 band.InvokeAfterPrint();
             }
             for (int i = 0; i < all.Count; i++)
