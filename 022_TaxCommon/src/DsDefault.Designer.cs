@@ -39,6 +39,9 @@ namespace Tax.Common {
                 if ((ds.Tables["TaxRateUse"] != null)) {
                     base.Tables.Add(new TaxRateUseDataTable(ds.Tables["TaxRateUse"]));
                 }
+                if ((ds.Tables["ScreenInfo"] != null)) {
+                    base.Tables.Add(new ScreenInfoDataTable(ds.Tables["ScreenInfo"]));
+                }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
@@ -75,6 +78,12 @@ namespace Tax.Common {
                     this.tableTaxRateUse.InitVars();
                 }
             }
+            this.tableScreenInfo = ((ScreenInfoDataTable)(base.Tables["ScreenInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableScreenInfo != null)) {
+                    this.tableScreenInfo.InitVars();
+                }
+            }
         }
 
         private void InitClass() {
@@ -85,6 +94,8 @@ namespace Tax.Common {
             this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.tableTaxRateUse = new TaxRateUseDataTable();
             base.Tables.Add(this.tableTaxRateUse);
+            this.tableScreenInfo = new ScreenInfoDataTable();
+            base.Tables.Add(this.tableScreenInfo);
         }
 
         private void SchemaChanged(object sender, CollectionChangeEventArgs e) {

@@ -58,6 +58,51 @@ namespace Tax.Common {
                 if ((ds.Tables["SalaryDetail"] != null)) {
                     base.Tables.Add(new SalaryDetailDataTable(ds.Tables["SalaryDetail"]));
                 }
+                if ((ds.Tables["EAEmploymentBA1"] != null)) {
+                    base.Tables.Add(new EAEmploymentBA1DataTable(ds.Tables["EAEmploymentBA1"]));
+                }
+                if ((ds.Tables["EAEmploymentBA2"] != null)) {
+                    base.Tables.Add(new EAEmploymentBA2DataTable(ds.Tables["EAEmploymentBA2"]));
+                }
+                if ((ds.Tables["EAEmploymentBB"] != null)) {
+                    base.Tables.Add(new EAEmploymentBBDataTable(ds.Tables["EAEmploymentBB"]));
+                }
+                if ((ds.Tables["EAEmploymentBBE"] != null)) {
+                    base.Tables.Add(new EAEmploymentBBEDataTable(ds.Tables["EAEmploymentBBE"]));
+                }
+                if ((ds.Tables["EAEmploymentBC"] != null)) {
+                    base.Tables.Add(new EAEmploymentBCDataTable(ds.Tables["EAEmploymentBC"]));
+                }
+                if ((ds.Tables["EAEmploymentBD"] != null)) {
+                    base.Tables.Add(new EAEmploymentBDDataTable(ds.Tables["EAEmploymentBD"]));
+                }
+                if ((ds.Tables["EAEmploymentBE"] != null)) {
+                    base.Tables.Add(new EAEmploymentBEDataTable(ds.Tables["EAEmploymentBE"]));
+                }
+                if ((ds.Tables["EAEmploymentBEO"] != null)) {
+                    base.Tables.Add(new EAEmploymentBEODataTable(ds.Tables["EAEmploymentBEO"]));
+                }
+                if ((ds.Tables["EAEmploymentBF"] != null)) {
+                    base.Tables.Add(new EAEmploymentBFDataTable(ds.Tables["EAEmploymentBF"]));
+                }
+                if ((ds.Tables["EAEmploymentC"] != null)) {
+                    base.Tables.Add(new EAEmploymentCDataTable(ds.Tables["EAEmploymentC"]));
+                }
+                if ((ds.Tables["EAPartG"] != null)) {
+                    base.Tables.Add(new EAPartGDataTable(ds.Tables["EAPartG"]));
+                }
+                if ((ds.Tables["EAPaySlip"] != null)) {
+                    base.Tables.Add(new EAPaySlipDataTable(ds.Tables["EAPaySlip"]));
+                }
+                if ((ds.Tables["EAPaySlipBonusInfo"] != null)) {
+                    base.Tables.Add(new EAPaySlipBonusInfoDataTable(ds.Tables["EAPaySlipBonusInfo"]));
+                }
+                if ((ds.Tables["EAPaySlipCP38Info"] != null)) {
+                    base.Tables.Add(new EAPaySlipCP38InfoDataTable(ds.Tables["EAPaySlipCP38Info"]));
+                }
+                if ((ds.Tables["EAPaySlipSTDInfo"] != null)) {
+                    base.Tables.Add(new EAPaySlipSTDInfoDataTable(ds.Tables["EAPaySlipSTDInfo"]));
+                }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
@@ -118,6 +163,96 @@ namespace Tax.Common {
                     this.tableSalaryDetail.InitVars();
                 }
             }
+            this.tableEAEmploymentBA1 = ((EAEmploymentBA1DataTable)(base.Tables["EAEmploymentBA1"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBA1 != null)) {
+                    this.tableEAEmploymentBA1.InitVars();
+                }
+            }
+            this.tableEAEmploymentBA2 = ((EAEmploymentBA2DataTable)(base.Tables["EAEmploymentBA2"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBA2 != null)) {
+                    this.tableEAEmploymentBA2.InitVars();
+                }
+            }
+            this.tableEAEmploymentBB = ((EAEmploymentBBDataTable)(base.Tables["EAEmploymentBB"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBB != null)) {
+                    this.tableEAEmploymentBB.InitVars();
+                }
+            }
+            this.tableEAEmploymentBBE = ((EAEmploymentBBEDataTable)(base.Tables["EAEmploymentBBE"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBBE != null)) {
+                    this.tableEAEmploymentBBE.InitVars();
+                }
+            }
+            this.tableEAEmploymentBC = ((EAEmploymentBCDataTable)(base.Tables["EAEmploymentBC"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBC != null)) {
+                    this.tableEAEmploymentBC.InitVars();
+                }
+            }
+            this.tableEAEmploymentBD = ((EAEmploymentBDDataTable)(base.Tables["EAEmploymentBD"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBD != null)) {
+                    this.tableEAEmploymentBD.InitVars();
+                }
+            }
+            this.tableEAEmploymentBE = ((EAEmploymentBEDataTable)(base.Tables["EAEmploymentBE"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBE != null)) {
+                    this.tableEAEmploymentBE.InitVars();
+                }
+            }
+            this.tableEAEmploymentBEO = ((EAEmploymentBEODataTable)(base.Tables["EAEmploymentBEO"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBEO != null)) {
+                    this.tableEAEmploymentBEO.InitVars();
+                }
+            }
+            this.tableEAEmploymentBF = ((EAEmploymentBFDataTable)(base.Tables["EAEmploymentBF"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentBF != null)) {
+                    this.tableEAEmploymentBF.InitVars();
+                }
+            }
+            this.tableEAEmploymentC = ((EAEmploymentCDataTable)(base.Tables["EAEmploymentC"]));
+            if ((initTable == true)) {
+                if ((this.tableEAEmploymentC != null)) {
+                    this.tableEAEmploymentC.InitVars();
+                }
+            }
+            this.tableEAPartG = ((EAPartGDataTable)(base.Tables["EAPartG"]));
+            if ((initTable == true)) {
+                if ((this.tableEAPartG != null)) {
+                    this.tableEAPartG.InitVars();
+                }
+            }
+            this.tableEAPaySlip = ((EAPaySlipDataTable)(base.Tables["EAPaySlip"]));
+            if ((initTable == true)) {
+                if ((this.tableEAPaySlip != null)) {
+                    this.tableEAPaySlip.InitVars();
+                }
+            }
+            this.tableEAPaySlipBonusInfo = ((EAPaySlipBonusInfoDataTable)(base.Tables["EAPaySlipBonusInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableEAPaySlipBonusInfo != null)) {
+                    this.tableEAPaySlipBonusInfo.InitVars();
+                }
+            }
+            this.tableEAPaySlipCP38Info = ((EAPaySlipCP38InfoDataTable)(base.Tables["EAPaySlipCP38Info"]));
+            if ((initTable == true)) {
+                if ((this.tableEAPaySlipCP38Info != null)) {
+                    this.tableEAPaySlipCP38Info.InitVars();
+                }
+            }
+            this.tableEAPaySlipSTDInfo = ((EAPaySlipSTDInfoDataTable)(base.Tables["EAPaySlipSTDInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableEAPaySlipSTDInfo != null)) {
+                    this.tableEAPaySlipSTDInfo.InitVars();
+                }
+            }
         }
 
         private void InitClass() {
@@ -136,6 +271,36 @@ namespace Tax.Common {
             base.Tables.Add(this.tableSalaryMonthlyDetail);
             this.tableSalaryDetail = new SalaryDetailDataTable();
             base.Tables.Add(this.tableSalaryDetail);
+            this.tableEAEmploymentBA1 = new EAEmploymentBA1DataTable();
+            base.Tables.Add(this.tableEAEmploymentBA1);
+            this.tableEAEmploymentBA2 = new EAEmploymentBA2DataTable();
+            base.Tables.Add(this.tableEAEmploymentBA2);
+            this.tableEAEmploymentBB = new EAEmploymentBBDataTable();
+            base.Tables.Add(this.tableEAEmploymentBB);
+            this.tableEAEmploymentBBE = new EAEmploymentBBEDataTable();
+            base.Tables.Add(this.tableEAEmploymentBBE);
+            this.tableEAEmploymentBC = new EAEmploymentBCDataTable();
+            base.Tables.Add(this.tableEAEmploymentBC);
+            this.tableEAEmploymentBD = new EAEmploymentBDDataTable();
+            base.Tables.Add(this.tableEAEmploymentBD);
+            this.tableEAEmploymentBE = new EAEmploymentBEDataTable();
+            base.Tables.Add(this.tableEAEmploymentBE);
+            this.tableEAEmploymentBEO = new EAEmploymentBEODataTable();
+            base.Tables.Add(this.tableEAEmploymentBEO);
+            this.tableEAEmploymentBF = new EAEmploymentBFDataTable();
+            base.Tables.Add(this.tableEAEmploymentBF);
+            this.tableEAEmploymentC = new EAEmploymentCDataTable();
+            base.Tables.Add(this.tableEAEmploymentC);
+            this.tableEAPartG = new EAPartGDataTable();
+            base.Tables.Add(this.tableEAPartG);
+            this.tableEAPaySlip = new EAPaySlipDataTable();
+            base.Tables.Add(this.tableEAPaySlip);
+            this.tableEAPaySlipBonusInfo = new EAPaySlipBonusInfoDataTable();
+            base.Tables.Add(this.tableEAPaySlipBonusInfo);
+            this.tableEAPaySlipCP38Info = new EAPaySlipCP38InfoDataTable();
+            base.Tables.Add(this.tableEAPaySlipCP38Info);
+            this.tableEAPaySlipSTDInfo = new EAPaySlipSTDInfoDataTable();
+            base.Tables.Add(this.tableEAPaySlipSTDInfo);
         }
 
         private void SchemaChanged(object sender, CollectionChangeEventArgs e) {

@@ -48,6 +48,18 @@ namespace Tax.Common {
                 if ((ds.Tables["CompanyBeneficialOwnerTo"] != null)) {
                     base.Tables.Add(new CompanyBeneficialOwnerToDataTable(ds.Tables["CompanyBeneficialOwnerTo"]));
                 }
+                if ((ds.Tables["DividendVoucher"] != null)) {
+                    base.Tables.Add(new DividendVoucherDataTable(ds.Tables["DividendVoucher"]));
+                }
+                if ((ds.Tables["CompanyCertificate"] != null)) {
+                    base.Tables.Add(new CompanyCertificateDataTable(ds.Tables["CompanyCertificate"]));
+                }
+                if ((ds.Tables["CompanyDirector"] != null)) {
+                    base.Tables.Add(new CompanyDirectorDataTable(ds.Tables["CompanyDirector"]));
+                }
+                if ((ds.Tables["User"] != null)) {
+                    base.Tables.Add(new UserDataTable(ds.Tables["User"]));
+                }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
@@ -96,6 +108,30 @@ namespace Tax.Common {
                     this.tableCompanyBeneficialOwnerTo.InitVars();
                 }
             }
+            this.tableDividendVoucher = ((DividendVoucherDataTable)(base.Tables["DividendVoucher"]));
+            if ((initTable == true)) {
+                if ((this.tableDividendVoucher != null)) {
+                    this.tableDividendVoucher.InitVars();
+                }
+            }
+            this.tableCompanyCertificate = ((CompanyCertificateDataTable)(base.Tables["CompanyCertificate"]));
+            if ((initTable == true)) {
+                if ((this.tableCompanyCertificate != null)) {
+                    this.tableCompanyCertificate.InitVars();
+                }
+            }
+            this.tableCompanyDirector = ((CompanyDirectorDataTable)(base.Tables["CompanyDirector"]));
+            if ((initTable == true)) {
+                if ((this.tableCompanyDirector != null)) {
+                    this.tableCompanyDirector.InitVars();
+                }
+            }
+            this.tableUser = ((UserDataTable)(base.Tables["User"]));
+            if ((initTable == true)) {
+                if ((this.tableUser != null)) {
+                    this.tableUser.InitVars();
+                }
+            }
         }
 
         private void InitClass() {
@@ -110,6 +146,14 @@ namespace Tax.Common {
             base.Tables.Add(this.tableCompanyBeneficialOwnerFrom);
             this.tableCompanyBeneficialOwnerTo = new CompanyBeneficialOwnerToDataTable();
             base.Tables.Add(this.tableCompanyBeneficialOwnerTo);
+            this.tableDividendVoucher = new DividendVoucherDataTable();
+            base.Tables.Add(this.tableDividendVoucher);
+            this.tableCompanyCertificate = new CompanyCertificateDataTable();
+            base.Tables.Add(this.tableCompanyCertificate);
+            this.tableCompanyDirector = new CompanyDirectorDataTable();
+            base.Tables.Add(this.tableCompanyDirector);
+            this.tableUser = new UserDataTable();
+            base.Tables.Add(this.tableUser);
         }
 
         private void SchemaChanged(object sender, CollectionChangeEventArgs e) {

@@ -39,6 +39,15 @@ namespace Tax.Common {
                 if ((ds.Tables["HPNumberInfo"] != null)) {
                     base.Tables.Add(new HPNumberInfoDataTable(ds.Tables["HPNumberInfo"]));
                 }
+                if ((ds.Tables["WhatAppAttachmentPasswordSetting"] != null)) {
+                    base.Tables.Add(new WhatAppAttachmentPasswordSettingDataTable(ds.Tables["WhatAppAttachmentPasswordSetting"]));
+                }
+                if ((ds.Tables["WhatAppMessage"] != null)) {
+                    base.Tables.Add(new WhatAppMessageDataTable(ds.Tables["WhatAppMessage"]));
+                }
+                if ((ds.Tables["WhatAppAMessage"] != null)) {
+                    base.Tables.Add(new WhatAppAMessageDataTable(ds.Tables["WhatAppAMessage"]));
+                }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
@@ -75,6 +84,24 @@ namespace Tax.Common {
                     this.tableHPNumberInfo.InitVars();
                 }
             }
+            this.tableWhatAppAttachmentPasswordSetting = ((WhatAppAttachmentPasswordSettingDataTable)(base.Tables["WhatAppAttachmentPasswordSetting"]));
+            if ((initTable == true)) {
+                if ((this.tableWhatAppAttachmentPasswordSetting != null)) {
+                    this.tableWhatAppAttachmentPasswordSetting.InitVars();
+                }
+            }
+            this.tableWhatAppMessage = ((WhatAppMessageDataTable)(base.Tables["WhatAppMessage"]));
+            if ((initTable == true)) {
+                if ((this.tableWhatAppMessage != null)) {
+                    this.tableWhatAppMessage.InitVars();
+                }
+            }
+            this.tableWhatAppAMessage = ((WhatAppAMessageDataTable)(base.Tables["WhatAppAMessage"]));
+            if ((initTable == true)) {
+                if ((this.tableWhatAppAMessage != null)) {
+                    this.tableWhatAppAMessage.InitVars();
+                }
+            }
         }
 
         private void InitClass() {
@@ -85,6 +112,12 @@ namespace Tax.Common {
             this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.tableHPNumberInfo = new HPNumberInfoDataTable();
             base.Tables.Add(this.tableHPNumberInfo);
+            this.tableWhatAppAttachmentPasswordSetting = new WhatAppAttachmentPasswordSettingDataTable();
+            base.Tables.Add(this.tableWhatAppAttachmentPasswordSetting);
+            this.tableWhatAppMessage = new WhatAppMessageDataTable();
+            base.Tables.Add(this.tableWhatAppMessage);
+            this.tableWhatAppAMessage = new WhatAppAMessageDataTable();
+            base.Tables.Add(this.tableWhatAppAMessage);
         }
 
         private void SchemaChanged(object sender, CollectionChangeEventArgs e) {
