@@ -12,17 +12,17 @@ namespace Tax.DataAccess
     public class SuperiorComSecs : IDisposable
     {
         // Built on first use by their Get*Cmd() builders and kept for the life of the instance.
-        private SqlCommand select_CompanyBeneficialOwnerFrom_by_CompIdCmd;
-        private SqlCommand select_Company_CompIdCmd;
-        private SqlCommand select_DividendVoucher_by_NameCmd;
-        private SqlCommand select_DividendVoucher_by_CompIdCmd;
-        private SqlCommand select_User_by_LoginName_n_PasswordCmd;
-        private SqlCommand select_CompanyCertificate_by_NameCmd;
-        private SqlCommand select_CompanyDirector_by_NameCmd;
+        private SqlCommand select_SuperiorComSecBeneficialOwner_by_CompIdCmd;
+        private SqlCommand select_SuperiorComSecCompany_CompIdCmd;
+        private SqlCommand select_SuperiorComSecDividendVoucher_by_NameCmd;
+        private SqlCommand select_SuperiorComSecDividendVoucher_by_CompIdCmd;
+        private SqlCommand select_SuperiorComSecUser_by_LoginName_n_PasswordCmd;
+        private SqlCommand select_SuperiorComSecCertificate_by_NameCmd;
+        private SqlCommand select_SuperiorComSecDirector_by_NameCmd;
         private SqlCommand check_SuperiorComSec_ConnectionCmd;
-        private SqlCommand select_Company_by_CompIdCmd;
-        private SqlCommand selectAll_CompanyCmd;
-        private SqlCommand selectAll_Company_Include_NoneCmd;
+        private SqlCommand select_SuperiorComSecCompany_by_CompIdCmd;
+        private SqlCommand selectAll_SuperiorComSecCompanyCmd;
+        private SqlCommand selectAll_SuperiorComSecCompany_Include_NoneCmd;
 
         // Shared by every load and save; null once the instance is disposed.
         private SqlDataAdapter da;
@@ -49,7 +49,7 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Loads the tables CompanyBeneficialOwnerFrom and CompanyBeneficialOwnerTo into a new
-        /// DsSuperiorComSec through sp_get_CompanyBeneficialOwnerFrom_by_CompId.
+        /// DsSuperiorComSec through sp_get_SuperiorComSecBeneficialOwner_by_CompId.
         /// </summary>
         public DsSuperiorComSec Get_CompanyBeneficialOwner(int compId)
         {
@@ -60,7 +60,7 @@ namespace Tax.DataAccess
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "CompanyBeneficialOwnerFrom");
             da.TableMappings.Add("Table1", "CompanyBeneficialOwnerTo");
-            da.SelectCommand = GetSelect_CompanyBeneficialOwnerFrom_by_CompIdCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecBeneficialOwner_by_CompIdCmd();
             da.SelectCommand.Parameters["@CompId"].Value = compId;
             da.Fill(ds);
 
@@ -68,14 +68,14 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Runs sp_get_Company_CompId and returns its @CompId output, cast as it stands.
+        /// Runs sp_get_SuperiorComSecCompany_CompId and returns its @CompId output, cast as it stands.
         /// </summary>
         public int GetCompId(string compName)
         {
             if (da == null)
                 throw new ObjectDisposedException(typeof(SuperiorComSecs).FullName);
 
-            SqlCommand cmd = GetSelect_Company_CompIdCmd();
+            SqlCommand cmd = GetSelect_SuperiorComSecCompany_CompIdCmd();
             cmd.Parameters["@Name"].Value = compName;
             try
             {
@@ -91,7 +91,7 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Loads the DividendVoucher table into a new DsSuperiorComSec through
-        /// sp_get_DividendVoucher_by_Name.
+        /// sp_get_SuperiorComSecDividendVoucher_by_Name.
         /// </summary>
         public DsSuperiorComSec Get_PostMaster_DividendVoucher_baseon_Name(string name, bool isCompany, DateTime fromDate, DateTime toDate)
         {
@@ -101,7 +101,7 @@ namespace Tax.DataAccess
             DsSuperiorComSec ds = new DsSuperiorComSec();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "DividendVoucher");
-            da.SelectCommand = GetSelect_DividendVoucher_by_NameCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecDividendVoucher_by_NameCmd();
             da.SelectCommand.Parameters["@Name"].Value = name;
             da.SelectCommand.Parameters["@IsCompany"].Value = isCompany;
             da.SelectCommand.Parameters["@FromDate"].Value = fromDate;
@@ -113,7 +113,7 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Loads the DividendVoucher table into a new DsSuperiorComSec through
-        /// sp_get_DividendVoucher_by_CompId.
+        /// sp_get_SuperiorComSecDividendVoucher_by_CompId.
         /// </summary>
         public DsSuperiorComSec Get_PostMaster_DividendVoucher_baseon_PaymentDate(int compId, DateTime fromDate, DateTime toDate)
         {
@@ -123,7 +123,7 @@ namespace Tax.DataAccess
             DsSuperiorComSec ds = new DsSuperiorComSec();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "DividendVoucher");
-            da.SelectCommand = GetSelect_DividendVoucher_by_CompIdCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecDividendVoucher_by_CompIdCmd();
             da.SelectCommand.Parameters["@CompId"].Value = compId;
             da.SelectCommand.Parameters["@FromDate"].Value = fromDate;
             da.SelectCommand.Parameters["@ToDate"].Value = toDate;
@@ -134,8 +134,8 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Fills the User table of the DsSuperiorComSec given through
-        /// sp_get_User_by_LoginName_n_Password and answers whether its return value is 1; the procedure
-        /// does the check.
+        /// sp_get_SuperiorComSecUser_by_LoginName_n_Password and answers whether its return value is 1;
+        /// the procedure does the check.
         /// </summary>
         public bool IsValidUser(DsSuperiorComSec dsus, string loginName, string password)
         {
@@ -145,7 +145,7 @@ namespace Tax.DataAccess
             dsus.User.Clear();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "User");
-            da.SelectCommand = GetSelect_User_by_LoginName_n_PasswordCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecUser_by_LoginName_n_PasswordCmd();
             da.SelectCommand.Parameters["@LoginName"].Value = loginName;
             da.SelectCommand.Parameters["@Password"].Value = password;
             da.Fill(dsus);
@@ -154,7 +154,7 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Loads the CompanyCertificate table into a new DsSuperiorComSec through
-        /// sp_get_CompanyCertificate_by_Name.
+        /// sp_get_SuperiorComSecCertificate_by_Name.
         /// </summary>
         public DsSuperiorComSec Get_CompanyCertificate(string compName, DateTime toDate, bool isNullToDate)
         {
@@ -164,7 +164,7 @@ namespace Tax.DataAccess
             DsSuperiorComSec ds = new DsSuperiorComSec();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "CompanyCertificate");
-            da.SelectCommand = GetSelect_CompanyCertificate_by_NameCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecCertificate_by_NameCmd();
             da.SelectCommand.Parameters["@Name"].Value = compName;
             da.SelectCommand.Parameters["@ToDate"].Value = toDate;
             da.SelectCommand.Parameters["@IsNullToDate"].Value = isNullToDate;
@@ -175,7 +175,7 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Loads the CompanyDirector table into a new DsSuperiorComSec through
-        /// sp_get_CompanyDirector_by_Name.
+        /// sp_get_SuperiorComSecDirector_by_Name.
         /// </summary>
         public DsSuperiorComSec Get_CompanyDirector(string compName, DateTime toDate, bool isNullToDate)
         {
@@ -185,7 +185,7 @@ namespace Tax.DataAccess
             DsSuperiorComSec ds = new DsSuperiorComSec();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "CompanyDirector");
-            da.SelectCommand = GetSelect_CompanyDirector_by_NameCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecDirector_by_NameCmd();
             da.SelectCommand.Parameters["@Name"].Value = compName;
             da.SelectCommand.Parameters["@ToDate"].Value = toDate;
             da.SelectCommand.Parameters["@IsNullToDate"].Value = isNullToDate;
@@ -221,7 +221,8 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Loads the Company table into a new DsSuperiorComSec through sp_get_Company_by_CompId.
+        /// Loads the Company table into a new DsSuperiorComSec through
+        /// sp_get_SuperiorComSecCompany_by_CompId.
         /// </summary>
         public DsSuperiorComSec GetCompany(int compId)
         {
@@ -231,7 +232,7 @@ namespace Tax.DataAccess
             DsSuperiorComSec ds = new DsSuperiorComSec();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "Company");
-            da.SelectCommand = GetSelect_Company_by_CompIdCmd();
+            da.SelectCommand = GetSelect_SuperiorComSecCompany_by_CompIdCmd();
             da.SelectCommand.Parameters["@CompId"].Value = compId;
             da.Fill(ds);
 
@@ -239,15 +240,15 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Runs sp_all_Company and hands back its open reader; closing the reader closes the
-        /// connection.
+        /// Runs sp_all_SuperiorComSecCompany and hands back its open reader; closing the reader closes
+        /// the connection.
         /// </summary>
         public SqlDataReader GetCompaniesDR(string referenceNo, string name, int statusType, int identId, int companyStatusId)
         {
             if (da == null)
                 throw new ObjectDisposedException(typeof(SuperiorComSecs).FullName);
 
-            SqlCommand cmd = GetSelectAll_CompanyCmd();
+            SqlCommand cmd = GetSelectAll_SuperiorComSecCompanyCmd();
             cmd.Parameters["@ReferenceNo"].Value = referenceNo;
             cmd.Parameters["@Name"].Value = name;
             cmd.Parameters["@StatusType"].Value = statusType;
@@ -258,7 +259,8 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Loads the Company table into a new DsSuperiorComSec through sp_all_Company_Include_None.
+        /// Loads the Company table into a new DsSuperiorComSec through
+        /// sp_all_SuperiorComSecCompany_Include_None.
         /// </summary>
         public DsSuperiorComSec GetAll_Include_None()
         {
@@ -268,113 +270,113 @@ namespace Tax.DataAccess
             DsSuperiorComSec ds = new DsSuperiorComSec();
             da.TableMappings.Clear();
             da.TableMappings.Add("Table", "Company");
-            da.SelectCommand = GetSelectAll_Company_Include_NoneCmd();
+            da.SelectCommand = GetSelectAll_SuperiorComSecCompany_Include_NoneCmd();
             da.Fill(ds);
 
             return ds;
         }
 
-        private SqlCommand GetSelect_CompanyBeneficialOwnerFrom_by_CompIdCmd()
+        private SqlCommand GetSelect_SuperiorComSecBeneficialOwner_by_CompIdCmd()
         {
-            if (select_CompanyBeneficialOwnerFrom_by_CompIdCmd == null)
+            if (select_SuperiorComSecBeneficialOwner_by_CompIdCmd == null)
             {
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd = new SqlCommand();
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd.Connection = GetConnection();
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd.CommandText = "sp_get_CompanyBeneficialOwnerFrom_by_CompId";
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd.CommandType = CommandType.StoredProcedure;
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int);
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd = new SqlCommand();
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd.Connection = GetConnection();
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd.CommandText = "sp_get_SuperiorComSecBeneficialOwner_by_CompId";
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int);
             }
-            return select_CompanyBeneficialOwnerFrom_by_CompIdCmd;
+            return select_SuperiorComSecBeneficialOwner_by_CompIdCmd;
         }
 
-        private SqlCommand GetSelect_Company_CompIdCmd()
+        private SqlCommand GetSelect_SuperiorComSecCompany_CompIdCmd()
         {
-            if (select_Company_CompIdCmd == null)
+            if (select_SuperiorComSecCompany_CompIdCmd == null)
             {
-                select_Company_CompIdCmd = new SqlCommand();
-                select_Company_CompIdCmd.Connection = GetConnection();
-                select_Company_CompIdCmd.CommandText = "sp_get_Company_CompId";
-                select_Company_CompIdCmd.CommandType = CommandType.StoredProcedure;
-                select_Company_CompIdCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
-                select_Company_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int).Direction = ParameterDirection.Output;
+                select_SuperiorComSecCompany_CompIdCmd = new SqlCommand();
+                select_SuperiorComSecCompany_CompIdCmd.Connection = GetConnection();
+                select_SuperiorComSecCompany_CompIdCmd.CommandText = "sp_get_SuperiorComSecCompany_CompId";
+                select_SuperiorComSecCompany_CompIdCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecCompany_CompIdCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
+                select_SuperiorComSecCompany_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int).Direction = ParameterDirection.Output;
             }
-            return select_Company_CompIdCmd;
+            return select_SuperiorComSecCompany_CompIdCmd;
         }
 
-        private SqlCommand GetSelect_DividendVoucher_by_NameCmd()
+        private SqlCommand GetSelect_SuperiorComSecDividendVoucher_by_NameCmd()
         {
-            if (select_DividendVoucher_by_NameCmd == null)
+            if (select_SuperiorComSecDividendVoucher_by_NameCmd == null)
             {
-                select_DividendVoucher_by_NameCmd = new SqlCommand();
-                select_DividendVoucher_by_NameCmd.Connection = GetConnection();
-                select_DividendVoucher_by_NameCmd.CommandText = "sp_get_DividendVoucher_by_Name";
-                select_DividendVoucher_by_NameCmd.CommandType = CommandType.StoredProcedure;
-                select_DividendVoucher_by_NameCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
-                select_DividendVoucher_by_NameCmd.Parameters.Add("@IsCompany", SqlDbType.Bit);
-                select_DividendVoucher_by_NameCmd.Parameters.Add("@FromDate", SqlDbType.DateTime);
-                select_DividendVoucher_by_NameCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
+                select_SuperiorComSecDividendVoucher_by_NameCmd = new SqlCommand();
+                select_SuperiorComSecDividendVoucher_by_NameCmd.Connection = GetConnection();
+                select_SuperiorComSecDividendVoucher_by_NameCmd.CommandText = "sp_get_SuperiorComSecDividendVoucher_by_Name";
+                select_SuperiorComSecDividendVoucher_by_NameCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecDividendVoucher_by_NameCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
+                select_SuperiorComSecDividendVoucher_by_NameCmd.Parameters.Add("@IsCompany", SqlDbType.Bit);
+                select_SuperiorComSecDividendVoucher_by_NameCmd.Parameters.Add("@FromDate", SqlDbType.DateTime);
+                select_SuperiorComSecDividendVoucher_by_NameCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
             }
-            return select_DividendVoucher_by_NameCmd;
+            return select_SuperiorComSecDividendVoucher_by_NameCmd;
         }
 
-        private SqlCommand GetSelect_DividendVoucher_by_CompIdCmd()
+        private SqlCommand GetSelect_SuperiorComSecDividendVoucher_by_CompIdCmd()
         {
-            if (select_DividendVoucher_by_CompIdCmd == null)
+            if (select_SuperiorComSecDividendVoucher_by_CompIdCmd == null)
             {
-                select_DividendVoucher_by_CompIdCmd = new SqlCommand();
-                select_DividendVoucher_by_CompIdCmd.Connection = GetConnection();
-                select_DividendVoucher_by_CompIdCmd.CommandText = "sp_get_DividendVoucher_by_CompId";
-                select_DividendVoucher_by_CompIdCmd.CommandType = CommandType.StoredProcedure;
-                select_DividendVoucher_by_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int);
-                select_DividendVoucher_by_CompIdCmd.Parameters.Add("@FromDate", SqlDbType.DateTime);
-                select_DividendVoucher_by_CompIdCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd = new SqlCommand();
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.Connection = GetConnection();
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.CommandText = "sp_get_SuperiorComSecDividendVoucher_by_CompId";
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int);
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.Parameters.Add("@FromDate", SqlDbType.DateTime);
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
             }
-            return select_DividendVoucher_by_CompIdCmd;
+            return select_SuperiorComSecDividendVoucher_by_CompIdCmd;
         }
 
-        private SqlCommand GetSelect_User_by_LoginName_n_PasswordCmd()
+        private SqlCommand GetSelect_SuperiorComSecUser_by_LoginName_n_PasswordCmd()
         {
-            if (select_User_by_LoginName_n_PasswordCmd == null)
+            if (select_SuperiorComSecUser_by_LoginName_n_PasswordCmd == null)
             {
-                select_User_by_LoginName_n_PasswordCmd = new SqlCommand();
-                select_User_by_LoginName_n_PasswordCmd.Connection = GetConnection();
-                select_User_by_LoginName_n_PasswordCmd.CommandText = "sp_get_User_by_LoginName_n_Password";
-                select_User_by_LoginName_n_PasswordCmd.CommandType = CommandType.StoredProcedure;
-                select_User_by_LoginName_n_PasswordCmd.Parameters.Add("@LoginName", SqlDbType.VarChar, 50);
-                select_User_by_LoginName_n_PasswordCmd.Parameters.Add("@Password", SqlDbType.VarChar, 50);
-                select_User_by_LoginName_n_PasswordCmd.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd = new SqlCommand();
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.Connection = GetConnection();
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.CommandText = "sp_get_SuperiorComSecUser_by_LoginName_n_Password";
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.Parameters.Add("@LoginName", SqlDbType.VarChar, 50);
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.Parameters.Add("@Password", SqlDbType.VarChar, 50);
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
             }
-            return select_User_by_LoginName_n_PasswordCmd;
+            return select_SuperiorComSecUser_by_LoginName_n_PasswordCmd;
         }
 
-        private SqlCommand GetSelect_CompanyCertificate_by_NameCmd()
+        private SqlCommand GetSelect_SuperiorComSecCertificate_by_NameCmd()
         {
-            if (select_CompanyCertificate_by_NameCmd == null)
+            if (select_SuperiorComSecCertificate_by_NameCmd == null)
             {
-                select_CompanyCertificate_by_NameCmd = new SqlCommand();
-                select_CompanyCertificate_by_NameCmd.Connection = GetConnection();
-                select_CompanyCertificate_by_NameCmd.CommandText = "sp_get_CompanyCertificate_by_Name";
-                select_CompanyCertificate_by_NameCmd.CommandType = CommandType.StoredProcedure;
-                select_CompanyCertificate_by_NameCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
-                select_CompanyCertificate_by_NameCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
-                select_CompanyCertificate_by_NameCmd.Parameters.Add("@IsNullToDate", SqlDbType.Bit);
+                select_SuperiorComSecCertificate_by_NameCmd = new SqlCommand();
+                select_SuperiorComSecCertificate_by_NameCmd.Connection = GetConnection();
+                select_SuperiorComSecCertificate_by_NameCmd.CommandText = "sp_get_SuperiorComSecCertificate_by_Name";
+                select_SuperiorComSecCertificate_by_NameCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecCertificate_by_NameCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
+                select_SuperiorComSecCertificate_by_NameCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
+                select_SuperiorComSecCertificate_by_NameCmd.Parameters.Add("@IsNullToDate", SqlDbType.Bit);
             }
-            return select_CompanyCertificate_by_NameCmd;
+            return select_SuperiorComSecCertificate_by_NameCmd;
         }
 
-        private SqlCommand GetSelect_CompanyDirector_by_NameCmd()
+        private SqlCommand GetSelect_SuperiorComSecDirector_by_NameCmd()
         {
-            if (select_CompanyDirector_by_NameCmd == null)
+            if (select_SuperiorComSecDirector_by_NameCmd == null)
             {
-                select_CompanyDirector_by_NameCmd = new SqlCommand();
-                select_CompanyDirector_by_NameCmd.Connection = GetConnection();
-                select_CompanyDirector_by_NameCmd.CommandText = "sp_get_CompanyDirector_by_Name";
-                select_CompanyDirector_by_NameCmd.CommandType = CommandType.StoredProcedure;
-                select_CompanyDirector_by_NameCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
-                select_CompanyDirector_by_NameCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
-                select_CompanyDirector_by_NameCmd.Parameters.Add("@IsNullToDate", SqlDbType.Bit);
+                select_SuperiorComSecDirector_by_NameCmd = new SqlCommand();
+                select_SuperiorComSecDirector_by_NameCmd.Connection = GetConnection();
+                select_SuperiorComSecDirector_by_NameCmd.CommandText = "sp_get_SuperiorComSecDirector_by_Name";
+                select_SuperiorComSecDirector_by_NameCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecDirector_by_NameCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
+                select_SuperiorComSecDirector_by_NameCmd.Parameters.Add("@ToDate", SqlDbType.DateTime);
+                select_SuperiorComSecDirector_by_NameCmd.Parameters.Add("@IsNullToDate", SqlDbType.Bit);
             }
-            return select_CompanyDirector_by_NameCmd;
+            return select_SuperiorComSecDirector_by_NameCmd;
         }
 
         private SqlCommand GetCheck_SuperiorComSec_ConnectionCmd()
@@ -389,46 +391,46 @@ namespace Tax.DataAccess
             return check_SuperiorComSec_ConnectionCmd;
         }
 
-        private SqlCommand GetSelect_Company_by_CompIdCmd()
+        private SqlCommand GetSelect_SuperiorComSecCompany_by_CompIdCmd()
         {
-            if (select_Company_by_CompIdCmd == null)
+            if (select_SuperiorComSecCompany_by_CompIdCmd == null)
             {
-                select_Company_by_CompIdCmd = new SqlCommand();
-                select_Company_by_CompIdCmd.Connection = GetConnection();
-                select_Company_by_CompIdCmd.CommandText = "sp_get_Company_by_CompId";
-                select_Company_by_CompIdCmd.CommandType = CommandType.StoredProcedure;
-                select_Company_by_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int);
+                select_SuperiorComSecCompany_by_CompIdCmd = new SqlCommand();
+                select_SuperiorComSecCompany_by_CompIdCmd.Connection = GetConnection();
+                select_SuperiorComSecCompany_by_CompIdCmd.CommandText = "sp_get_SuperiorComSecCompany_by_CompId";
+                select_SuperiorComSecCompany_by_CompIdCmd.CommandType = CommandType.StoredProcedure;
+                select_SuperiorComSecCompany_by_CompIdCmd.Parameters.Add("@CompId", SqlDbType.Int);
             }
-            return select_Company_by_CompIdCmd;
+            return select_SuperiorComSecCompany_by_CompIdCmd;
         }
 
-        private SqlCommand GetSelectAll_CompanyCmd()
+        private SqlCommand GetSelectAll_SuperiorComSecCompanyCmd()
         {
-            if (selectAll_CompanyCmd == null)
+            if (selectAll_SuperiorComSecCompanyCmd == null)
             {
-                selectAll_CompanyCmd = new SqlCommand();
-                selectAll_CompanyCmd.Connection = GetConnection();
-                selectAll_CompanyCmd.CommandText = "sp_all_Company";
-                selectAll_CompanyCmd.CommandType = CommandType.StoredProcedure;
-                selectAll_CompanyCmd.Parameters.Add("@ReferenceNo", SqlDbType.VarChar, 100);
-                selectAll_CompanyCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
-                selectAll_CompanyCmd.Parameters.Add("@StatusType", SqlDbType.Int);
-                selectAll_CompanyCmd.Parameters.Add("@IdentId", SqlDbType.Int);
-                selectAll_CompanyCmd.Parameters.Add("@CompanyStatusId", SqlDbType.Int);
+                selectAll_SuperiorComSecCompanyCmd = new SqlCommand();
+                selectAll_SuperiorComSecCompanyCmd.Connection = GetConnection();
+                selectAll_SuperiorComSecCompanyCmd.CommandText = "sp_all_SuperiorComSecCompany";
+                selectAll_SuperiorComSecCompanyCmd.CommandType = CommandType.StoredProcedure;
+                selectAll_SuperiorComSecCompanyCmd.Parameters.Add("@ReferenceNo", SqlDbType.VarChar, 100);
+                selectAll_SuperiorComSecCompanyCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200);
+                selectAll_SuperiorComSecCompanyCmd.Parameters.Add("@StatusType", SqlDbType.Int);
+                selectAll_SuperiorComSecCompanyCmd.Parameters.Add("@IdentId", SqlDbType.Int);
+                selectAll_SuperiorComSecCompanyCmd.Parameters.Add("@CompanyStatusId", SqlDbType.Int);
             }
-            return selectAll_CompanyCmd;
+            return selectAll_SuperiorComSecCompanyCmd;
         }
 
-        private SqlCommand GetSelectAll_Company_Include_NoneCmd()
+        private SqlCommand GetSelectAll_SuperiorComSecCompany_Include_NoneCmd()
         {
-            if (selectAll_Company_Include_NoneCmd == null)
+            if (selectAll_SuperiorComSecCompany_Include_NoneCmd == null)
             {
-                selectAll_Company_Include_NoneCmd = new SqlCommand();
-                selectAll_Company_Include_NoneCmd.Connection = GetConnection();
-                selectAll_Company_Include_NoneCmd.CommandText = "sp_all_Company_Include_None";
-                selectAll_Company_Include_NoneCmd.CommandType = CommandType.StoredProcedure;
+                selectAll_SuperiorComSecCompany_Include_NoneCmd = new SqlCommand();
+                selectAll_SuperiorComSecCompany_Include_NoneCmd.Connection = GetConnection();
+                selectAll_SuperiorComSecCompany_Include_NoneCmd.CommandText = "sp_all_SuperiorComSecCompany_Include_None";
+                selectAll_SuperiorComSecCompany_Include_NoneCmd.CommandType = CommandType.StoredProcedure;
             }
-            return selectAll_Company_Include_NoneCmd;
+            return selectAll_SuperiorComSecCompany_Include_NoneCmd;
         }
 
         public void Dispose()
@@ -445,60 +447,60 @@ namespace Tax.DataAccess
         {
             if (!disposing)
                 return;
-            if (select_CompanyBeneficialOwnerFrom_by_CompIdCmd != null)
+            if (select_SuperiorComSecBeneficialOwner_by_CompIdCmd != null)
             {
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd.Dispose();
-                select_CompanyBeneficialOwnerFrom_by_CompIdCmd = null;
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd.Dispose();
+                select_SuperiorComSecBeneficialOwner_by_CompIdCmd = null;
             }
-            if (select_Company_CompIdCmd != null)
+            if (select_SuperiorComSecCompany_CompIdCmd != null)
             {
-                select_Company_CompIdCmd.Dispose();
-                select_Company_CompIdCmd = null;
+                select_SuperiorComSecCompany_CompIdCmd.Dispose();
+                select_SuperiorComSecCompany_CompIdCmd = null;
             }
-            if (select_DividendVoucher_by_NameCmd != null)
+            if (select_SuperiorComSecDividendVoucher_by_NameCmd != null)
             {
-                select_DividendVoucher_by_NameCmd.Dispose();
-                select_DividendVoucher_by_NameCmd = null;
+                select_SuperiorComSecDividendVoucher_by_NameCmd.Dispose();
+                select_SuperiorComSecDividendVoucher_by_NameCmd = null;
             }
-            if (select_DividendVoucher_by_CompIdCmd != null)
+            if (select_SuperiorComSecDividendVoucher_by_CompIdCmd != null)
             {
-                select_DividendVoucher_by_CompIdCmd.Dispose();
-                select_DividendVoucher_by_CompIdCmd = null;
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd.Dispose();
+                select_SuperiorComSecDividendVoucher_by_CompIdCmd = null;
             }
-            if (select_User_by_LoginName_n_PasswordCmd != null)
+            if (select_SuperiorComSecUser_by_LoginName_n_PasswordCmd != null)
             {
-                select_User_by_LoginName_n_PasswordCmd.Dispose();
-                select_User_by_LoginName_n_PasswordCmd = null;
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd.Dispose();
+                select_SuperiorComSecUser_by_LoginName_n_PasswordCmd = null;
             }
-            if (select_CompanyCertificate_by_NameCmd != null)
+            if (select_SuperiorComSecCertificate_by_NameCmd != null)
             {
-                select_CompanyCertificate_by_NameCmd.Dispose();
-                select_CompanyCertificate_by_NameCmd = null;
+                select_SuperiorComSecCertificate_by_NameCmd.Dispose();
+                select_SuperiorComSecCertificate_by_NameCmd = null;
             }
-            if (select_CompanyDirector_by_NameCmd != null)
+            if (select_SuperiorComSecDirector_by_NameCmd != null)
             {
-                select_CompanyDirector_by_NameCmd.Dispose();
-                select_CompanyDirector_by_NameCmd = null;
+                select_SuperiorComSecDirector_by_NameCmd.Dispose();
+                select_SuperiorComSecDirector_by_NameCmd = null;
             }
             if (check_SuperiorComSec_ConnectionCmd != null)
             {
                 check_SuperiorComSec_ConnectionCmd.Dispose();
                 check_SuperiorComSec_ConnectionCmd = null;
             }
-            if (select_Company_by_CompIdCmd != null)
+            if (select_SuperiorComSecCompany_by_CompIdCmd != null)
             {
-                select_Company_by_CompIdCmd.Dispose();
-                select_Company_by_CompIdCmd = null;
+                select_SuperiorComSecCompany_by_CompIdCmd.Dispose();
+                select_SuperiorComSecCompany_by_CompIdCmd = null;
             }
-            if (selectAll_CompanyCmd != null)
+            if (selectAll_SuperiorComSecCompanyCmd != null)
             {
-                selectAll_CompanyCmd.Dispose();
-                selectAll_CompanyCmd = null;
+                selectAll_SuperiorComSecCompanyCmd.Dispose();
+                selectAll_SuperiorComSecCompanyCmd = null;
             }
-            if (selectAll_Company_Include_NoneCmd != null)
+            if (selectAll_SuperiorComSecCompany_Include_NoneCmd != null)
             {
-                selectAll_Company_Include_NoneCmd.Dispose();
-                selectAll_Company_Include_NoneCmd = null;
+                selectAll_SuperiorComSecCompany_Include_NoneCmd.Dispose();
+                selectAll_SuperiorComSecCompany_Include_NoneCmd = null;
             }
             if (connection != null)
             {
