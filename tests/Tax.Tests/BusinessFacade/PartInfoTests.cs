@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Tax.BusinessFacade;
 using Tax.Common;
-using Tax.Common.Configuration;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
 
@@ -36,7 +35,7 @@ namespace Tax.Tests.BusinessFacade
             info.UpdateLevy(ds);
 
             Assert.Equal(2500m, Assert.Single(info.GetAll(null, taxId).PersonalComputer)["Amount"]);
-            Assert.Equal(1850m, Assert.Single(StandIn.Read(server.ConnectionString, "Levy", "TaxId", taxId).Select())["Amount"]);
+            Assert.Equal(1850m, Assert.Single(StandInTables.Get(server.ConnectionString, "Levy", "TaxId", taxId).Select())["Amount"]);
         }
 
         [Fact]
@@ -127,7 +126,7 @@ namespace Tax.Tests.BusinessFacade
             info.GetAll(loaded, taxId);
             loaded.TransRelatedCompany[0]["OutMalSales"] = 250m;
             info.EditTransRelatedCompany(loaded);
-            Assert.Equal(250m, Assert.Single(StandIn.Read(MyConfiguration.ConnectionString, "TransRelatedCompany", "TaxId", taxId).Select())["OutMalSales"]);
+            Assert.Equal(250m, Assert.Single(StandInTables.Get(StandInTables.InProcess, "TransRelatedCompany", "TaxId", taxId).Select())["OutMalSales"]);
 
             info.DeleteTransRelatedCompany(loaded);
             Assert.False(info.Exists_TransRelatedCompany(taxId));
@@ -147,7 +146,7 @@ namespace Tax.Tests.BusinessFacade
             DsTransRelatedCompany loaded = new DsTransRelatedCompany();
             info.GetAllControlledTrans(loaded, taxId);
             Assert.Equal("S01", Assert.Single(loaded.ControlledTrans)["TransTypeCode"]);
-            Assert.Equal(true, Assert.Single(StandIn.Read(MyConfiguration.ConnectionString, "ControlledTransInfo", "TaxId", taxId).Select())["DeclaredDividend"]);
+            Assert.Equal(true, Assert.Single(StandInTables.Get(StandInTables.InProcess, "ControlledTransInfo", "TaxId", taxId).Select())["DeclaredDividend"]);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Tax.Tests.BusinessFacade
     /// The settings and look-up lists: ReportMarginInfo, ReportTemplateInfo, ScreenInfo, WhatAppInfo,
     /// PrintFormCP55Info, and the lists that a load returns as they were saved or put in the
     /// stand-in (privileges, property types, relationships, company statuses, withholding sections,
-    /// Part D, taxable income words).
+    /// Part D, taxable income words, tax years).
     /// </summary>
     [Collection("TaxServer")]
     public class SettingInfoTests
@@ -148,11 +148,12 @@ namespace Tax.Tests.BusinessFacade
         {
             int key = NewKey();
             string name = "Item " + key;
-            StandIn.Seed(server.ConnectionString, "Privilege", "PrivilegeId", key, "Name", name);
-            StandIn.Seed(server.ConnectionString, "RelationshipCompany", "RelationId", key, "Name", name);
-            StandIn.Seed(server.ConnectionString, "StatusOfCompany", "TaxYear", key, "StatusId", 1, "Name", name);
-            StandIn.Seed(server.ConnectionString, "WithHoldTaxSection", "TaxYear", key, "WithHoldId", 4, "Description", name);
-            StandIn.Seed(server.ConnectionString, "PartD", "TaxYear", key, "Description", name);
+            StandInTables.Add(server.ConnectionString, "Privilege", "PrivilegeId", key, "Name", name);
+            StandInTables.Add(server.ConnectionString, "RelationshipCompany", "RelationId", key, "Name", name);
+            StandInTables.Add(server.ConnectionString, "StatusOfCompany", "TaxYear", key, "StatusId", 1, "Name", name);
+            StandInTables.Add(server.ConnectionString, "WithHoldTaxSection", "TaxYear", key, "WithHoldId", 4, "Description", name);
+            StandInTables.Add(server.ConnectionString, "PartD", "TaxYear", key, "Description", name);
+            StandInTables.Add(server.ConnectionString, "TaxYear", "TaxYear", key, "TaxId", key);
             PropertyTypeInfo propertyTypes = server.Get<PropertyTypeInfo>("PropertyTypeInfo");
             TaxableIncomeWordInfo words = server.Get<TaxableIncomeWordInfo>("TaxableIncomeWordInfo");
             Assert.False(propertyTypes.Exist(name));
@@ -173,6 +174,10 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(name, Assert.Single(server.Get<StatusOfCompanyInfo>("StatusOfCompanyInfo").GetAll(key).StatusOfCompany)["Name"]);
             Assert.Equal(name, Assert.Single(server.Get<WithHoldTaxSectionInfo>("WithHoldTaxSectionInfo").GetAll(key).WithHoldTaxSection)["Description"]);
             Assert.Equal(name, Assert.Single(server.Get<PartDInfo>("PartDInfo").GetAll_By_TaxYear(key).PartD)["Description"]);
+            TaxYearInfo taxYears = server.Get<TaxYearInfo>("TaxYearInfo");
+            Assert.Contains(taxYears.GetAllTaxYears().TaxYear, row => (int)row["TaxYear"] == key);
+            Assert.Contains(taxYears.GetAllExistingTaxYears().TaxYear, row => (int)row["TaxYear"] == key);
+            Assert.Contains(taxYears.GetPreviousTaxYears(key).TaxYear, row => (int)row["TaxYear"] == key);
         }
     }
 }
