@@ -41,8 +41,10 @@ namespace Tax.Tests.BusinessFacade
             foreach (KeyValuePair<Type, Type> pair in Saved)
             {
                 DataSet ds = (DataSet)Activator.CreateInstance(pair.Value);
+                MethodInfo[] builders = pair.Key.GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).Where(m => m.Name.EndsWith("_InsertCmd") || m.Name.EndsWith("_EditCmd") || m.Name.EndsWith("_DeleteCmd")).ToArray();
+                Assert.NotEmpty(builders);
                 using (IDisposable dal = (IDisposable)Activator.CreateInstance(pair.Key))
-                    foreach (MethodInfo builder in pair.Key.GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).Where(m => m.Name.EndsWith("_InsertCmd") || m.Name.EndsWith("_EditCmd") || m.Name.EndsWith("_DeleteCmd")))
+                    foreach (MethodInfo builder in builders)
                     {
                         // sp_add_<table>[_<what>]: the longest table name the procedure names
                         string named = ((SqlCommand)builder.Invoke(dal, null)).CommandText.Split(new[] { '_' }, 3)[2];
