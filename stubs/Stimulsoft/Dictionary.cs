@@ -38,6 +38,29 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiDataColumnsCollection : CollectionBase
     {
+        private readonly StiDataRow owner;
+
+        public StiDataColumnsCollection() { }
+
+        internal StiDataColumnsCollection(StiDataRow owner) { this.owner = owner; }
+
+        /// <summary>The value of the index-th column in its source's current row, as the column's type.</summary>
+        public object this[int index]
+        {
+            get
+            {
+                StiDataColumn column = (StiDataColumn)List[index];
+                return StiReport.ChangeType(owner?[column.Name], column.Type, true);
+            }
+            set
+            {
+                StiDataColumn column = (StiDataColumn)List[index];
+                DataRow row = owner?.CurrentRow;
+                if (row != null && row.Table.Columns.Contains(column.Name))
+                    row[column.Name] = value ?? DBNull.Value;
+            }
+        }
+
         public void Add(StiDataColumn column) { List.Add(column); }
         public void AddRange(StiDataColumn[] columns) { foreach (StiDataColumn c in columns) List.Add(c); }
     }
@@ -106,12 +129,14 @@ namespace Stimulsoft.Report.Dictionary
         public string NameInSource { get; set; }
         public string Name { get; set; }
         public string Alias { get; set; }
-        public StiDataColumnsCollection Columns { get; } = new StiDataColumnsCollection();
+        public StiDataColumnsCollection Columns { get; }
         public int Count { get { return Rows.Count; } }
 
-        public StiDataSource() { }
+        public StiDataSource() { Columns = new StiDataColumnsCollection(this); }
 
-        public StiDataSource(string nameInSource, string name, string alias) { NameInSource = nameInSource; Name = name; Alias = alias; }
+        public StiDataSource(string name) : this(name, name, name) { }
+
+        public StiDataSource(string nameInSource, string name, string alias) : this() { NameInSource = nameInSource; Name = name; Alias = alias; }
 
         internal override DataRow CurrentRow { get { return RowAt(Position); } }
 
