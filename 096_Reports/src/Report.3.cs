@@ -60,16 +60,6 @@ namespace Reports
             e.Value = ToString(sender, (0 - Business.J4CAAbsorbe).ToString("#,###;(#,###);-"), true);
         }
 
-        public BusAdjustmentLossCompDataSource BusAdjustmentLossComp;
-
-        public BusinessDataSource Business;
-
-        public BusinessNonAllowableExpenditureDataSource BusinessNonAllowableExpenditure;
-
-        public RptBus_ComputeHeaderDataSource RptBus_ComputeHeader;
-
-        public BusinessAdjustmentLoss_LossBrForwardDataSource BusinessAdjustmentLoss_LossBrForward;
-
         private void Text74_Conditions(object sender, EventArgs e)
         {
             // Disabled in the income case (loss 0, income 0 or more). Text51 is disabled in the

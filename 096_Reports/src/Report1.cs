@@ -124,8 +124,6 @@ namespace Reports
         /// </summary>
         public bool NotShow_BusinessAdjustmentLoss_LossCarForwardData;
 
-        public bool NotShow_BusinessAdjustmentLoss_LossBrForwardData;
-
         /// <summary>
         /// Page1 is the main computation page. The component fields that follow it, up to the
         /// S7aAllowanceDetails page, are the bands, texts and lines of that page.
