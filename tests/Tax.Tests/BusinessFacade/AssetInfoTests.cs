@@ -6,7 +6,7 @@ using Tax.Common;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
-using static Tax.Tests.BusinessFacade.StandInTables;
+using static Tax.Tests.BusinessFacade.StandInRows;
 
 namespace Tax.Tests.BusinessFacade
 {
@@ -42,7 +42,7 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal("Jentolak", Assert.Single(info.GetBusinessAssets_PM(new DsAsset(), taxId, 1, 1, true).Asset.Select())["AssetDesc"]);
             Assert.Equal(76000m, info.Get_Asset_CurYearQualifyAmt(assetId, 2024));
             SqlConnectionStringBuilder transferTo = new SqlConnectionStringBuilder(server.ConnectionString) { InitialCatalog = "TaxTransferTo" };
-            Assert.Equal("Kren", Get(transferTo.ConnectionString, "Raw_Asset", "AssetId", rawId).Rows[0]["AssetDesc"]);
+            Assert.Equal("Kren", Read(transferTo.ConnectionString, "sp_get_Raw_Asset", "AssetId", rawId).Rows[0]["AssetDesc"]);
         }
 
         [Fact]
@@ -108,7 +108,7 @@ namespace Tax.Tests.BusinessFacade
             object[] row = { "TaxId", taxId, "PersonId", 5, "TaxYear", 2024, "BusinessId", 1, "BusId", 1 };
             foreach (string remark in remarks)
                 row = row.Concat(new object[] { remark, "", "IsShow" + remark, false, "IsShow" + remark + "InSeperatePage", false }).ToArray();
-            Add(server.ConnectionString, "PersonalBusinessCode", row);
+            Seed(server.ConnectionString, "PersonalBusinessCode", row);
             foreach (string remark in remarks)
             {
                 DsPersonal ds = Remark(remark, taxId);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
 
@@ -80,7 +81,7 @@ namespace Tax.Tests.BusinessFacade
 
             Assert.Equal(250m, Assert.Single(info.GetAll_OtherDeduction(new DsOtherDeduction(), taxId, 2024, true).QualifyExpenditureSch4)["Amount"]);
             foreach (string schedule in schedules.Skip(1))
-                Assert.Equal(schedule, Assert.Single(StandInTables.Get(server.ConnectionString, schedule, "TaxId", taxId).Select())["Description"]);
+                Assert.Equal(schedule, Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_" + schedule, "TaxId", taxId).Select())["Description"]);
         }
 
         [Fact]
@@ -92,7 +93,7 @@ namespace Tax.Tests.BusinessFacade
             string[] incomes = { "OtherRateInterest", "OtherRateOtherIncome", "OtherRateRoyalty", "OtherRateSection4A" };
             foreach (string income in incomes)
                 AddRow(ds.Tables[income], "TaxId", taxId, "ItemNo", 1, "Description", income, "Amt", 1000m, "RateType", 15m, "TaxDeduct", 150m);
-            StandInTables.Add(server.ConnectionString, "ALR", "TaxYear", taxId, "ALRRate", 6.85m);
+            StandInRows.Seed(server.ConnectionString, "ALR", "TaxYear", taxId, "ALRRate", 6.85m);
 
             info.Update_OtherRateInterest(ds);
             info.Update_OtherRateOtherIncome(ds);
@@ -101,7 +102,7 @@ namespace Tax.Tests.BusinessFacade
 
             Assert.Equal(150m, Assert.Single(info.GetAll(taxId).OtherRateInterest)["TaxDeduct"]);
             foreach (string income in incomes.Skip(1))
-                Assert.Single(StandInTables.Get(server.ConnectionString, income, "TaxId", taxId).Rows);
+                Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_" + income, "TaxId", taxId).Rows);
             Assert.Contains(info.GetAll_ALR().ALR, row => (int)row["TaxYear"] == taxId && (decimal)row["ALRRate"] == 6.85m);
         }
 
@@ -120,9 +121,9 @@ namespace Tax.Tests.BusinessFacade
             served.Update_ShippingLoss(ds);
             served.Update_Section6BRebate(ds);
             foreach (string loss in losses)
-                Assert.Equal(loss, Assert.Single(StandInTables.Get(server.ConnectionString, loss, "TaxId", taxId).Select())["Description"]);
+                Assert.Equal(loss, Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_" + loss, "TaxId", taxId).Select())["Description"]);
 
-            StandInTables.Add(StandInTables.InProcess, "TaxRebate", "TaxId", taxId, "SLoss", 900m);
+            StandInRows.Seed(MyConfiguration.ConnectionString, "TaxRebate", "TaxId", taxId, "SLoss", 900m);
             DsTaxRebate loaded = new DsTaxRebate();
             new TaxRebateInfo().GetAll(loaded, taxId);
             Assert.Equal(900m, Assert.Single(loaded.TaxRebate)["SLoss"]);

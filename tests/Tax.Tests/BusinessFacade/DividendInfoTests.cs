@@ -1,9 +1,10 @@
 using System.Data;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
-using static Tax.Tests.BusinessFacade.StandInTables;
+using static Tax.Tests.BusinessFacade.StandInRows;
 
 namespace Tax.Tests.BusinessFacade
 {
@@ -66,10 +67,10 @@ namespace Tax.Tests.BusinessFacade
             // What the procedures compute is put in the stand-in; the facade runs in this process
             // because the report DataSet is filled in place.
             int taxId = NewKey();
-            Add(InProcess, "DividendComputation", "TaxId", taxId, "TaxYear", taxYear, "IsCompany", false, "IsPartnership", false, "IsMale", isMale,
+            Seed(MyConfiguration.ConnectionString, "DividendComputation", "TaxId", taxId, "TaxYear", taxYear, "IsCompany", false, "IsPartnership", false, "IsMale", isMale,
                 "TypeOfAssessment", typeOfAssessment, "AssessmentOf", assessmentOf, "GrossDividend", 0m, "ExemptedDividendIncome", 10m,
                 "StatutoryDividendIncome", 20m);
-            Add(InProcess, "DividendSummary", "TaxId", taxId, "GrossDividend", 5000m, "ExemptedDividendIncome", 100m, "StatutoryDividendIncome", 4900m);
+            Seed(MyConfiguration.ConnectionString, "DividendSummary", "TaxId", taxId, "GrossDividend", 5000m, "ExemptedDividendIncome", 100m, "StatutoryDividendIncome", 4900m);
             DsReport report = new DsReport();
 
             new DividendInfo().PrintDividendComputation(taxId, report);

@@ -4,7 +4,7 @@ using Tax.Common;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
-using static Tax.Tests.BusinessFacade.StandInTables;
+using static Tax.Tests.BusinessFacade.StandInRows;
 
 namespace Tax.Tests.BusinessFacade
 {
@@ -30,8 +30,8 @@ namespace Tax.Tests.BusinessFacade
             info.UpdateDonationC24(ds);
             info.UpdateDonationC34(ds);
 
-            Assert.Equal(500m, Get(server.ConnectionString, "DonationC24", "TaxId", taxId).Rows[0]["Amount"]);
-            Assert.Equal(300m, Get(server.ConnectionString, "DonationC34", "TaxId", taxId).Rows[0]["Amount"]);
+            Assert.Equal(500m, Read(server.ConnectionString, "sp_get_DonationC24", "TaxId", taxId).Rows[0]["Amount"]);
+            Assert.Equal(300m, Read(server.ConnectionString, "sp_get_DonationC34", "TaxId", taxId).Rows[0]["Amount"]);
         }
 
         [Fact]

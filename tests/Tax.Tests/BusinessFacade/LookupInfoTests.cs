@@ -3,7 +3,7 @@ using Tax.Common;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
-using static Tax.Tests.BusinessFacade.StandInTables;
+using static Tax.Tests.BusinessFacade.StandInRows;
 
 namespace Tax.Tests.BusinessFacade
 {
@@ -23,7 +23,7 @@ namespace Tax.Tests.BusinessFacade
         {
             int id = NewKey();
             string name = "Negara " + id;
-            Add(server.ConnectionString, "Country", "CountryId", id, "CountryCode", "N" + id, "CountryName", name, "PhoneCode", "+" + id);
+            Seed(server.ConnectionString, "Country", "CountryId", id, "CountryCode", "N" + id, "CountryName", name, "PhoneCode", "+" + id);
             CountryInfo info = server.Get<CountryInfo>("CountryInfo");
 
             Assert.Single(info.GetAllCountries().Country.Select("CountryId = " + id));
@@ -36,7 +36,7 @@ namespace Tax.Tests.BusinessFacade
         public void BusinessCodesAreFoundByIdAndByCodeInTheLanguageAskedFor()
         {
             int busId = NewKey();
-            Add(server.ConnectionString, "BusinessCode", "BusId", busId, "BusCode", "B" + busId, "BusDescription", "Retail sale " + busId);
+            Seed(server.ConnectionString, "BusinessCode", "BusId", busId, "BusCode", "B" + busId, "BusDescription", "Retail sale " + busId);
             BusinessCodeInfo info = server.Get<BusinessCodeInfo>("BusinessCodeInfo");
 
             Assert.Single(info.GetAll(Language.English).BusinessCode.Select("BusId = " + busId));
@@ -55,8 +55,8 @@ namespace Tax.Tests.BusinessFacade
         public void ClaimCodesAndParagraph127ThreebNamesAreFound()
         {
             int claimId = NewKey();
-            Add(server.ConnectionString, "ClaimCode", "ClaimId", claimId, "ClaimCode", "C" + claimId, "Name", "Further deduction " + claimId);
-            Add(server.ConnectionString, "ClaimCode127Threeb", "ClaimId", claimId, "ClaimCode", "P" + claimId, "Name", "Approved research " + claimId);
+            Seed(server.ConnectionString, "ClaimCode", "ClaimId", claimId, "ClaimCode", "C" + claimId, "Name", "Further deduction " + claimId);
+            Seed(server.ConnectionString, "ClaimCode127Threeb", "ClaimId", claimId, "ClaimCode", "P" + claimId, "Name", "Approved research " + claimId);
             ClaimCodeInfo info = server.Get<ClaimCodeInfo>("ClaimCodeInfo");
 
             Assert.Single(info.GetAllClaimCodes(Language.English, 2024).ClaimCode.Select("ClaimId = " + claimId));
@@ -70,8 +70,8 @@ namespace Tax.Tests.BusinessFacade
         public void AssetCategoriesAndTheirAllowanceRatesAreFound()
         {
             int catId = NewKey();
-            Add(server.ConnectionString, "AssetCategory", "AssetCatId", catId, "AssetCatName", "Motor vehicles " + catId);
-            Add(server.ConnectionString, "AllowanceIndex", "TaxYear", 2024, "AssetCatId", catId, "ClassCode", "M" + catId, "SubclassCode", "S1",
+            Seed(server.ConnectionString, "AssetCategory", "AssetCatId", catId, "AssetCatName", "Motor vehicles " + catId);
+            Seed(server.ConnectionString, "AllowanceIndex", "TaxYear", 2024, "AssetCatId", catId, "ClassCode", "M" + catId, "SubclassCode", "S1",
                 "IARate", 20m, "AARate", 14m);
 
             Assert.Single(server.Get<AssetCategoryInfo>("AssetCategoryInfo").GetAll_AssetCategory().AssetCategory.Select("AssetCatId = " + catId));
@@ -85,9 +85,9 @@ namespace Tax.Tests.BusinessFacade
         public void TheRestrictionsAndRatesOfATaxYearAreFound()
         {
             int taxYear = NewKey();
-            Add(server.ConnectionString, "BusinessZakatRestrict", "TaxYear", taxYear, "RestrictPercent", 2.5m);
-            Add(server.ConnectionString, "DonationRestrict", "TaxYear", taxYear, "RestrictPercent", 7m);
-            Add(server.ConnectionString, "DonationRestrictForCompany", "TaxYear", taxYear, "RestrictPercent", 10m);
+            Seed(server.ConnectionString, "BusinessZakatRestrict", "TaxYear", taxYear, "RestrictPercent", 2.5m);
+            Seed(server.ConnectionString, "DonationRestrict", "TaxYear", taxYear, "RestrictPercent", 7m);
+            Seed(server.ConnectionString, "DonationRestrictForCompany", "TaxYear", taxYear, "RestrictPercent", 10m);
             DividendInfo dividends = server.Get<DividendInfo>("DividendInfo");
 
             Assert.Equal(2.5m, server.Get<BusinessZakatInfo>("BusinessZakatInfo").Get_Restrict(taxYear).BusinessZakatRestrict.Rows[0]["RestrictPercent"]);
@@ -95,7 +95,7 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(7m, donations.Get_DonationRestrict(taxYear).DonationRestrict.Rows[0]["RestrictPercent"]);
             Assert.Equal(10m, donations.Get_DonationRestrict_ForCompany(taxYear).DonationRestrictForCompany.Rows[0]["RestrictPercent"]);
             Assert.False(dividends.ExistDividendTaxRate(taxYear));
-            Add(server.ConnectionString, "DividendTaxRate", "TaxYear", taxYear, "TaxRate", 25m);
+            Seed(server.ConnectionString, "DividendTaxRate", "TaxYear", taxYear, "TaxRate", 25m);
             Assert.True(dividends.ExistDividendTaxRate(taxYear));
             Assert.Equal(25m, dividends.GetTaxRate(taxYear));
         }

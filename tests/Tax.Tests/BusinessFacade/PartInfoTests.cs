@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
 
@@ -35,7 +36,7 @@ namespace Tax.Tests.BusinessFacade
             info.UpdateLevy(ds);
 
             Assert.Equal(2500m, Assert.Single(info.GetAll(null, taxId).PersonalComputer)["Amount"]);
-            Assert.Equal(1850m, Assert.Single(StandInTables.Get(server.ConnectionString, "Levy", "TaxId", taxId).Select())["Amount"]);
+            Assert.Equal(1850m, Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_Levy", "TaxId", taxId).Select())["Amount"]);
         }
 
         [Fact]
@@ -126,7 +127,7 @@ namespace Tax.Tests.BusinessFacade
             info.GetAll(loaded, taxId);
             loaded.TransRelatedCompany[0]["OutMalSales"] = 250m;
             info.EditTransRelatedCompany(loaded);
-            Assert.Equal(250m, Assert.Single(StandInTables.Get(StandInTables.InProcess, "TransRelatedCompany", "TaxId", taxId).Select())["OutMalSales"]);
+            Assert.Equal(250m, Assert.Single(StandInRows.Read(MyConfiguration.ConnectionString, "sp_get_TransRelatedCompany", "TaxId", taxId).Select())["OutMalSales"]);
 
             info.DeleteTransRelatedCompany(loaded);
             Assert.False(info.Exists_TransRelatedCompany(taxId));
@@ -146,7 +147,7 @@ namespace Tax.Tests.BusinessFacade
             DsTransRelatedCompany loaded = new DsTransRelatedCompany();
             info.GetAllControlledTrans(loaded, taxId);
             Assert.Equal("S01", Assert.Single(loaded.ControlledTrans)["TransTypeCode"]);
-            Assert.Equal(true, Assert.Single(StandInTables.Get(StandInTables.InProcess, "ControlledTransInfo", "TaxId", taxId).Select())["DeclaredDividend"]);
+            Assert.Equal(true, Assert.Single(StandInRows.Read(MyConfiguration.ConnectionString, "sp_get_ControlledTransInfo", "TaxId", taxId).Select())["DeclaredDividend"]);
         }
     }
 }

@@ -81,7 +81,7 @@ namespace Tax.Tests.BusinessFacade
             info.Update_EAPartG(ds);
 
             foreach (string section in sections)
-                Assert.Single(StandInTables.Get(server.ConnectionString, section, "TaxId", taxId).Rows);
+                Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_" + section, "TaxId", taxId).Rows);
         }
 
         [Fact]
@@ -90,7 +90,7 @@ namespace Tax.Tests.BusinessFacade
             PaySlipInfo info = server.Get<PaySlipInfo>("PaySlipInfo");
             int taxId = NewKey();
             string trackId = Guid.NewGuid().ToString();
-            StandInTables.Add(server.ConnectionString, "BusinessStaff", "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "EmployeeId", 5,
+            StandInRows.Seed(server.ConnectionString, "BusinessStaff", "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "EmployeeId", 5,
                 "Name", "Lim Wei Ming", "IsShowInFormE", false, "UseAnnual", false, "TrackId", trackId);
 
             Assert.False(info.Get_BusinessStaff_IsShowInFormE(taxId, 1, 5));
@@ -98,7 +98,7 @@ namespace Tax.Tests.BusinessFacade
             Assert.True(info.Get_BusinessStaff_IsShowInFormE(taxId, 1, 5));
             Assert.True(info.Update_BusinessStaff_UseAnnual(taxId, 1, 5, trackId, true));
             Assert.False(info.Update_BusinessStaff_UseAnnual(taxId, 1, 5, Guid.NewGuid().ToString(), true));
-            Assert.Equal(true, Assert.Single(StandInTables.Get(server.ConnectionString, "BusinessStaff", "TaxId", taxId).Select())["UseAnnual"]);
+            Assert.Equal(true, Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_BusinessStaff", "TaxId", taxId).Select())["UseAnnual"]);
         }
 
         [Fact]
@@ -143,8 +143,8 @@ namespace Tax.Tests.BusinessFacade
         {
             PayrollSettingInfo info = server.Get<PayrollSettingInfo>("PayrollSettingInfo");
             int taxId = NewKey();
-            StandInTables.Add(server.ConnectionString, "BusinessStaff", "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "EmployeeId", 9, "Name", "Siti Nurhaliza");
-            StandInTables.Add(server.ConnectionString, "TPType", "TaxId", taxId, "TPTypeId", 2, "TypeName", "TP1 relief");
+            StandInRows.Seed(server.ConnectionString, "BusinessStaff", "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "EmployeeId", 9, "Name", "Siti Nurhaliza");
+            StandInRows.Seed(server.ConnectionString, "TPType", "TaxId", taxId, "TPTypeId", 2, "TypeName", "TP1 relief");
             DsPayrollSetting ds = new DsPayrollSetting();
             AddRow(ds.ImportData, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "EmployeeId", 9, "ForMonth", 6, "TypeId", 1, "Amt", 4200m);
 
@@ -152,7 +152,7 @@ namespace Tax.Tests.BusinessFacade
 
             Assert.Equal(9, info.Get_EmployeeId(taxId, 1, "Siti Nurhaliza"));
             Assert.Equal("Siti Nurhaliza", Assert.Single(info.GetAll_BusinessStaff_Cessation_IsNull(taxId, 1).BusinessStaff)["Name"]);
-            Assert.Equal(4200m, Assert.Single(StandInTables.Get(server.ConnectionString, "ImportData", "TaxId", taxId).Select())["Amt"]);
+            Assert.Equal(4200m, Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_ImportData", "TaxId", taxId).Select())["Amt"]);
             Assert.Equal("TP1 relief", Assert.Single(info.Get_All_TPType(null, taxId).TPType)["TypeName"]);
         }
     }

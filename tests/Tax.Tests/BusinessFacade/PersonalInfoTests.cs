@@ -62,17 +62,9 @@ namespace Tax.Tests.BusinessFacade
 
         private int TaxIdOf(string name)
         {
-            using (SqlConnection connection = new SqlConnection(server.ConnectionString))
-            using (SqlCommand command = new SqlCommand("sp_get_Personal", connection) { CommandType = CommandType.StoredProcedure })
-            {
-                command.Parameters.AddWithValue("@Name", name);
-                connection.Open();
-                using (SqlDataReader reader = command.ExecuteReader())
-                {
-                    Assert.True(reader.Read(), name + " was not saved");
-                    return Convert.ToInt32(reader["TaxId"]);
-                }
-            }
+            DataTable rows = StandInRows.Read(server.ConnectionString, "sp_get_Personal", "Name", name);
+            Assert.True(rows.Rows.Count > 0, name + " was not saved");
+            return Convert.ToInt32(rows.Rows[0]["TaxId"]);
         }
     }
 }

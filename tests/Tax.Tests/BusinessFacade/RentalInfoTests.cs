@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
 
@@ -35,7 +36,7 @@ namespace Tax.Tests.BusinessFacade
             info.AddNewProperty(taxId, 1, ds);
 
             Assert.Equal(1, info.Get_MaxPropertyItemNo(taxId));
-            Assert.Equal("Ampang Partners", Assert.Single(StandInTables.Get(server.ConnectionString, "RentalPartnerShip", "TaxId", taxId, "PropertyItemNo", 1).Select())["PartnershipName"]);
+            Assert.Equal("Ampang Partners", Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_RentalPartnerShip", "TaxId", taxId, "PropertyItemNo", 1).Select())["PartnershipName"]);
             DsRental loaded = info.GetRentalProperty_By_PropertyItemNo(null, taxId, 1);
             Assert.Equal(24000m, Assert.Single(loaded.RentalProperty)["TotalRental"]);
             Assert.Single(info.GetRentalProperties(null, taxId, 1).RentalProperty);
@@ -60,7 +61,7 @@ namespace Tax.Tests.BusinessFacade
             info.UpdateRental(taxId, 1, loaded);
 
             Assert.Equal(15000m, Assert.Single(info.GetRentalProperties(null, taxId, 2, 3, 4, 1).RentalProperty)["TotalRental"]);
-            Assert.Equal("Quit rent", Assert.Single(StandInTables.Get(server.ConnectionString, "RentalExpenditure", "TaxId", taxId, "PropertyItemNo", 1).Select())["ExpendName"]);
+            Assert.Equal("Quit rent", Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_RentalExpenditure", "TaxId", taxId, "PropertyItemNo", 1).Select())["ExpendName"]);
             Assert.Equal(1250m, Assert.Single(info.Get_RentalRentInfo(taxId, 1, 8).RentalRentInfo)["OriRentAmt"]);
         }
 
@@ -94,8 +95,8 @@ namespace Tax.Tests.BusinessFacade
         public void SourceSummariesAndAllocationsLoadIntoTheCallersDataSets()
         {
             int taxId = NewKey();
-            StandInTables.Add(StandInTables.InProcess, "RentalSourceSummary", "TaxId", taxId, "SourceId", 1, "TotalRental", 3600m);
-            StandInTables.Add(StandInTables.InProcess, "RentalAllocate", "TaxId", taxId, "SourceId", 1, "PartnerId", 2, "PartnerName", "Lee", "GrossRental", 1800m);
+            StandInRows.Seed(MyConfiguration.ConnectionString, "RentalSourceSummary", "TaxId", taxId, "SourceId", 1, "TotalRental", 3600m);
+            StandInRows.Seed(MyConfiguration.ConnectionString, "RentalAllocate", "TaxId", taxId, "SourceId", 1, "PartnerId", 2, "PartnerName", "Lee", "GrossRental", 1800m);
             RentalInfo info = new RentalInfo();
 
             DsRental summary = new DsRental();
@@ -112,13 +113,13 @@ namespace Tax.Tests.BusinessFacade
         {
             int taxYear = NewKey();
             string name = "Reminder " + taxYear;
-            StandInTables.Add(server.ConnectionString, "ReminderLetterC", "TaxId", 1, "TaxYear", taxYear, "Name", name, "CalPenalty", 1, "TotalPayableRepayable", 1000m,
+            StandInRows.Seed(server.ConnectionString, "ReminderLetterC", "TaxId", 1, "TaxYear", taxYear, "Name", name, "CalPenalty", 1, "TotalPayableRepayable", 1000m,
                 "DifTaxUnderEstimate", 423.456m, "TaxPayable", 500m, "TaxPaidInExcess", 0m);
-            StandInTables.Add(server.ConnectionString, "ReminderLetterC", "TaxId", 2, "TaxYear", taxYear, "Name", name, "CalPenalty", 2, "TotalPayableRepayable", 250.004m,
+            StandInRows.Seed(server.ConnectionString, "ReminderLetterC", "TaxId", 2, "TaxYear", taxYear, "Name", name, "CalPenalty", 2, "TotalPayableRepayable", 250.004m,
                 "DifTaxUnderEstimate", 0m, "TaxPayable", 0m, "TaxPaidInExcess", 40m);
-            StandInTables.Add(server.ConnectionString, "ReminderLetterC", "TaxId", 3, "TaxYear", taxYear, "Name", name, "CalPenalty", 2, "TotalPayableRepayable", -50.006m,
+            StandInRows.Seed(server.ConnectionString, "ReminderLetterC", "TaxId", 3, "TaxYear", taxYear, "Name", name, "CalPenalty", 2, "TotalPayableRepayable", -50.006m,
                 "DifTaxUnderEstimate", 0m, "TaxPayable", 10m, "TaxPaidInExcess", 0m);
-            StandInTables.Add(server.ConnectionString, "ReminderLetterC", "TaxId", 4, "TaxYear", taxYear, "Name", name, "CalPenalty", 0, "TotalPayableRepayable", 70m,
+            StandInRows.Seed(server.ConnectionString, "ReminderLetterC", "TaxId", 4, "TaxYear", taxYear, "Name", name, "CalPenalty", 0, "TotalPayableRepayable", 70m,
                 "DifTaxUnderEstimate", 0m, "TaxPayable", 70m, "TaxPaidInExcess", 0m, "TotalTaxDueOrTaxPaidInExcess", 70m);
 
             DsReminderLetter ds = server.Get<ReminderLetterInfo>("ReminderLetterInfo").GetReminderLetterC(0, taxYear, 4, name, false, 0);
@@ -147,11 +148,11 @@ namespace Tax.Tests.BusinessFacade
             info.Update_ReminderLetterDefAddress(ds);
             Assert.True(info.Exist_ReminderLetterDefAddress(key, "Correspondence"));
 
-            StandInTables.Add(server.ConnectionString, "ReminderLetterUseReport", "RptType", key, "UseReport", 1);
+            StandInRows.Seed(server.ConnectionString, "ReminderLetterUseReport", "RptType", key, "UseReport", 1);
             Assert.True(info.Update_UseReport(key, 2));
             Assert.Equal(2, info.GetUseReport(key));
 
-            StandInTables.Add(server.ConnectionString, "ReminderLetterBBEP", "TaxId", 1, "TaxYear", key, "Name", "Ong");
+            StandInRows.Seed(server.ConnectionString, "ReminderLetterBBEP", "TaxId", 1, "TaxYear", key, "Name", "Ong");
             Assert.Equal("Ong", Assert.Single(info.GetReminderLetterBBEP(0, key, 1, "Ong", 0).ReminderLetterBBEP)["Name"]);
         }
     }

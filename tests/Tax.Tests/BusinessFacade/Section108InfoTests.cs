@@ -41,7 +41,7 @@ namespace Tax.Tests.BusinessFacade
             Assert.False(string.IsNullOrEmpty(info.GetTrackId(taxId)));
             Assert.True(info.Update_PartICreditBalBrForward(taxId, 500m));
             Assert.True(info.Update_PartIICreditBalBrForward(taxId, 80m));
-            DataRow saved = Assert.Single(StandInTables.Get(server.ConnectionString, "Section108", "TaxId", taxId).Select());
+            DataRow saved = Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_Section108", "TaxId", taxId).Select());
             Assert.Equal(500m, saved["PartICreditBalBrForward"]);
             Assert.Equal(80m, saved["PartIICreditBalBrForward"]);
         }
@@ -76,9 +76,9 @@ namespace Tax.Tests.BusinessFacade
             revise.Update_OriginalAssessR31(revised);
 
             foreach (string schedule in schedules)
-                Assert.Single(StandInTables.Get(server.ConnectionString, schedule, "TaxId", taxId).Rows);
+                Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_" + schedule, "TaxId", taxId).Rows);
             foreach (string schedule in new[] { "DividendPaid", "PartICreditBalance", "PartIICreditBalance", "OriginalAssess", "ReduceAssess", "OriginalAssessR31" })
-                Assert.Single(StandInTables.Get(server.ConnectionString, schedule, "TaxId", reviseTaxId).Rows);
+                Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_" + schedule, "TaxId", reviseTaxId).Rows);
         }
 
         [Fact]
@@ -132,7 +132,7 @@ namespace Tax.Tests.BusinessFacade
             Assert.False(string.IsNullOrEmpty(info.GetTrackId(taxId)));
             Assert.False(string.IsNullOrEmpty(info.GetTrackId(taxId2009)));
             Assert.True(info.Update_CreditBalBrForward(taxId, 1200m));
-            Assert.Equal(1200m, Assert.Single(StandInTables.Get(server.ConnectionString, "Section108Revise", "TaxId", taxId).Select())["CreditBalBrForward"]);
+            Assert.Equal(1200m, Assert.Single(StandInRows.Read(server.ConnectionString, "sp_get_Section108Revise", "TaxId", taxId).Select())["CreditBalBrForward"]);
         }
 
         [Fact]

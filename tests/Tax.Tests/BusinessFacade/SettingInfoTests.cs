@@ -148,12 +148,12 @@ namespace Tax.Tests.BusinessFacade
         {
             int key = NewKey();
             string name = "Item " + key;
-            StandInTables.Add(server.ConnectionString, "Privilege", "PrivilegeId", key, "Name", name);
-            StandInTables.Add(server.ConnectionString, "RelationshipCompany", "RelationId", key, "Name", name);
-            StandInTables.Add(server.ConnectionString, "StatusOfCompany", "TaxYear", key, "StatusId", 1, "Name", name);
-            StandInTables.Add(server.ConnectionString, "WithHoldTaxSection", "TaxYear", key, "WithHoldId", 4, "Description", name);
-            StandInTables.Add(server.ConnectionString, "PartD", "TaxYear", key, "Description", name);
-            StandInTables.Add(server.ConnectionString, "TaxYear", "TaxYear", key, "TaxId", key);
+            StandInRows.Seed(server.ConnectionString, "Privilege", "PrivilegeId", key, "Name", name);
+            StandInRows.Seed(server.ConnectionString, "RelationshipCompany", "RelationId", key, "Name", name);
+            StandInRows.Seed(server.ConnectionString, "StatusOfCompany", "TaxYear", key, "StatusId", 1, "Name", name);
+            StandInRows.Seed(server.ConnectionString, "WithHoldTaxSection", "TaxYear", key, "WithHoldId", 4, "Description", name);
+            StandInRows.Seed(server.ConnectionString, "PartD", "TaxYear", key, "Description", name);
+            StandInRows.Seed(server.ConnectionString, "TaxYear", "TaxYear", key, "TaxId", key);
             PropertyTypeInfo propertyTypes = server.Get<PropertyTypeInfo>("PropertyTypeInfo");
             TaxableIncomeWordInfo words = server.Get<TaxableIncomeWordInfo>("TaxableIncomeWordInfo");
             Assert.False(propertyTypes.Exist(name));

@@ -70,10 +70,10 @@ namespace Tax.Tests.BusinessFacade
             UserInfo info = server.Get<UserInfo>("UserInfo");
             int userId = NewKey();
             info.UpdateUser(NewUser(userId, "tax" + userId, "Nangka#2"));
-            StandInTables.Add(server.ConnectionString, "UserRestrictItem", "UserId", userId, "ItemId", 12);
-            StandInTables.Add(server.ConnectionString, "EMain", "UserId", userId, "Email", "clerk@firm.my");
-            StandInTables.Add(server.ConnectionString, "MainMenu", "UserId", userId, "MenuName", "Personal");
-            StandInTables.Add(server.ConnectionString, "MainNavBar", "UserId", userId, "NavBarName", "Company");
+            StandInRows.Seed(server.ConnectionString, "UserRestrictItem", "UserId", userId, "ItemId", 12);
+            StandInRows.Seed(server.ConnectionString, "EMain", "UserId", userId, "Email", "clerk@firm.my");
+            StandInRows.Seed(server.ConnectionString, "MainMenu", "UserId", userId, "MenuName", "Personal");
+            StandInRows.Seed(server.ConnectionString, "MainNavBar", "UserId", userId, "NavBarName", "Company");
 
             DsUser all = info.GetAllUser();
             Assert.Contains(info.GetAllUser(new DsUser()).User, row => (int)row["UserId"] == userId);
@@ -94,7 +94,7 @@ namespace Tax.Tests.BusinessFacade
         public void TheAttachmentPathIsSetAndReadBack()
         {
             UserInfo info = server.Get<UserInfo>("UserInfo");
-            StandInTables.Add(server.ConnectionString, "SystemSetting", "SettingId", 1, "AttachmentPath", "C:\\Attachments");
+            StandInRows.Seed(server.ConnectionString, "SystemSetting", "SettingId", 1, "AttachmentPath", "C:\\Attachments");
             string path = "D:\\Tax\\Attachments\\" + NewKey();
 
             info.Update_AttachmentPath(path);
@@ -108,11 +108,11 @@ namespace Tax.Tests.BusinessFacade
             SuperiorComSecInfo info = server.Get<SuperiorComSecInfo>("SuperiorComSecInfo");
             int compId = NewKey();
             string name = "Syarikat Maju " + compId;
-            StandInTables.Add(server.ConnectionString, "SuperiorComSecCompany", "CompId", compId, "Name", name, "ReferenceNo", "R" + compId, "StatusId", 1, "RequestDate", new DateTime(2020, 1, 2),
+            StandInRows.Seed(server.ConnectionString, "SuperiorComSecCompany", "CompId", compId, "Name", name, "ReferenceNo", "R" + compId, "StatusId", 1, "RequestDate", new DateTime(2020, 1, 2),
                 "PurposeId", 1, "TypeId", 1, "SSMId", 1, "BookKeptAddressUse", 1, "CreateBy", 1, "EditBy", 1);
-            StandInTables.Add(server.ConnectionString, "SuperiorComSecDividendVoucher", "CompId", compId, "Name", name, "IsCompany", true, "PaymentDate", new DateTime(2024, 6, 30));
-            StandInTables.Add(server.ConnectionString, "SuperiorComSecCertificate", "CompId", compId, "Name", name);
-            StandInTables.Add(server.ConnectionString, "SuperiorComSecDirector", "CompId", compId, "Name", name);
+            StandInRows.Seed(server.ConnectionString, "SuperiorComSecDividendVoucher", "CompId", compId, "Name", name, "IsCompany", true, "PaymentDate", new DateTime(2024, 6, 30));
+            StandInRows.Seed(server.ConnectionString, "SuperiorComSecCertificate", "CompId", compId, "Name", name);
+            StandInRows.Seed(server.ConnectionString, "SuperiorComSecDirector", "CompId", compId, "Name", name);
 
             Assert.Equal(compId, info.GetCompId(name));
             Assert.Equal(name, Assert.Single(info.GetCompany(compId).Company)["Name"]);
@@ -130,7 +130,7 @@ namespace Tax.Tests.BusinessFacade
         {
             SuperiorComSecInfo info = server.Get<SuperiorComSecInfo>("SuperiorComSecInfo");
             string login = "cosec" + NewKey();
-            StandInTables.Add(server.ConnectionString, "SuperiorComSecUser", "LoginName", login, "Password", "Pandan#3");
+            StandInRows.Seed(server.ConnectionString, "SuperiorComSecUser", "LoginName", login, "Password", "Pandan#3");
 
             Assert.True(info.IsValidUser(new DsSuperiorComSec(), login, "Pandan#3"));
             Assert.False(info.IsValidUser(new DsSuperiorComSec(), login, "Pandan#4"));
