@@ -16,11 +16,11 @@ namespace Tax.Tests.BusinessFacade
     /// multi-table loads map every result set onto a table of their DataSet.
     /// </summary>
     [Collection("TaxServer")]
-    public class FacadeLoadsEtoMTests
+    public class FacadeLoadsTests
     {
         private readonly TaxServerFixture server;
 
-        public FacadeLoadsEtoMTests(TaxServerFixture server)
+        public FacadeLoadsTests(TaxServerFixture server)
         {
             this.server = server;
         }

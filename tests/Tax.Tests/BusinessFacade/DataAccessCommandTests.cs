@@ -17,7 +17,7 @@ namespace Tax.Tests.BusinessFacade
     /// result the stand-in cannot give, and the refusal of a disposed instance.
     /// </summary>
     [Collection("TaxServer")]
-    public class FacadeOToWDataAccessTests
+    public class DataAccessCommandTests
     {
         private static readonly Dictionary<Type, Type> Saved = new Dictionary<Type, Type>
         {

@@ -13,11 +13,11 @@ namespace Tax.Tests.BusinessFacade
     /// is gone; the facade's exists check answers no before and yes after.
     /// </summary>
     [Collection("TaxServer")]
-    public class FacadeSavesEtoMTests
+    public class FacadeSavesTests
     {
         private readonly TaxServerFixture server;
 
-        public FacadeSavesEtoMTests(TaxServerFixture server)
+        public FacadeSavesTests(TaxServerFixture server)
         {
             this.server = server;
         }

@@ -17,11 +17,11 @@ namespace Tax.Tests.BusinessFacade
     /// data-access classes hold.
     /// </summary>
     [Collection("TaxServer")]
-    public class FacadeRulesEtoMTests
+    public class FacadeRulesTests
     {
         private readonly TaxServerFixture server;
 
-        public FacadeRulesEtoMTests(TaxServerFixture server)
+        public FacadeRulesTests(TaxServerFixture server)
         {
             this.server = server;
         }
