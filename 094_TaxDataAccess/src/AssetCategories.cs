@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -86,16 +87,6 @@ namespace Tax.DataAccess
                 this.da.Dispose();
                 this.da = null;
             }
-        }
-
-        private static void Release(ref SqlCommand cmd)
-        {
-            if (cmd == null)
-                return;
-            if (cmd.Connection != null)
-                cmd.Connection.Dispose();
-            cmd.Dispose();
-            cmd = null;
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -134,7 +135,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsOD, "PermitExpense", GetPermitExpense_InsertCmd(), GetPermitExpense_EditCmd(), GetPermitExpense_DeleteCmd(), trans);
+                        Save(da, dsOD, "PermitExpense", GetPermitExpense_InsertCmd(), GetPermitExpense_EditCmd(), GetPermitExpense_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -214,7 +215,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsDesc1, "PermitExpenseItemC", GetPermitExpenseItemC_InsertCmd(), GetPermitExpenseItemC_EditCmd(), GetPermitExpenseItemC_DeleteCmd(), trans);
+                        Save(da, dsDesc1, "PermitExpenseItemC", GetPermitExpenseItemC_InsertCmd(), GetPermitExpenseItemC_EditCmd(), GetPermitExpenseItemC_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -244,7 +245,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsDesc1, "PermitExpenseDesc1", GetPermitExpenseDesc1_InsertCmd(), GetPermitExpenseDesc1_EditCmd(), GetPermitExpenseDesc1_DeleteCmd(), trans);
+                        Save(da, dsDesc1, "PermitExpenseDesc1", GetPermitExpenseDesc1_InsertCmd(), GetPermitExpenseDesc1_EditCmd(), GetPermitExpenseDesc1_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -314,7 +315,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsBRDescription, "PermitExpenseDescription", GetPermitExpenseDescription_InsertCmd(), GetPermitExpenseDescription_EditCmd(), GetPermitExpenseDescription_DeleteCmd(), trans);
+                        Save(da, dsBRDescription, "PermitExpenseDescription", GetPermitExpenseDescription_InsertCmd(), GetPermitExpenseDescription_EditCmd(), GetPermitExpenseDescription_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -377,7 +378,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsOD, "QualifyExpenditureSch4", GetQualifyExpenditureSch4_InsertCmd(), GetQualifyExpenditureSch4_EditCmd(), GetQualifyExpenditureSch4_DeleteCmd(), trans);
+                        Save(da, dsOD, "QualifyExpenditureSch4", GetQualifyExpenditureSch4_InsertCmd(), GetQualifyExpenditureSch4_EditCmd(), GetQualifyExpenditureSch4_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -407,7 +408,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsOD, "QualifyExpenditureSch4A", GetQualifyExpenditureSch4A_InsertCmd(), GetQualifyExpenditureSch4A_EditCmd(), GetQualifyExpenditureSch4A_DeleteCmd(), trans);
+                        Save(da, dsOD, "QualifyExpenditureSch4A", GetQualifyExpenditureSch4A_InsertCmd(), GetQualifyExpenditureSch4A_EditCmd(), GetQualifyExpenditureSch4A_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -437,7 +438,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsOD, "QualifyExpenditureSch4B", GetQualifyExpenditureSch4B_InsertCmd(), GetQualifyExpenditureSch4B_EditCmd(), GetQualifyExpenditureSch4B_DeleteCmd(), trans);
+                        Save(da, dsOD, "QualifyExpenditureSch4B", GetQualifyExpenditureSch4B_InsertCmd(), GetQualifyExpenditureSch4B_EditCmd(), GetQualifyExpenditureSch4B_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -467,7 +468,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsOD, "QualifyDeductionSch4C", GetQualifyDeductionSch4C_InsertCmd(), GetQualifyDeductionSch4C_EditCmd(), GetQualifyDeductionSch4C_DeleteCmd(), trans);
+                        Save(da, dsOD, "QualifyDeductionSch4C", GetQualifyDeductionSch4C_InsertCmd(), GetQualifyDeductionSch4C_EditCmd(), GetQualifyDeductionSch4C_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -497,7 +498,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(OtherDeductions).FullName);
-                        Save(dsOD, "ExpenditureAllowSec60F", GetExpenditureAllowSec60F_InsertCmd(), GetExpenditureAllowSec60F_EditCmd(), GetExpenditureAllowSec60F_DeleteCmd(), trans);
+                        Save(da, dsOD, "ExpenditureAllowSec60F", GetExpenditureAllowSec60F_InsertCmd(), GetExpenditureAllowSec60F_EditCmd(), GetExpenditureAllowSec60F_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -506,33 +507,6 @@ namespace Tax.DataAccess
                         throw;
                     }
                 }
-            }
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
             }
         }
 

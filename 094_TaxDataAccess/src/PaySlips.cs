@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -484,7 +485,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dspaySlip, "EAPartG", GetEAPartG_InsertCmd(), GetEAPartG_EditCmd(), GetEAPartG_DeleteCmd(), trans);
+                        Save(da, dspaySlip, "EAPartG", GetEAPartG_InsertCmd(), GetEAPartG_EditCmd(), GetEAPartG_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -514,7 +515,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentC", GetEAEmploymentC_InsertCmd(), GetEAEmploymentC_EditCmd(), GetEAEmploymentC_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentC", GetEAEmploymentC_InsertCmd(), GetEAEmploymentC_EditCmd(), GetEAEmploymentC_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -544,7 +545,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBB", GetEAEmploymentBB_InsertCmd(), GetEAEmploymentBB_EditCmd(), GetEAEmploymentBB_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBB", GetEAEmploymentBB_InsertCmd(), GetEAEmploymentBB_EditCmd(), GetEAEmploymentBB_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -574,7 +575,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBC", GetEAEmploymentBC_InsertCmd(), GetEAEmploymentBC_EditCmd(), GetEAEmploymentBC_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBC", GetEAEmploymentBC_InsertCmd(), GetEAEmploymentBC_EditCmd(), GetEAEmploymentBC_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -604,7 +605,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBD", GetEAEmploymentBD_InsertCmd(), GetEAEmploymentBD_EditCmd(), GetEAEmploymentBD_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBD", GetEAEmploymentBD_InsertCmd(), GetEAEmploymentBD_EditCmd(), GetEAEmploymentBD_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -634,7 +635,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBBE", GetEAEmploymentBBE_InsertCmd(), GetEAEmploymentBBE_EditCmd(), GetEAEmploymentBBE_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBBE", GetEAEmploymentBBE_InsertCmd(), GetEAEmploymentBBE_EditCmd(), GetEAEmploymentBBE_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -664,7 +665,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBE", GetEAEmploymentBE_InsertCmd(), GetEAEmploymentBE_EditCmd(), GetEAEmploymentBE_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBE", GetEAEmploymentBE_InsertCmd(), GetEAEmploymentBE_EditCmd(), GetEAEmploymentBE_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -694,7 +695,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBEO", GetEAEmploymentBEO_InsertCmd(), GetEAEmploymentBEO_EditCmd(), GetEAEmploymentBEO_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBEO", GetEAEmploymentBEO_InsertCmd(), GetEAEmploymentBEO_EditCmd(), GetEAEmploymentBEO_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -724,7 +725,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBF", GetEAEmploymentBF_InsertCmd(), GetEAEmploymentBF_EditCmd(), GetEAEmploymentBF_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBF", GetEAEmploymentBF_InsertCmd(), GetEAEmploymentBF_EditCmd(), GetEAEmploymentBF_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -754,7 +755,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBA2", GetEAEmploymentBA2_InsertCmd(), GetEAEmploymentBA2_EditCmd(), GetEAEmploymentBA2_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBA2", GetEAEmploymentBA2_InsertCmd(), GetEAEmploymentBA2_EditCmd(), GetEAEmploymentBA2_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -784,7 +785,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAEmploymentBA1", GetEAEmploymentBA1_InsertCmd(), GetEAEmploymentBA1_EditCmd(), GetEAEmploymentBA1_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAEmploymentBA1", GetEAEmploymentBA1_InsertCmd(), GetEAEmploymentBA1_EditCmd(), GetEAEmploymentBA1_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -840,7 +841,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAPaySlipSTDInfo", GetEAPaySlipSTDInfo_InsertCmd(), GetEAPaySlipSTDInfo_EditCmd(), GetEAPaySlipSTDInfo_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAPaySlipSTDInfo", GetEAPaySlipSTDInfo_InsertCmd(), GetEAPaySlipSTDInfo_EditCmd(), GetEAPaySlipSTDInfo_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -870,7 +871,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAPaySlipCP38Info", GetEAPaySlipCP38Info_InsertCmd(), GetEAPaySlipCP38Info_EditCmd(), GetEAPaySlipCP38Info_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAPaySlipCP38Info", GetEAPaySlipCP38Info_InsertCmd(), GetEAPaySlipCP38Info_EditCmd(), GetEAPaySlipCP38Info_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -900,7 +901,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAPaySlipBonusInfo", GetEAPaySlipBonusInfo_InsertCmd(), GetEAPaySlipBonusInfo_EditCmd(), GetEAPaySlipBonusInfo_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAPaySlipBonusInfo", GetEAPaySlipBonusInfo_InsertCmd(), GetEAPaySlipBonusInfo_EditCmd(), GetEAPaySlipBonusInfo_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -930,7 +931,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PaySlips).FullName);
-                        Save(dsPS, "EAPaySlip", GetEAPaySlip_InsertCmd(), GetEAPaySlip_EditCmd(), GetEAPaySlip_DeleteCmd(), trans);
+                        Save(da, dsPS, "EAPaySlip", GetEAPaySlip_InsertCmd(), GetEAPaySlip_EditCmd(), GetEAPaySlip_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -1463,33 +1464,6 @@ namespace Tax.DataAccess
             da.Fill(dspayslip);
 
             return dspayslip;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetSelect_EAEmployments_Previous_RecordCmd()

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -73,7 +74,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PayrollSettings).FullName);
-                        Save(dsPSet, "PayrollSetting", null, GetPayrollSettingIsUseWithAutoOrderNo_EditCmd(), null, trans);
+                        Save(da, dsPSet, "PayrollSetting", null, GetPayrollSettingIsUseWithAutoOrderNo_EditCmd(), null, trans);
                         trans.Commit();
                     }
                     catch
@@ -123,7 +124,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PayrollSettings).FullName);
-                        Save(ds, "ImportData", GetImportData_InsertCmd(), GetImportData_EditCmd(), GetImportData_DeleteCmd(), trans);
+                        Save(da, ds, "ImportData", GetImportData_InsertCmd(), GetImportData_EditCmd(), GetImportData_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -420,7 +421,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PayrollSettings).FullName);
-                        Save(dsPSet, "PayrollSetting", GetPayrollSetting_InsertCmd(), GetPayrollSetting_EditCmd(), GetPayrollSetting_DeleteCmd(), trans);
+                        Save(da, dsPSet, "PayrollSetting", GetPayrollSetting_InsertCmd(), GetPayrollSetting_EditCmd(), GetPayrollSetting_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -429,33 +430,6 @@ namespace Tax.DataAccess
                         throw;
                     }
                 }
-            }
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
             }
         }
 

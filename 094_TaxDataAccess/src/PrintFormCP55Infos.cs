@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -103,7 +104,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PrintFormCP55Infos).FullName);
-                        Save(ds, "PrintFormCP55Info", null, GetPrintFormCP55InfoNotUse_EditCmd(), null, trans);
+                        Save(da, ds, "PrintFormCP55Info", null, GetPrintFormCP55InfoNotUse_EditCmd(), null, trans);
                         trans.Commit();
                     }
                     catch
@@ -133,7 +134,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(PrintFormCP55Infos).FullName);
-                        Save(dsRec, "PrintFormCP55Info", GetPrintFormCP55Info_InsertCmd(), GetPrintFormCP55Info_EditCmd(), GetPrintFormCP55Info_DeleteCmd(), trans);
+                        Save(da, dsRec, "PrintFormCP55Info", GetPrintFormCP55Info_InsertCmd(), GetPrintFormCP55Info_EditCmd(), GetPrintFormCP55Info_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -161,33 +162,6 @@ namespace Tax.DataAccess
             da.Fill(ds);
 
             return ds;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetExists_PrintFormCP55InfoCmd()

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -135,7 +136,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReconciliationCAs).FullName);
-                        Save(dsRCA, "ReconciliationCA", GetReconciliationCA_InsertCmd(), GetReconciliationCA_EditCmd(), GetReconciliationCA_DeleteCmd(), trans);
+                        Save(da, dsRCA, "ReconciliationCA", GetReconciliationCA_InsertCmd(), GetReconciliationCA_EditCmd(), GetReconciliationCA_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -234,7 +235,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReconciliationCAs).FullName);
-                        Save(dsRecCA, "ReconciliationCADescription", GetReconciliationCADescription_InsertCmd(), GetReconciliationCADescription_EditCmd(), GetReconciliationCADescription_DeleteCmd(), trans);
+                        Save(da, dsRecCA, "ReconciliationCADescription", GetReconciliationCADescription_InsertCmd(), GetReconciliationCADescription_EditCmd(), GetReconciliationCADescription_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -264,7 +265,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReconciliationCAs).FullName);
-                        Save(dsDesc1, "ReconciliationCADesc1", GetReconciliationCADesc1_InsertCmd(), GetReconciliationCADesc1_EditCmd(), GetReconciliationCADesc1_DeleteCmd(), trans);
+                        Save(da, dsDesc1, "ReconciliationCADesc1", GetReconciliationCADesc1_InsertCmd(), GetReconciliationCADesc1_EditCmd(), GetReconciliationCADesc1_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -294,7 +295,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReconciliationCAs).FullName);
-                        Save(dsDesc2, "ReconciliationCADesc2", GetReconciliationCADesc2_InsertCmd(), GetReconciliationCADesc2_EditCmd(), GetReconciliationCADesc2_DeleteCmd(), trans);
+                        Save(da, dsDesc2, "ReconciliationCADesc2", GetReconciliationCADesc2_InsertCmd(), GetReconciliationCADesc2_EditCmd(), GetReconciliationCADesc2_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -356,33 +357,6 @@ namespace Tax.DataAccess
                 cmd.Connection.Close();
             }
             return (int)cmd.Parameters["@Return"].Value == 1;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetPrint_ReconciliationCACmd()

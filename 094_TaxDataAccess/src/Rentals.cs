@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -100,7 +101,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Rentals).FullName);
-                        Save(ds, "RentalRentInfo", GetRentalRentInfo_InsertCmd(), GetRentalRentInfo_EditCmd(), GetRentalRentInfo_DeleteCmd(), trans);
+                        Save(da, ds, "RentalRentInfo", GetRentalRentInfo_InsertCmd(), GetRentalRentInfo_EditCmd(), GetRentalRentInfo_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -322,11 +323,11 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Rentals).FullName);
-                        Save(dsrent, "RentalProperty", GetRentalProperty_InsertCmd(), null, null, trans);
-                        Save(dsrent, "RentalPartnerShip", GetRentalPartnerShip_InsertCmd(), null, null, trans);
-                        Save(dsrent, "RentalExpenditure", GetRentalExpenditure_InsertCmd(), null, null, trans);
-                        Save(dsrent, "RentalExpenditureSum", GetRentalExpenditureSum_InsertCmd(), null, null, trans);
-                        Save(dsrent, "RentalRentInfo", GetRentalRentInfo_InsertCmd(), null, null, trans);
+                        Save(da, dsrent, "RentalProperty", GetRentalProperty_InsertCmd(), null, null, trans);
+                        Save(da, dsrent, "RentalPartnerShip", GetRentalPartnerShip_InsertCmd(), null, null, trans);
+                        Save(da, dsrent, "RentalExpenditure", GetRentalExpenditure_InsertCmd(), null, null, trans);
+                        Save(da, dsrent, "RentalExpenditureSum", GetRentalExpenditureSum_InsertCmd(), null, null, trans);
+                        Save(da, dsrent, "RentalRentInfo", GetRentalRentInfo_InsertCmd(), null, null, trans);
                         trans.Commit();
                     }
                     catch
@@ -384,11 +385,11 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Rentals).FullName);
-                        Save(dsrent, "RentalProperty", GetRentalProperty_InsertCmd(), GetRentalProperty_EditCmd(), GetRentalProperty_DeleteCmd(), trans);
-                        Save(dsrent, "RentalPartnerShip", GetRentalPartnerShip_InsertCmd(), GetRentalPartnerShip_EditCmd(), GetRentalPartnerShip_DeleteCmd(), trans);
-                        Save(dsrent, "RentalExpenditure", GetRentalExpenditure_InsertCmd(), GetRentalExpenditure_EditCmd(), GetRentalExpenditure_DeleteCmd(), trans);
-                        Save(dsrent, "RentalExpenditureSum", GetRentalExpenditureSum_InsertCmd(), GetRentalExpenditureSum_EditCmd(), GetRentalExpenditureSum_DeleteCmd(), trans);
-                        Save(dsrent, "RentalRentInfo", GetRentalRentInfo_InsertCmd(), GetRentalRentInfo_EditCmd(), GetRentalRentInfo_DeleteCmd(), trans);
+                        Save(da, dsrent, "RentalProperty", GetRentalProperty_InsertCmd(), GetRentalProperty_EditCmd(), GetRentalProperty_DeleteCmd(), trans);
+                        Save(da, dsrent, "RentalPartnerShip", GetRentalPartnerShip_InsertCmd(), GetRentalPartnerShip_EditCmd(), GetRentalPartnerShip_DeleteCmd(), trans);
+                        Save(da, dsrent, "RentalExpenditure", GetRentalExpenditure_InsertCmd(), GetRentalExpenditure_EditCmd(), GetRentalExpenditure_DeleteCmd(), trans);
+                        Save(da, dsrent, "RentalExpenditureSum", GetRentalExpenditureSum_InsertCmd(), GetRentalExpenditureSum_EditCmd(), GetRentalExpenditureSum_DeleteCmd(), trans);
+                        Save(da, dsrent, "RentalRentInfo", GetRentalRentInfo_InsertCmd(), GetRentalRentInfo_EditCmd(), GetRentalRentInfo_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -513,33 +514,6 @@ namespace Tax.DataAccess
                 cmd.Connection.Close();
             }
             return (int)cmd.Parameters["@Return"].Value == 1;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetSelect_RentalRentInfoCmd()

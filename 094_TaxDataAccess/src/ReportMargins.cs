@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -77,7 +78,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportMargins).FullName);
-                        Save(ds, "SettingTableOfContent", null, GetSettingTableOfContentUseIt_EditCmd(), null, trans);
+                        Save(da, ds, "SettingTableOfContent", null, GetSettingTableOfContentUseIt_EditCmd(), null, trans);
                         trans.Commit();
                     }
                     catch
@@ -107,7 +108,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportMargins).FullName);
-                        Save(ds, "SettingTableOfContent", null, GetSettingTableOfContentIncludeCertifiedBy_EditCmd(), null, trans);
+                        Save(da, ds, "SettingTableOfContent", null, GetSettingTableOfContentIncludeCertifiedBy_EditCmd(), null, trans);
                         trans.Commit();
                     }
                     catch
@@ -267,7 +268,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportMargins).FullName);
-                        Save(ds, "SettingCover", GetSettingCover_InsertCmd(), GetSettingCover_EditCmd(), GetSettingCover_DeleteCmd(), trans);
+                        Save(da, ds, "SettingCover", GetSettingCover_InsertCmd(), GetSettingCover_EditCmd(), GetSettingCover_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -297,7 +298,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportMargins).FullName);
-                        Save(ds, "SettingTableOfContent", GetSettingTableOfContent_InsertCmd(), GetSettingTableOfContent_EditCmd(), GetSettingTableOfContent_DeleteCmd(), trans);
+                        Save(da, ds, "SettingTableOfContent", GetSettingTableOfContent_InsertCmd(), GetSettingTableOfContent_EditCmd(), GetSettingTableOfContent_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -327,7 +328,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportMargins).FullName);
-                        Save(ds, "PersonalTableOfContent", GetPersonalTableOfContent_InsertCmd(), GetPersonalTableOfContent_EditCmd(), GetPersonalTableOfContent_DeleteCmd(), trans);
+                        Save(da, ds, "PersonalTableOfContent", GetPersonalTableOfContent_InsertCmd(), GetPersonalTableOfContent_EditCmd(), GetPersonalTableOfContent_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -394,7 +395,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportMargins).FullName);
-                        Save(dsRM, "ReportMargin", GetReportMargin_InsertCmd(), GetReportMargin_EditCmd(), GetReportMargin_DeleteCmd(), trans);
+                        Save(da, dsRM, "ReportMargin", GetReportMargin_InsertCmd(), GetReportMargin_EditCmd(), GetReportMargin_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -421,33 +422,6 @@ namespace Tax.DataAccess
             da.Fill(ds);
 
             return ds;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetSettingTableOfContentUseIt_EditCmd()

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -60,7 +61,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportTemplates).FullName);
-                        Save(ds, "ReportTemplate", null, GetReportTemplateOrderNo_EditCmd(), null, trans);
+                        Save(da, ds, "ReportTemplate", null, GetReportTemplateOrderNo_EditCmd(), null, trans);
                         trans.Commit();
                     }
                     catch
@@ -132,7 +133,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(ReportTemplates).FullName);
-                        Save(ds, "ReportTemplate", GetReportTemplate_InsertCmd(), GetReportTemplate_EditCmd(), GetReportTemplate_DeleteCmd(), trans);
+                        Save(da, ds, "ReportTemplate", GetReportTemplate_InsertCmd(), GetReportTemplate_EditCmd(), GetReportTemplate_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -141,33 +142,6 @@ namespace Tax.DataAccess
                         throw;
                     }
                 }
-            }
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
             }
         }
 

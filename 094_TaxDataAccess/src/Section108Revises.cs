@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -21,24 +22,6 @@ namespace Tax.DataAccess
         private SqlCommand select_Section108Revise_2012Cmd;
         private SqlCommand select_Section108Revise_2013Cmd;
         private SqlCommand select_Section108Revise_2014Cmd;
-        private SqlCommand insert_DividendPaidCmd;
-        private SqlCommand update_DividendPaidCmd;
-        private SqlCommand delete_DividendPaidCmd;
-        private SqlCommand insert_PartICreditBalanceCmd;
-        private SqlCommand update_PartICreditBalanceCmd;
-        private SqlCommand delete_PartICreditBalanceCmd;
-        private SqlCommand insert_PartIICreditBalanceCmd;
-        private SqlCommand update_PartIICreditBalanceCmd;
-        private SqlCommand delete_PartIICreditBalanceCmd;
-        private SqlCommand insert_OriginalAssessCmd;
-        private SqlCommand update_OriginalAssessCmd;
-        private SqlCommand delete_OriginalAssessCmd;
-        private SqlCommand insert_ReduceAssessCmd;
-        private SqlCommand update_ReduceAssessCmd;
-        private SqlCommand delete_ReduceAssessCmd;
-        private SqlCommand insert_OriginalAssessR31Cmd;
-        private SqlCommand update_OriginalAssessR31Cmd;
-        private SqlCommand delete_OriginalAssessR31Cmd;
         private SqlCommand insert_Section108ReviseCmd;
         private SqlCommand update_Section108ReviseCmd;
         private SqlCommand delete_Section108ReviseCmd;
@@ -348,183 +331,51 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Saves the added, changed and deleted rows of the DividendPaid table in one transaction: all
-        /// of them reach the database or none do.
+        /// The schedules of a revised record (dividends paid, credit balances, assessments) are the
+        /// tables of DsSection108 that Section108s saves, through the same procedures; their saves go
+        /// through it.
         /// </summary>
+        private Section108s Schedules()
+        {
+            if (da == null)
+                throw new ObjectDisposedException(typeof(Section108Revises).FullName);
+            return new Section108s();
+        }
+
         public void UpdateDividendPaid(DsSection108 dsDpaid)
         {
-            if (dsDpaid.DividendPaid.Count == 0)
-                return;
-
-            using (SqlConnection conn = GetConnection())
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    try
-                    {
-                        if (da == null)
-                            throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsDpaid, "DividendPaid", GetDividendPaid_InsertCmd(), GetDividendPaid_EditCmd(), GetDividendPaid_DeleteCmd(), trans);
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            using (Section108s schedules = Schedules())
+                schedules.UpdateDividendPaid(dsDpaid);
         }
 
-        /// <summary>
-        /// Saves the added, changed and deleted rows of the PartICreditBalance table in one
-        /// transaction: all of them reach the database or none do.
-        /// </summary>
         public void Update_PartICreditBalance(DsSection108 dsDpaid)
         {
-            if (dsDpaid.PartICreditBalance.Count == 0)
-                return;
-
-            using (SqlConnection conn = GetConnection())
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    try
-                    {
-                        if (da == null)
-                            throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsDpaid, "PartICreditBalance", GetPartICreditBalance_InsertCmd(), GetPartICreditBalance_EditCmd(), GetPartICreditBalance_DeleteCmd(), trans);
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            using (Section108s schedules = Schedules())
+                schedules.Update_PartICreditBalance(dsDpaid);
         }
 
-        /// <summary>
-        /// Saves the added, changed and deleted rows of the PartIICreditBalance table in one
-        /// transaction: all of them reach the database or none do.
-        /// </summary>
         public void Update_PartIICreditBalance(DsSection108 dsDpaid)
         {
-            if (dsDpaid.PartIICreditBalance.Count == 0)
-                return;
-
-            using (SqlConnection conn = GetConnection())
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    try
-                    {
-                        if (da == null)
-                            throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsDpaid, "PartIICreditBalance", GetPartIICreditBalance_InsertCmd(), GetPartIICreditBalance_EditCmd(), GetPartIICreditBalance_DeleteCmd(), trans);
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            using (Section108s schedules = Schedules())
+                schedules.Update_PartIICreditBalance(dsDpaid);
         }
 
-        /// <summary>
-        /// Saves the added, changed and deleted rows of the OriginalAssess table in one transaction:
-        /// all of them reach the database or none do.
-        /// </summary>
         public void Update_OriginalAssess(DsSection108 dsDpaid)
         {
-            if (dsDpaid.OriginalAssess.Count == 0)
-                return;
-
-            using (SqlConnection conn = GetConnection())
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    try
-                    {
-                        if (da == null)
-                            throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsDpaid, "OriginalAssess", GetOriginalAssess_InsertCmd(), GetOriginalAssess_EditCmd(), GetOriginalAssess_DeleteCmd(), trans);
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            using (Section108s schedules = Schedules())
+                schedules.Update_OriginalAssess(dsDpaid);
         }
 
-        /// <summary>
-        /// Saves the added, changed and deleted rows of the ReduceAssess table in one transaction: all
-        /// of them reach the database or none do.
-        /// </summary>
         public void Update_ReduceAssess(DsSection108 dsDpaid)
         {
-            if (dsDpaid.ReduceAssess.Count == 0)
-                return;
-
-            using (SqlConnection conn = GetConnection())
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    try
-                    {
-                        if (da == null)
-                            throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsDpaid, "ReduceAssess", GetReduceAssess_InsertCmd(), GetReduceAssess_EditCmd(), GetReduceAssess_DeleteCmd(), trans);
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            using (Section108s schedules = Schedules())
+                schedules.Update_ReduceAssess(dsDpaid);
         }
 
-        /// <summary>
-        /// Saves the added, changed and deleted rows of the OriginalAssessR31 table in one transaction:
-        /// all of them reach the database or none do.
-        /// </summary>
         public void Update_OriginalAssessR31(DsSection108 dsDpaid)
         {
-            if (dsDpaid.OriginalAssessR31.Count == 0)
-                return;
-
-            using (SqlConnection conn = GetConnection())
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    try
-                    {
-                        if (da == null)
-                            throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsDpaid, "OriginalAssessR31", GetOriginalAssessR31_InsertCmd(), GetOriginalAssessR31_EditCmd(), GetOriginalAssessR31_DeleteCmd(), trans);
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            using (Section108s schedules = Schedules())
+                schedules.Update_OriginalAssessR31(dsDpaid);
         }
 
         /// <summary>
@@ -545,7 +396,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsS108, "Section108Revise", GetSection108Revise_InsertCmd(), GetSection108Revise_EditCmd(), GetSection108Revise_DeleteCmd(), trans);
+                        Save(da, dsS108, "Section108Revise", GetSection108Revise_InsertCmd(), GetSection108Revise_EditCmd(), GetSection108Revise_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -575,7 +426,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108Revises).FullName);
-                        Save(dsS108, "Section108Revise", GetSection108Revise2009_InsertCmd(), GetSection108Revise2009_EditCmd(), GetSection108Revise2009_DeleteCmd(), trans);
+                        Save(da, dsS108, "Section108Revise", GetSection108Revise2009_InsertCmd(), GetSection108Revise2009_EditCmd(), GetSection108Revise2009_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -636,33 +487,6 @@ namespace Tax.DataAccess
             da.SelectCommand = GetPrint_Section108Revise_HeaderCmd();
             da.SelectCommand.Parameters["@TaxId"].Value = taxId;
             da.Fill(dsS);
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetSelect_Section108Revise_TrackIdCmd()
@@ -790,316 +614,6 @@ namespace Tax.DataAccess
                 select_Section108Revise_2014Cmd.Parameters.Add("@OnlySummary", SqlDbType.Bit);
             }
             return select_Section108Revise_2014Cmd;
-        }
-
-        private SqlCommand GetDividendPaid_InsertCmd()
-        {
-            if (insert_DividendPaidCmd == null)
-            {
-                insert_DividendPaidCmd = new SqlCommand();
-                insert_DividendPaidCmd.Connection = GetConnection();
-                insert_DividendPaidCmd.CommandText = "sp_add_DividendPaid";
-                insert_DividendPaidCmd.CommandType = CommandType.StoredProcedure;
-                insert_DividendPaidCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                insert_DividendPaidCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                insert_DividendPaidCmd.Parameters.Add("@DateOfPayment", SqlDbType.DateTime).SourceColumn = "DateOfPayment";
-                insert_DividendPaidCmd.Parameters.Add("@GrossAmt", SqlDbType.Decimal).SourceColumn = "GrossAmt";
-                insert_DividendPaidCmd.Parameters.Add("@TaxDeduct", SqlDbType.Decimal).SourceColumn = "TaxDeduct";
-                insert_DividendPaidCmd.Parameters.Add("@DirectorName", SqlDbType.VarChar, 100).SourceColumn = "DirectorName";
-            }
-            return insert_DividendPaidCmd;
-        }
-
-        private SqlCommand GetDividendPaid_EditCmd()
-        {
-            if (update_DividendPaidCmd == null)
-            {
-                update_DividendPaidCmd = new SqlCommand();
-                update_DividendPaidCmd.Connection = GetConnection();
-                update_DividendPaidCmd.CommandText = "sp_upd_DividendPaid";
-                update_DividendPaidCmd.CommandType = CommandType.StoredProcedure;
-                update_DividendPaidCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                update_DividendPaidCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                update_DividendPaidCmd.Parameters.Add("@DateOfPayment", SqlDbType.DateTime).SourceColumn = "DateOfPayment";
-                update_DividendPaidCmd.Parameters.Add("@GrossAmt", SqlDbType.Decimal).SourceColumn = "GrossAmt";
-                update_DividendPaidCmd.Parameters.Add("@TaxDeduct", SqlDbType.Decimal).SourceColumn = "TaxDeduct";
-                update_DividendPaidCmd.Parameters.Add("@DirectorName", SqlDbType.VarChar, 100).SourceColumn = "DirectorName";
-                update_DividendPaidCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return update_DividendPaidCmd;
-        }
-
-        private SqlCommand GetDividendPaid_DeleteCmd()
-        {
-            if (delete_DividendPaidCmd == null)
-            {
-                delete_DividendPaidCmd = new SqlCommand();
-                delete_DividendPaidCmd.Connection = GetConnection();
-                delete_DividendPaidCmd.CommandText = "sp_del_DividendPaid";
-                delete_DividendPaidCmd.CommandType = CommandType.StoredProcedure;
-                delete_DividendPaidCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                delete_DividendPaidCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                delete_DividendPaidCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return delete_DividendPaidCmd;
-        }
-
-        private SqlCommand GetPartICreditBalance_InsertCmd()
-        {
-            if (insert_PartICreditBalanceCmd == null)
-            {
-                insert_PartICreditBalanceCmd = new SqlCommand();
-                insert_PartICreditBalanceCmd.Connection = GetConnection();
-                insert_PartICreditBalanceCmd.CommandText = "sp_add_PartICreditBalance";
-                insert_PartICreditBalanceCmd.CommandType = CommandType.StoredProcedure;
-                insert_PartICreditBalanceCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                insert_PartICreditBalanceCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
-                insert_PartICreditBalanceCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
-                insert_PartICreditBalanceCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                insert_PartICreditBalanceCmd.Parameters.Add("@Description", SqlDbType.VarChar, 200).SourceColumn = "Description";
-                insert_PartICreditBalanceCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-            }
-            return insert_PartICreditBalanceCmd;
-        }
-
-        private SqlCommand GetPartICreditBalance_EditCmd()
-        {
-            if (update_PartICreditBalanceCmd == null)
-            {
-                update_PartICreditBalanceCmd = new SqlCommand();
-                update_PartICreditBalanceCmd.Connection = GetConnection();
-                update_PartICreditBalanceCmd.CommandText = "sp_upd_PartICreditBalance";
-                update_PartICreditBalanceCmd.CommandType = CommandType.StoredProcedure;
-                update_PartICreditBalanceCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                update_PartICreditBalanceCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
-                update_PartICreditBalanceCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
-                update_PartICreditBalanceCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                update_PartICreditBalanceCmd.Parameters.Add("@Description", SqlDbType.VarChar, 200).SourceColumn = "Description";
-                update_PartICreditBalanceCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-                update_PartICreditBalanceCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return update_PartICreditBalanceCmd;
-        }
-
-        private SqlCommand GetPartICreditBalance_DeleteCmd()
-        {
-            if (delete_PartICreditBalanceCmd == null)
-            {
-                delete_PartICreditBalanceCmd = new SqlCommand();
-                delete_PartICreditBalanceCmd.Connection = GetConnection();
-                delete_PartICreditBalanceCmd.CommandText = "sp_del_PartICreditBalance";
-                delete_PartICreditBalanceCmd.CommandType = CommandType.StoredProcedure;
-                delete_PartICreditBalanceCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                delete_PartICreditBalanceCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
-                delete_PartICreditBalanceCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
-                delete_PartICreditBalanceCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                delete_PartICreditBalanceCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return delete_PartICreditBalanceCmd;
-        }
-
-        private SqlCommand GetPartIICreditBalance_InsertCmd()
-        {
-            if (insert_PartIICreditBalanceCmd == null)
-            {
-                insert_PartIICreditBalanceCmd = new SqlCommand();
-                insert_PartIICreditBalanceCmd.Connection = GetConnection();
-                insert_PartIICreditBalanceCmd.CommandText = "sp_add_PartIICreditBalance";
-                insert_PartIICreditBalanceCmd.CommandType = CommandType.StoredProcedure;
-                insert_PartIICreditBalanceCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                insert_PartIICreditBalanceCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
-                insert_PartIICreditBalanceCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
-                insert_PartIICreditBalanceCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                insert_PartIICreditBalanceCmd.Parameters.Add("@Description", SqlDbType.VarChar, 200).SourceColumn = "Description";
-                insert_PartIICreditBalanceCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-            }
-            return insert_PartIICreditBalanceCmd;
-        }
-
-        private SqlCommand GetPartIICreditBalance_EditCmd()
-        {
-            if (update_PartIICreditBalanceCmd == null)
-            {
-                update_PartIICreditBalanceCmd = new SqlCommand();
-                update_PartIICreditBalanceCmd.Connection = GetConnection();
-                update_PartIICreditBalanceCmd.CommandText = "sp_upd_PartIICreditBalance";
-                update_PartIICreditBalanceCmd.CommandType = CommandType.StoredProcedure;
-                update_PartIICreditBalanceCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                update_PartIICreditBalanceCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
-                update_PartIICreditBalanceCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
-                update_PartIICreditBalanceCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                update_PartIICreditBalanceCmd.Parameters.Add("@Description", SqlDbType.VarChar, 200).SourceColumn = "Description";
-                update_PartIICreditBalanceCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-                update_PartIICreditBalanceCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return update_PartIICreditBalanceCmd;
-        }
-
-        private SqlCommand GetPartIICreditBalance_DeleteCmd()
-        {
-            if (delete_PartIICreditBalanceCmd == null)
-            {
-                delete_PartIICreditBalanceCmd = new SqlCommand();
-                delete_PartIICreditBalanceCmd.Connection = GetConnection();
-                delete_PartIICreditBalanceCmd.CommandText = "sp_del_PartIICreditBalance";
-                delete_PartIICreditBalanceCmd.CommandType = CommandType.StoredProcedure;
-                delete_PartIICreditBalanceCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                delete_PartIICreditBalanceCmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
-                delete_PartIICreditBalanceCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
-                delete_PartIICreditBalanceCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                delete_PartIICreditBalanceCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return delete_PartIICreditBalanceCmd;
-        }
-
-        private SqlCommand GetOriginalAssess_InsertCmd()
-        {
-            if (insert_OriginalAssessCmd == null)
-            {
-                insert_OriginalAssessCmd = new SqlCommand();
-                insert_OriginalAssessCmd.Connection = GetConnection();
-                insert_OriginalAssessCmd.CommandText = "sp_add_OriginalAssess";
-                insert_OriginalAssessCmd.CommandType = CommandType.StoredProcedure;
-                insert_OriginalAssessCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                insert_OriginalAssessCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                insert_OriginalAssessCmd.Parameters.Add("@Remark", SqlDbType.VarChar, 1000).SourceColumn = "Remark";
-                insert_OriginalAssessCmd.Parameters.Add("@YearOfAssess", SqlDbType.Int).SourceColumn = "YearOfAssess";
-                insert_OriginalAssessCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-            }
-            return insert_OriginalAssessCmd;
-        }
-
-        private SqlCommand GetOriginalAssess_EditCmd()
-        {
-            if (update_OriginalAssessCmd == null)
-            {
-                update_OriginalAssessCmd = new SqlCommand();
-                update_OriginalAssessCmd.Connection = GetConnection();
-                update_OriginalAssessCmd.CommandText = "sp_upd_OriginalAssess";
-                update_OriginalAssessCmd.CommandType = CommandType.StoredProcedure;
-                update_OriginalAssessCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                update_OriginalAssessCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                update_OriginalAssessCmd.Parameters.Add("@Remark", SqlDbType.VarChar, 1000).SourceColumn = "Remark";
-                update_OriginalAssessCmd.Parameters.Add("@YearOfAssess", SqlDbType.Int).SourceColumn = "YearOfAssess";
-                update_OriginalAssessCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-                update_OriginalAssessCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return update_OriginalAssessCmd;
-        }
-
-        private SqlCommand GetOriginalAssess_DeleteCmd()
-        {
-            if (delete_OriginalAssessCmd == null)
-            {
-                delete_OriginalAssessCmd = new SqlCommand();
-                delete_OriginalAssessCmd.Connection = GetConnection();
-                delete_OriginalAssessCmd.CommandText = "sp_del_OriginalAssess";
-                delete_OriginalAssessCmd.CommandType = CommandType.StoredProcedure;
-                delete_OriginalAssessCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                delete_OriginalAssessCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                delete_OriginalAssessCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return delete_OriginalAssessCmd;
-        }
-
-        private SqlCommand GetReduceAssess_InsertCmd()
-        {
-            if (insert_ReduceAssessCmd == null)
-            {
-                insert_ReduceAssessCmd = new SqlCommand();
-                insert_ReduceAssessCmd.Connection = GetConnection();
-                insert_ReduceAssessCmd.CommandText = "sp_add_ReduceAssess";
-                insert_ReduceAssessCmd.CommandType = CommandType.StoredProcedure;
-                insert_ReduceAssessCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                insert_ReduceAssessCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                insert_ReduceAssessCmd.Parameters.Add("@Remark", SqlDbType.VarChar, 1000).SourceColumn = "Remark";
-                insert_ReduceAssessCmd.Parameters.Add("@YearOfAssess", SqlDbType.Int).SourceColumn = "YearOfAssess";
-                insert_ReduceAssessCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-            }
-            return insert_ReduceAssessCmd;
-        }
-
-        private SqlCommand GetReduceAssess_EditCmd()
-        {
-            if (update_ReduceAssessCmd == null)
-            {
-                update_ReduceAssessCmd = new SqlCommand();
-                update_ReduceAssessCmd.Connection = GetConnection();
-                update_ReduceAssessCmd.CommandText = "sp_upd_ReduceAssess";
-                update_ReduceAssessCmd.CommandType = CommandType.StoredProcedure;
-                update_ReduceAssessCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                update_ReduceAssessCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                update_ReduceAssessCmd.Parameters.Add("@Remark", SqlDbType.VarChar, 1000).SourceColumn = "Remark";
-                update_ReduceAssessCmd.Parameters.Add("@YearOfAssess", SqlDbType.Int).SourceColumn = "YearOfAssess";
-                update_ReduceAssessCmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-                update_ReduceAssessCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return update_ReduceAssessCmd;
-        }
-
-        private SqlCommand GetReduceAssess_DeleteCmd()
-        {
-            if (delete_ReduceAssessCmd == null)
-            {
-                delete_ReduceAssessCmd = new SqlCommand();
-                delete_ReduceAssessCmd.Connection = GetConnection();
-                delete_ReduceAssessCmd.CommandText = "sp_del_ReduceAssess";
-                delete_ReduceAssessCmd.CommandType = CommandType.StoredProcedure;
-                delete_ReduceAssessCmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                delete_ReduceAssessCmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                delete_ReduceAssessCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return delete_ReduceAssessCmd;
-        }
-
-        private SqlCommand GetOriginalAssessR31_InsertCmd()
-        {
-            if (insert_OriginalAssessR31Cmd == null)
-            {
-                insert_OriginalAssessR31Cmd = new SqlCommand();
-                insert_OriginalAssessR31Cmd.Connection = GetConnection();
-                insert_OriginalAssessR31Cmd.CommandText = "sp_add_OriginalAssessR31";
-                insert_OriginalAssessR31Cmd.CommandType = CommandType.StoredProcedure;
-                insert_OriginalAssessR31Cmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                insert_OriginalAssessR31Cmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                insert_OriginalAssessR31Cmd.Parameters.Add("@Remark", SqlDbType.VarChar, 1000).SourceColumn = "Remark";
-                insert_OriginalAssessR31Cmd.Parameters.Add("@YearOfAssess", SqlDbType.Int).SourceColumn = "YearOfAssess";
-                insert_OriginalAssessR31Cmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-            }
-            return insert_OriginalAssessR31Cmd;
-        }
-
-        private SqlCommand GetOriginalAssessR31_EditCmd()
-        {
-            if (update_OriginalAssessR31Cmd == null)
-            {
-                update_OriginalAssessR31Cmd = new SqlCommand();
-                update_OriginalAssessR31Cmd.Connection = GetConnection();
-                update_OriginalAssessR31Cmd.CommandText = "sp_upd_OriginalAssessR31";
-                update_OriginalAssessR31Cmd.CommandType = CommandType.StoredProcedure;
-                update_OriginalAssessR31Cmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                update_OriginalAssessR31Cmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                update_OriginalAssessR31Cmd.Parameters.Add("@Remark", SqlDbType.VarChar, 1000).SourceColumn = "Remark";
-                update_OriginalAssessR31Cmd.Parameters.Add("@YearOfAssess", SqlDbType.Int).SourceColumn = "YearOfAssess";
-                update_OriginalAssessR31Cmd.Parameters.Add("@Amount", SqlDbType.Decimal).SourceColumn = "Amount";
-                update_OriginalAssessR31Cmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return update_OriginalAssessR31Cmd;
-        }
-
-        private SqlCommand GetOriginalAssessR31_DeleteCmd()
-        {
-            if (delete_OriginalAssessR31Cmd == null)
-            {
-                delete_OriginalAssessR31Cmd = new SqlCommand();
-                delete_OriginalAssessR31Cmd.Connection = GetConnection();
-                delete_OriginalAssessR31Cmd.CommandText = "sp_del_OriginalAssessR31";
-                delete_OriginalAssessR31Cmd.CommandType = CommandType.StoredProcedure;
-                delete_OriginalAssessR31Cmd.Parameters.Add("@TaxId", SqlDbType.Int).SourceColumn = "TaxId";
-                delete_OriginalAssessR31Cmd.Parameters.Add("@QItemNo", SqlDbType.Int).SourceColumn = "QItemNo";
-                delete_OriginalAssessR31Cmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
-            }
-            return delete_OriginalAssessR31Cmd;
         }
 
         private SqlCommand GetSection108Revise_InsertCmd()
@@ -1344,96 +858,6 @@ namespace Tax.DataAccess
             {
                 select_Section108Revise_2014Cmd.Dispose();
                 select_Section108Revise_2014Cmd = null;
-            }
-            if (insert_DividendPaidCmd != null)
-            {
-                insert_DividendPaidCmd.Dispose();
-                insert_DividendPaidCmd = null;
-            }
-            if (update_DividendPaidCmd != null)
-            {
-                update_DividendPaidCmd.Dispose();
-                update_DividendPaidCmd = null;
-            }
-            if (delete_DividendPaidCmd != null)
-            {
-                delete_DividendPaidCmd.Dispose();
-                delete_DividendPaidCmd = null;
-            }
-            if (insert_PartICreditBalanceCmd != null)
-            {
-                insert_PartICreditBalanceCmd.Dispose();
-                insert_PartICreditBalanceCmd = null;
-            }
-            if (update_PartICreditBalanceCmd != null)
-            {
-                update_PartICreditBalanceCmd.Dispose();
-                update_PartICreditBalanceCmd = null;
-            }
-            if (delete_PartICreditBalanceCmd != null)
-            {
-                delete_PartICreditBalanceCmd.Dispose();
-                delete_PartICreditBalanceCmd = null;
-            }
-            if (insert_PartIICreditBalanceCmd != null)
-            {
-                insert_PartIICreditBalanceCmd.Dispose();
-                insert_PartIICreditBalanceCmd = null;
-            }
-            if (update_PartIICreditBalanceCmd != null)
-            {
-                update_PartIICreditBalanceCmd.Dispose();
-                update_PartIICreditBalanceCmd = null;
-            }
-            if (delete_PartIICreditBalanceCmd != null)
-            {
-                delete_PartIICreditBalanceCmd.Dispose();
-                delete_PartIICreditBalanceCmd = null;
-            }
-            if (insert_OriginalAssessCmd != null)
-            {
-                insert_OriginalAssessCmd.Dispose();
-                insert_OriginalAssessCmd = null;
-            }
-            if (update_OriginalAssessCmd != null)
-            {
-                update_OriginalAssessCmd.Dispose();
-                update_OriginalAssessCmd = null;
-            }
-            if (delete_OriginalAssessCmd != null)
-            {
-                delete_OriginalAssessCmd.Dispose();
-                delete_OriginalAssessCmd = null;
-            }
-            if (insert_ReduceAssessCmd != null)
-            {
-                insert_ReduceAssessCmd.Dispose();
-                insert_ReduceAssessCmd = null;
-            }
-            if (update_ReduceAssessCmd != null)
-            {
-                update_ReduceAssessCmd.Dispose();
-                update_ReduceAssessCmd = null;
-            }
-            if (delete_ReduceAssessCmd != null)
-            {
-                delete_ReduceAssessCmd.Dispose();
-                delete_ReduceAssessCmd = null;
-            }
-            if (insert_OriginalAssessR31Cmd != null)
-            {
-                insert_OriginalAssessR31Cmd.Dispose();
-                insert_OriginalAssessR31Cmd = null;
-            }
-            if (update_OriginalAssessR31Cmd != null)
-            {
-                update_OriginalAssessR31Cmd.Dispose();
-                update_OriginalAssessR31Cmd = null;
-            }
-            if (delete_OriginalAssessR31Cmd != null)
-            {
-                delete_OriginalAssessR31Cmd.Dispose();
-                delete_OriginalAssessR31Cmd = null;
             }
             if (insert_Section108ReviseCmd != null)
             {

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -240,7 +241,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "DividendPaid", GetDividendPaid_InsertCmd(), GetDividendPaid_EditCmd(), GetDividendPaid_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "DividendPaid", GetDividendPaid_InsertCmd(), GetDividendPaid_EditCmd(), GetDividendPaid_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -270,7 +271,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "DividendPaidR31", GetDividendPaidR31_InsertCmd(), GetDividendPaidR31_EditCmd(), GetDividendPaidR31_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "DividendPaidR31", GetDividendPaidR31_InsertCmd(), GetDividendPaidR31_EditCmd(), GetDividendPaidR31_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -300,7 +301,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "PartICreditBalance", GetPartICreditBalance_InsertCmd(), GetPartICreditBalance_EditCmd(), GetPartICreditBalance_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "PartICreditBalance", GetPartICreditBalance_InsertCmd(), GetPartICreditBalance_EditCmd(), GetPartICreditBalance_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -330,7 +331,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "PartIICreditBalance", GetPartIICreditBalance_InsertCmd(), GetPartIICreditBalance_EditCmd(), GetPartIICreditBalance_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "PartIICreditBalance", GetPartIICreditBalance_InsertCmd(), GetPartIICreditBalance_EditCmd(), GetPartIICreditBalance_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -360,7 +361,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "OriginalAssess", GetOriginalAssess_InsertCmd(), GetOriginalAssess_EditCmd(), GetOriginalAssess_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "OriginalAssess", GetOriginalAssess_InsertCmd(), GetOriginalAssess_EditCmd(), GetOriginalAssess_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -390,7 +391,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "ReduceAssess", GetReduceAssess_InsertCmd(), GetReduceAssess_EditCmd(), GetReduceAssess_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "ReduceAssess", GetReduceAssess_InsertCmd(), GetReduceAssess_EditCmd(), GetReduceAssess_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -420,7 +421,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "OriginalAssessR31", GetOriginalAssessR31_InsertCmd(), GetOriginalAssessR31_EditCmd(), GetOriginalAssessR31_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "OriginalAssessR31", GetOriginalAssessR31_InsertCmd(), GetOriginalAssessR31_EditCmd(), GetOriginalAssessR31_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -450,7 +451,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsDpaid, "ReduceAssessR31", GetReduceAssessR31_InsertCmd(), GetReduceAssessR31_EditCmd(), GetReduceAssessR31_DeleteCmd(), trans);
+                        Save(da, dsDpaid, "ReduceAssessR31", GetReduceAssessR31_InsertCmd(), GetReduceAssessR31_EditCmd(), GetReduceAssessR31_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -480,7 +481,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsS108, "Section108", GetSection108_InsertCmd(), GetSection108_EditCmd(), GetSection108_DeleteCmd(), trans);
+                        Save(da, dsS108, "Section108", GetSection108_InsertCmd(), GetSection108_EditCmd(), GetSection108_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -510,7 +511,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsS108, "Section108R31", GetSection108R31_InsertCmd(), GetSection108R31_EditCmd(), GetSection108R31_DeleteCmd(), trans);
+                        Save(da, dsS108, "Section108R31", GetSection108R31_InsertCmd(), GetSection108R31_EditCmd(), GetSection108R31_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -542,7 +543,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Section108s).FullName);
-                        Save(dsS108R31, "Section108R31", null, null, GetSection108R31_DeleteCmd(), trans);
+                        Save(da, dsS108R31, "Section108R31", null, null, GetSection108R31_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -601,33 +602,6 @@ namespace Tax.DataAccess
             da.SelectCommand = GetPrint_Section108_HeaderCmd();
             da.SelectCommand.Parameters["@TaxId"].Value = taxId;
             da.Fill(dsS);
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetUpdate_Section108_PartICreditBalBrForwardCmd()

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -100,7 +101,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TaxRebates).FullName);
-                        Save(dsTR, "ReliefProvisionLoss", GetReliefProvisionLoss_InsertCmd(), GetReliefProvisionLoss_EditCmd(), GetReliefProvisionLoss_DeleteCmd(), trans);
+                        Save(da, dsTR, "ReliefProvisionLoss", GetReliefProvisionLoss_InsertCmd(), GetReliefProvisionLoss_EditCmd(), GetReliefProvisionLoss_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -130,7 +131,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TaxRebates).FullName);
-                        Save(dsTR, "AppServiceProLoss", GetAppServiceProLoss_InsertCmd(), GetAppServiceProLoss_EditCmd(), GetAppServiceProLoss_DeleteCmd(), trans);
+                        Save(da, dsTR, "AppServiceProLoss", GetAppServiceProLoss_InsertCmd(), GetAppServiceProLoss_EditCmd(), GetAppServiceProLoss_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -160,7 +161,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TaxRebates).FullName);
-                        Save(dsTR, "OpHeadQuarterLoss", GetOpHeadQuarterLoss_InsertCmd(), GetOpHeadQuarterLoss_EditCmd(), GetOpHeadQuarterLoss_DeleteCmd(), trans);
+                        Save(da, dsTR, "OpHeadQuarterLoss", GetOpHeadQuarterLoss_InsertCmd(), GetOpHeadQuarterLoss_EditCmd(), GetOpHeadQuarterLoss_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -190,7 +191,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TaxRebates).FullName);
-                        Save(dsTR, "ShippingLoss", GetShippingLoss_InsertCmd(), GetShippingLoss_EditCmd(), GetShippingLoss_DeleteCmd(), trans);
+                        Save(da, dsTR, "ShippingLoss", GetShippingLoss_InsertCmd(), GetShippingLoss_EditCmd(), GetShippingLoss_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -220,7 +221,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TaxRebates).FullName);
-                        Save(dsTR, "Section6BRebate", GetSection6BRebate_InsertCmd(), GetSection6BRebate_EditCmd(), GetSection6BRebate_DeleteCmd(), trans);
+                        Save(da, dsTR, "Section6BRebate", GetSection6BRebate_InsertCmd(), GetSection6BRebate_EditCmd(), GetSection6BRebate_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -229,33 +230,6 @@ namespace Tax.DataAccess
                         throw;
                     }
                 }
-            }
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
             }
         }
 

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -130,7 +131,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TransRelatedCompanies).FullName);
-                        Save(dsE, "TransRelatedCompany", null, null, GetTransRelatedCompany_DeleteCmd(), trans);
+                        Save(da, dsE, "TransRelatedCompany", null, null, GetTransRelatedCompany_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -160,8 +161,8 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TransRelatedCompanies).FullName);
-                        Save(ds, "ControlledTrans", GetControlledTrans_InsertCmd(), GetControlledTrans_EditCmd(), GetControlledTrans_DeleteCmd(), trans);
-                        Save(ds, "ControlledTransInfo", GetControlledTransInfo_InsertCmd(), GetControlledTransInfo_EditCmd(), GetControlledTransInfo_DeleteCmd(), trans);
+                        Save(da, ds, "ControlledTrans", GetControlledTrans_InsertCmd(), GetControlledTrans_EditCmd(), GetControlledTrans_DeleteCmd(), trans);
+                        Save(da, ds, "ControlledTransInfo", GetControlledTransInfo_InsertCmd(), GetControlledTransInfo_EditCmd(), GetControlledTransInfo_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -191,7 +192,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TransRelatedCompanies).FullName);
-                        Save(dsE, "TransRelatedCompany", null, GetTransRelatedCompany_EditCmd(), null, trans);
+                        Save(da, dsE, "TransRelatedCompany", null, GetTransRelatedCompany_EditCmd(), null, trans);
                         trans.Commit();
                     }
                     catch
@@ -221,7 +222,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(TransRelatedCompanies).FullName);
-                        Save(dsE, "TransRelatedCompany", GetTransRelatedCompany_InsertCmd(), null, null, trans);
+                        Save(da, dsE, "TransRelatedCompany", GetTransRelatedCompany_InsertCmd(), null, null, trans);
                         trans.Commit();
                     }
                     catch
@@ -253,33 +254,6 @@ namespace Tax.DataAccess
                 cmd.Connection.Close();
             }
             return (int)cmd.Parameters["@Return"].Value == 1;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetPrint_ControlledTransCmd()

@@ -1,6 +1,5 @@
-// Tax.DataAccess.TransferToServers: the members that TransferToServerInfo calls, written in the pattern of Business and
-// Reliefs: commands built once and cached, stored procedures run on MyConfiguration.ConnectionString,
-// loads filled through TableMappings, saves sent in one transaction with commands bound by SourceColumn.
+// Tax.DataAccess.TransferToServers: the member that TransferToServerInfo calls, a test of the connection
+// to the database that data is transferred to (MyConfiguration.TransferToConnectionString).
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -42,8 +41,7 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Releases the cached commands, the connection and the adapter; a second call finds
-        /// nothing left to release.
+        /// Marks the instance disposed: it holds no command or connection between calls.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -84,7 +85,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(WhatApps).FullName);
-                        Save(ds, "WhatAppAttachmentPasswordSetting", GetWhatAppAttachmentPasswordSetting_InsertCmd(), GetWhatAppAttachmentPasswordSetting_EditCmd(), GetWhatAppAttachmentPasswordSetting_DeleteCmd(), trans);
+                        Save(da, ds, "WhatAppAttachmentPasswordSetting", GetWhatAppAttachmentPasswordSetting_InsertCmd(), GetWhatAppAttachmentPasswordSetting_EditCmd(), GetWhatAppAttachmentPasswordSetting_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -131,7 +132,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(WhatApps).FullName);
-                        Save(ds, "WhatAppMessage", GetWhatAppMessage_InsertCmd(), GetWhatAppMessage_EditCmd(), GetWhatAppMessage_DeleteCmd(), trans);
+                        Save(da, ds, "WhatAppMessage", GetWhatAppMessage_InsertCmd(), GetWhatAppMessage_EditCmd(), GetWhatAppMessage_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -178,7 +179,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(WhatApps).FullName);
-                        Save(ds, "WhatAppAMessage", GetWhatAppAMessage_InsertCmd(), GetWhatAppAMessage_EditCmd(), GetWhatAppAMessage_DeleteCmd(), trans);
+                        Save(da, ds, "WhatAppAMessage", GetWhatAppAMessage_InsertCmd(), GetWhatAppAMessage_EditCmd(), GetWhatAppAMessage_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -187,33 +188,6 @@ namespace Tax.DataAccess
                         throw;
                     }
                 }
-            }
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
             }
         }
 

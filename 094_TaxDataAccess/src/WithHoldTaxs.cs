@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.Common;
 using Tax.Common.Configuration;
+using static Tax.DataAccess.CachedCommands;
 
 namespace Tax.DataAccess
 {
@@ -102,7 +103,7 @@ namespace Tax.DataAccess
                     {
                         if (da == null)
                             throw new ObjectDisposedException(typeof(WithHoldTaxs).FullName);
-                        Save(dsWT, "WithHoldTax", GetWithHoldTax_InsertCmd(), GetWithHoldTax_EditCmd(), GetWithHoldTax_DeleteCmd(), trans);
+                        Save(da, dsWT, "WithHoldTax", GetWithHoldTax_InsertCmd(), GetWithHoldTax_EditCmd(), GetWithHoldTax_DeleteCmd(), trans);
                         trans.Commit();
                     }
                     catch
@@ -134,33 +135,6 @@ namespace Tax.DataAccess
                 cmd.Connection.Close();
             }
             return (int)cmd.Parameters["@LastWItemNo"].Value;
-        }
-
-        /// <summary>
-        /// Sends the changes of one table through the commands given (null where that change is not
-        /// saved), inside the transaction given, and leaves no transaction on the cached commands.
-        /// DataAdapter.Update sends added rows to the insert command, changed rows to the edit
-        /// command and deleted rows to the delete command; a row the procedure answers takes back
-        /// the values it returns, the new TrackId among them.
-        /// </summary>
-        private void Save(DataSet ds, string table, SqlCommand insertCmd, SqlCommand editCmd, SqlCommand deleteCmd, SqlTransaction trans)
-        {
-            da.InsertCommand = insertCmd;
-            da.UpdateCommand = editCmd;
-            da.DeleteCommand = deleteCmd;
-            foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                if (cmd != null)
-                    cmd.Transaction = trans;
-            try
-            {
-                da.Update(ds, table);
-            }
-            finally
-            {
-                foreach (SqlCommand cmd in new SqlCommand[] { insertCmd, editCmd, deleteCmd })
-                    if (cmd != null)
-                        cmd.Transaction = null;
-            }
         }
 
         private SqlCommand GetPrint_HK11Cmd()
