@@ -1,7 +1,5 @@
 using System;
-using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;
 
@@ -511,7 +509,6 @@ namespace Reports
             this.Text94 = new StiText();
             this.Text94.Name = "Text94";
             this.Text94.GetValue += new StiGetValueEventHandler(this.Text94__GetValue);
-            this.Text94_Sum = new StiSumDecimalFunctionService();
             this.GroupHeaderBigAccount = new StiGroupHeaderBand();
             this.GroupHeaderBigAccount.Name = "GroupHeaderBigAccount";
             this.GroupHeaderBigAccount.GetValue += new StiValueEventHandler(this.GroupHeaderBigAccount__GetValue);
@@ -530,7 +527,6 @@ namespace Reports
             this.Text162 = new StiText();
             this.Text162.Name = "Text162";
             this.Text162.GetValue += new StiGetValueEventHandler(this.Text162__GetValue);
-            this.Text162_Sum = new StiSumDecimalFunctionService();
             this.GroupHeaderBigAndSmallAccountShowBig = new StiGroupHeaderBand();
             this.GroupHeaderBigAndSmallAccountShowBig.Name = "GroupHeaderBigAndSmallAccountShowBig";
             this.GroupHeaderBigAndSmallAccountShowBig.GetValue += new StiValueEventHandler(this.GroupHeaderBigAndSmallAccountShowBig__GetValue);
@@ -714,28 +710,22 @@ namespace Reports
             this.Text148 = new StiText();
             this.Text148.Name = "Text148";
             this.Text148.GetValue += new StiGetValueEventHandler(this.Text148__GetValue);
-            this.Text148_Sum = new StiSumDecimalFunctionService();
             this.Text150 = new StiText();
             this.Text150.Name = "Text150";
             this.Text150.GetValue += new StiGetValueEventHandler(this.Text150__GetValue);
-            this.Text150_Sum = new StiSumDecimalFunctionService();
             this.Text145 = new StiText();
             this.Text145.Name = "Text145";
             this.Text145.GetValue += new StiGetValueEventHandler(this.Text145__GetValue);
-            this.Text145_Sum = new StiSumDecimalFunctionService();
             this.Text151 = new StiText();
             this.Text151.Name = "Text151";
             this.Text151.GetValue += new StiGetValueEventHandler(this.Text151__GetValue);
             this.Text151.BeforePrint += new EventHandler(this.Text151_Conditions);
-            this.Text151_Sum = new StiSumDecimalFunctionService();
             this.Text157 = new StiText();
             this.Text157.Name = "Text157";
             this.Text157.GetValue += new StiGetValueEventHandler(this.Text157__GetValue);
-            this.Text157_Sum = new StiSumDecimalFunctionService();
             this.Text160 = new StiText();
             this.Text160.Name = "Text160";
             this.Text160.GetValue += new StiGetValueEventHandler(this.Text160__GetValue);
-            this.Text160_Sum = new StiSumDecimalFunctionService();
             this.Page1_Watermark = new StiWatermark();
             this.Page1.Watermark = this.Page1_Watermark;
             this.Report_PrinterSettings = new StiPrinterSettings();

@@ -14,7 +14,6 @@ namespace Reports
             this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV1;
             this.ReportAlias = "Report";
             this.ReportName = "Report";
-            this.ReportName = "Report";
             this.ReportUnit = Stimulsoft.Report.StiReportUnitType.Inches;
             this.ScriptLanguage = Stimulsoft.Report.StiReportLanguageType.CSharp;
             this.Report_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();

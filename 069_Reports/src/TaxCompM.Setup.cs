@@ -1,7 +1,6 @@
 using System;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 
 namespace Reports
