@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -52,12 +51,7 @@ namespace Tax.Tests.Reports
         [Fact]
         public void FormPT001_PrintFormPTOnlyDropsTheAppendixPages()
         {
-            StiReport report = ReportRunner.Load("001_Reports");
-            report.GetType().GetField("PrintFormPTOnly").SetValue(report, true);
-            DataSet data = ReportRunner.ReadData("FormPT.xml");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            string text = report.RenderedPagesToText();
+            string text = ReportRunner.Render(ReportRunner.Load("001_Reports").With("PrintFormPTOnly", true), ReportRunner.ReadData("FormPT.xml"));
 
             Assert.Contains("Page 1 (Page1)", text);
             Assert.DoesNotContain("(PageAppendix1)", text);

@@ -1,4 +1,3 @@
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -8,12 +7,7 @@ namespace Tax.Tests.Reports
     {
         private static string Render(params object[] fieldsAndValues)
         {
-            StiReport report = ReportRunner.Load("002_Reports");
-            for (int i = 0; i < fieldsAndValues.Length; i += 2)
-                report.GetType().GetField((string)fieldsAndValues[i]).SetValue(report, fieldsAndValues[i + 1]);
-            report.RegData("DsReport", ReportRunner.ReadData("RoyaltyComputation.xml"));
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("002_Reports").With(fieldsAndValues), ReportRunner.ReadData("RoyaltyComputation.xml"));
         }
 
         [Fact]

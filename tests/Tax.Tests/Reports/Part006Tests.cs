@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -7,14 +6,9 @@ namespace Tax.Tests.Reports
     /// <summary>006_Reports: the revised tax computation of a company (Form C).</summary>
     public class Part006Tests
     {
-        private static string Render(DataSet data, string field = null, object value = null)
+        private static string Render(DataSet data, params object[] fieldsAndValues)
         {
-            StiReport report = ReportRunner.Load("006_Reports");
-            if (field != null)
-                report.GetType().GetField(field).SetValue(report, value);
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("006_Reports").With(fieldsAndValues), data);
         }
 
         [Fact]
@@ -46,14 +40,7 @@ namespace Tax.Tests.Reports
         {
             DataSet data = ReportRunner.ReadData("TaxCompRevised.xml");
             string plain = Render(data);
-            StiReport report = ReportRunner.Load("006_Reports");
-            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, true);
-            report.GetType().GetField("CertifiedByName").SetValue(report, "TAN CHARTERED");
-            report.GetType().GetField("IncludeTaxAgent").SetValue(report, true);
-            report.GetType().GetField("TaxAgentName").SetValue(report, "TAN & CO");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            string switched = report.RenderedPagesToText();
+            string switched = Render(data, "IncludeCertifiedBy", true, "CertifiedByName", "TAN CHARTERED", "IncludeTaxAgent", true, "TaxAgentName", "TAN & CO");
 
             Assert.DoesNotContain("Text167:", plain);
             Assert.DoesNotContain("Text1:", plain);

@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -19,15 +18,8 @@ namespace Tax.Tests.Reports
         [Fact]
         public void MonthlySalary_PrintsTheCallersYearEmployerAndCertifier()
         {
-            StiReport report = ReportRunner.Load("007_Reports");
-            report.GetType().GetField("TaxYear").SetValue(report, 2009);
-            report.GetType().GetField("EmployerNo").SetValue(report, "1234567");
-            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, true);
-            report.GetType().GetField("CertifiedByName").SetValue(report, "TAN CHARTERED");
             DataSet data = ReportRunner.ReadData("MonthlySalary.xml");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            string text = report.RenderedPagesToText();
+            string text = ReportRunner.Render(ReportRunner.Load("007_Reports").With("TaxYear", 2009, "EmployerNo", "1234567", "IncludeCertifiedBy", true, "CertifiedByName", "TAN CHARTERED"), data);
 
             Assert.Contains("Text2: MONTHLY SALARY / WAGES SCHEDULE FOR THE YEAR 2009", text);
             Assert.Contains("Text3: E 1234567", text);

@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -21,11 +20,7 @@ namespace Tax.Tests.Reports
         public void HKM_PrintsTheDetailPageOfEachSectionOnlyWhenShowDetailIsSet()
         {
             DataSet data = ReportRunner.ReadData("HKM.xml");
-            StiReport report = ReportRunner.Load("010_Reports");
-            report.GetType().GetField("ShowDetail").SetValue(report, true);
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            string detail = report.RenderedPagesToText();
+            string detail = ReportRunner.Render(ReportRunner.Load("010_Reports").With("ShowDetail", true), data);
 
             Assert.DoesNotContain("(PageDetail)", ReportRunner.Render("010_Reports", data));
             Assert.Matches("Page 2 \\(PageDetail\\)[\\s\\S]*TextInCells16: X\\s[\\s\\S]*Text34: 1\\s+Text55: R-001\\s+Text22: 15-03-2009\\s+Text23: 1000\\s[\\s\\S]*Text34: 2\\s+Text55: R-002\\s[\\s\\S]*Text25: 3000\\s", detail);

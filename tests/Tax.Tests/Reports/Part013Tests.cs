@@ -1,6 +1,5 @@
 using System.Data;
 using System.Text.RegularExpressions;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -24,14 +23,8 @@ namespace Tax.Tests.Reports
         {
             DataSet data = ReportRunner.ReadData("TaxCompPartnership.xml");
             string plain = ReportRunner.Render("013_Reports", data);
-            StiReport report = ReportRunner.Load("013_Reports");
-            report.GetType().GetField("IsShowTaxCompRemark").SetValue(report, true);
-            report.GetType().GetField("TaxCompRemark").SetValue(report, "Accounts audited");
-            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, true);
-            report.GetType().GetField("CertifiedByName").SetValue(report, "TAN CHARTERED");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            string asked = report.RenderedPagesToText();
+            string asked = ReportRunner.Render(ReportRunner.Load("013_Reports").With("IsShowTaxCompRemark", true, "TaxCompRemark", "Accounts audited",
+                "IncludeCertifiedBy", true, "CertifiedByName", "TAN CHARTERED"), data);
 
             Assert.DoesNotContain("Text142:", plain);
             Assert.DoesNotContain("Text140:", plain);

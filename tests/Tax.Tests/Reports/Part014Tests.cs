@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -23,14 +22,8 @@ namespace Tax.Tests.Reports
         {
             DataSet data = ReportRunner.ReadData("FixedAssetAddition.xml");
             string plain = ReportRunner.Render("014_Reports", data);
-            StiReport report = ReportRunner.Load("014_Reports");
-            report.GetType().GetField("HideDateOfPurchase").SetValue(report, true);
-            report.GetType().GetField("HaveBusinessAdjustmentFigure").SetValue(report, true);
-            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, true);
-            report.GetType().GetField("CertifiedByName").SetValue(report, "TAN CHARTERED");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            string switched = report.RenderedPagesToText();
+            string switched = ReportRunner.Render(ReportRunner.Load("014_Reports").With("HideDateOfPurchase", true, "HaveBusinessAdjustmentFigure", true,
+                "IncludeCertifiedBy", true, "CertifiedByName", "TAN CHARTERED"), data);
 
             Assert.Contains("TextDateOfPurchase: 15/03/08", plain);
             Assert.Contains("Text35: ACA absorbed", plain);

@@ -1,5 +1,3 @@
-using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -7,17 +5,9 @@ namespace Tax.Tests.Reports
     /// <summary>Report part 028: the comparative tax computation, rendered from TaxCompComparative.xml.</summary>
     public class Part028Tests
     {
-        private static string Render(string field = null, object value = null, string field2 = null, object value2 = null)
+        private static string Render(params object[] fieldsAndValues)
         {
-            StiReport report = ReportRunner.Load("028_Reports");
-            if (field != null)
-                report.GetType().GetField(field).SetValue(report, value);
-            if (field2 != null)
-                report.GetType().GetField(field2).SetValue(report, value2);
-            DataSet data = ReportRunner.ReadData("TaxCompComparative.xml");
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("028_Reports").With(fieldsAndValues), ReportRunner.ReadData("TaxCompComparative.xml"));
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Text.RegularExpressions;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -8,17 +7,9 @@ namespace Tax.Tests.Reports
     /// <summary>Report part 033: the financial particulars of a business (Part N), rendered from FinancialParticular.xml.</summary>
     public class Part033Tests
     {
-        private static string Render(DataSet data, string flag = null, string name = null, string value = null)
+        private static string Render(DataSet data, params object[] fieldsAndValues)
         {
-            StiReport report = ReportRunner.Load("033_Reports");
-            if (flag != null)
-            {
-                report.GetType().GetField(flag).SetValue(report, true);
-                report.GetType().GetField(name).SetValue(report, value);
-            }
-            report.RegData(data.DataSetName, data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("033_Reports").With(fieldsAndValues), data);
         }
 
         [Fact]
@@ -77,7 +68,7 @@ namespace Tax.Tests.Reports
             DataSet data = ReportRunner.ReadData("FinancialParticular.xml");
 
             Assert.DoesNotContain("Text168:", Render(data));
-            Assert.Contains("Text169: LEE CHONG WEI", Render(data, "IncludeCertifiedBy", "CertifiedByName", "LEE CHONG WEI"));
+            Assert.Contains("Text169: LEE CHONG WEI", Render(data, "IncludeCertifiedBy", true, "CertifiedByName", "LEE CHONG WEI"));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -9,12 +8,7 @@ namespace Tax.Tests.Reports
     {
         private static string Render(DataSet data, params object[] fieldsAndValues)
         {
-            StiReport report = ReportRunner.Load("036_Reports");
-            for (int i = 0; i < fieldsAndValues.Length; i += 2)
-                report.GetType().GetField((string)fieldsAndValues[i]).SetValue(report, fieldsAndValues[i + 1]);
-            report.RegData("DsReport", data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("036_Reports").With(fieldsAndValues), data);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -9,12 +8,7 @@ namespace Tax.Tests.Reports
     {
         private static string Render(DataSet data, bool includeCertifiedBy = false)
         {
-            StiReport report = ReportRunner.Load("038_Reports");
-            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, includeCertifiedBy);
-            report.GetType().GetField("CertifiedByName").SetValue(report, "ALI");
-            report.RegData("DsReport2008", data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("038_Reports").With("IncludeCertifiedBy", includeCertifiedBy, "CertifiedByName", "ALI"), data);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Data;
-using Stimulsoft.Report;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -9,12 +8,7 @@ namespace Tax.Tests.Reports
     {
         private static string Render(DataSet data, bool includeCertifiedBy = false)
         {
-            StiReport report = ReportRunner.Load("040_Reports");
-            report.GetType().GetField("IncludeCertifiedBy").SetValue(report, includeCertifiedBy);
-            report.GetType().GetField("CertifiedByName").SetValue(report, "ALI");
-            report.RegData("DsOtherDeduction", data);
-            report.Render();
-            return report.RenderedPagesToText();
+            return ReportRunner.Render(ReportRunner.Load("040_Reports").With("IncludeCertifiedBy", includeCertifiedBy, "CertifiedByName", "ALI"), data);
         }
 
         [Fact]
