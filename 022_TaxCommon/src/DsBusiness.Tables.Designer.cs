@@ -533,6 +533,46 @@ namespace Tax.Common {
             }
         }
 
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public NonAllowableExpenditureDataTable NonAllowableExpenditure {
+            get {
+                return this.tableNonAllowableExpenditure;
+            }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public BusinessNonAllowableLoseDataTable BusinessNonAllowableLose {
+            get {
+                return this.tableBusinessNonAllowableLose;
+            }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public BusinessInterestRestrictDataTable BusinessInterestRestrict {
+            get {
+                return this.tableBusinessInterestRestrict;
+            }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public BusinessAllowableExpensesDataTable BusinessAllowableExpenses {
+            get {
+                return this.tableBusinessAllowableExpenses;
+            }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public BusinessTaxableIncomeDataTable BusinessTaxableIncome {
+            get {
+                return this.tableBusinessTaxableIncome;
+            }
+        }
+
         public override DataSet Clone() {
             DsBusiness cln = ((DsBusiness)(base.Clone()));
             cln.InitVars();
@@ -879,6 +919,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnName = base.Columns["Name"];
                 this.columnIsActive = base.Columns["IsActive"];
@@ -998,6 +1045,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
@@ -3671,6 +3725,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -3879,6 +3940,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnAccount = base.Columns["Account"];
                 this.columnAmount = base.Columns["Amount"];
@@ -3975,6 +4043,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {

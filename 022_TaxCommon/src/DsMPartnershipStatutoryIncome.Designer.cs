@@ -132,6 +132,14 @@ namespace Tax.Common {
             this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public MPartnershipStatutoryIncomeDataTable MPartnershipStatutoryIncome {
+            get {
+                return this.tableMPartnershipStatutoryIncome;
+            }
+        }
+
         public override DataSet Clone() {
             DsMPartnershipStatutoryIncome cln = ((DsMPartnershipStatutoryIncome)(base.Clone()));
             cln.InitVars();
@@ -1329,6 +1337,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {

@@ -2837,6 +2837,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnEmployerId = base.Columns["EmployerId"];
@@ -2917,6 +2924,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnUniqueId = base.Columns["UniqueId"];
@@ -2991,6 +3005,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnUniqueId = base.Columns["UniqueId"];
@@ -3063,6 +3084,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
@@ -3141,6 +3169,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
@@ -3233,6 +3268,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnBItemNo = base.Columns["BItemNo"];
@@ -3319,6 +3361,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnLItemNo = base.Columns["LItemNo"];
@@ -3389,6 +3438,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
@@ -3471,6 +3527,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
@@ -23095,6 +23158,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnName = base.Columns["Name"];
@@ -24691,6 +24761,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
@@ -27750,6 +27827,13 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnUniqueId = base.Columns["UniqueId"];
@@ -27828,6 +27912,13 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
             }
 
             internal void InitVars() {
