@@ -129,13 +129,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnAssetCatId = base.Columns["AssetCatId"];
                 this.columnAssetCatName = base.Columns["AssetCatName"];

@@ -225,13 +225,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnClaimId = base.Columns["ClaimId"];
                 this.columnClaimCode = base.Columns["ClaimCode"];

@@ -132,13 +132,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnCountryId = base.Columns["CountryId"];
                 this.columnCountryCode = base.Columns["CountryCode"];

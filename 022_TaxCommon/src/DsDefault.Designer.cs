@@ -200,16 +200,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ScreenInfoRow this[int index] {
-                get {
-                    return ((ScreenInfoRow)(this.Rows[index]));
-                }
-            }
-
-            public ScreenInfoRow NewScreenInfoRow() {
-                return ((ScreenInfoRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnScreenInfoId = base.Columns["ScreenInfoId"];
                 this.columnUseSystem = base.Columns["UseSystem"];

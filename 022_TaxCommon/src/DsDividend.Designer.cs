@@ -584,13 +584,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnTaxYear = base.Columns["TaxYear"];
                 this.columnTaxRate = base.Columns["TaxRate"];

@@ -1140,13 +1140,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnTaxYear = base.Columns["TaxYear"];
                 this.columnRestrictPercent = base.Columns["RestrictPercent"];
@@ -1204,13 +1197,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
 
             internal void InitVars() {

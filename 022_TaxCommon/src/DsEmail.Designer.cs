@@ -240,13 +240,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
             }
 
@@ -382,13 +375,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
 
             internal void InitVars() {
@@ -703,13 +689,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
 
             internal void InitVars() {

@@ -510,13 +510,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTaxExemptDivIncome = base.Columns["TaxExemptDivIncome"];
@@ -673,13 +666,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
 
             internal void InitVars() {

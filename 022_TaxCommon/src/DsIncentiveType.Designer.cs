@@ -148,13 +148,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
             internal void InitVars() {
                 this.columnIncentiveId = base.Columns["IncentiveId"];
                 this.columnIncentiveGrpId = base.Columns["IncentiveGrpId"];
@@ -211,13 +204,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsOtherDeduction, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -337,16 +337,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PermitExpenseRow this[int index] {
-                get {
-                    return ((PermitExpenseRow)(this.Rows[index]));
-                }
-            }
-
-            public PermitExpenseRow NewPermitExpenseRow() {
-                return ((PermitExpenseRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -514,16 +504,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PermitExpenseDesc1Row this[int index] {
-                get {
-                    return ((PermitExpenseDesc1Row)(this.Rows[index]));
-                }
-            }
-
-            public PermitExpenseDesc1Row NewPermitExpenseDesc1Row() {
-                return ((PermitExpenseDesc1Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -609,16 +589,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PermitExpenseItemCRow this[int index] {
-                get {
-                    return ((PermitExpenseItemCRow)(this.Rows[index]));
-                }
-            }
-
-            public PermitExpenseItemCRow NewPermitExpenseItemCRow() {
-                return ((PermitExpenseItemCRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -696,16 +666,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PermitExpenseDescriptionRow this[int index] {
-                get {
-                    return ((PermitExpenseDescriptionRow)(this.Rows[index]));
-                }
-            }
-
-            public PermitExpenseDescriptionRow NewPermitExpenseDescriptionRow() {
-                return ((PermitExpenseDescriptionRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnDescription = base.Columns["Description"];
             }
@@ -773,16 +733,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public QualifyExpenditureSch4Row this[int index] {
-                get {
-                    return ((QualifyExpenditureSch4Row)(this.Rows[index]));
-                }
-            }
-
-            public QualifyExpenditureSch4Row NewQualifyExpenditureSch4Row() {
-                return ((QualifyExpenditureSch4Row)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -873,16 +823,6 @@ namespace Tax.Common {
                 }
             }
 
-            public QualifyExpenditureSch4ARow this[int index] {
-                get {
-                    return ((QualifyExpenditureSch4ARow)(this.Rows[index]));
-                }
-            }
-
-            public QualifyExpenditureSch4ARow NewQualifyExpenditureSch4ARow() {
-                return ((QualifyExpenditureSch4ARow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -965,16 +905,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public QualifyExpenditureSch4BRow this[int index] {
-                get {
-                    return ((QualifyExpenditureSch4BRow)(this.Rows[index]));
-                }
-            }
-
-            public QualifyExpenditureSch4BRow NewQualifyExpenditureSch4BRow() {
-                return ((QualifyExpenditureSch4BRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1064,16 +994,6 @@ namespace Tax.Common {
                 }
             }
 
-            public QualifyDeductionSch4CRow this[int index] {
-                get {
-                    return ((QualifyDeductionSch4CRow)(this.Rows[index]));
-                }
-            }
-
-            public QualifyDeductionSch4CRow NewQualifyDeductionSch4CRow() {
-                return ((QualifyDeductionSch4CRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -1150,16 +1070,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ExpenditureAllowSec60FRow this[int index] {
-                get {
-                    return ((ExpenditureAllowSec60FRow)(this.Rows[index]));
-                }
-            }
-
-            public ExpenditureAllowSec60FRow NewExpenditureAllowSec60FRow() {
-                return ((ExpenditureAllowSec60FRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsOtherRate, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -226,16 +226,6 @@ namespace Tax.Common {
                 }
             }
 
-            public OtherRateInterestRow this[int index] {
-                get {
-                    return ((OtherRateInterestRow)(this.Rows[index]));
-                }
-            }
-
-            public OtherRateInterestRow NewOtherRateInterestRow() {
-                return ((OtherRateInterestRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnItemNo = base.Columns["ItemNo"];
@@ -320,16 +310,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public OtherRateOtherIncomeRow this[int index] {
-                get {
-                    return ((OtherRateOtherIncomeRow)(this.Rows[index]));
-                }
-            }
-
-            public OtherRateOtherIncomeRow NewOtherRateOtherIncomeRow() {
-                return ((OtherRateOtherIncomeRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -418,16 +398,6 @@ namespace Tax.Common {
                 }
             }
 
-            public OtherRateRoyaltyRow this[int index] {
-                get {
-                    return ((OtherRateRoyaltyRow)(this.Rows[index]));
-                }
-            }
-
-            public OtherRateRoyaltyRow NewOtherRateRoyaltyRow() {
-                return ((OtherRateRoyaltyRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnItemNo = base.Columns["ItemNo"];
@@ -514,16 +484,6 @@ namespace Tax.Common {
                 }
             }
 
-            public OtherRateSection4ARow this[int index] {
-                get {
-                    return ((OtherRateSection4ARow)(this.Rows[index]));
-                }
-            }
-
-            public OtherRateSection4ARow NewOtherRateSection4ARow() {
-                return ((OtherRateSection4ARow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnItemNo = base.Columns["ItemNo"];
@@ -596,23 +556,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ALRRow this[int index] {
-                get {
-                    return ((ALRRow)(this.Rows[index]));
-                }
-            }
-
-            public ALRRow NewALRRow() {
-                return ((ALRRow)(this.NewRow()));
             }
 
             internal void InitVars() {

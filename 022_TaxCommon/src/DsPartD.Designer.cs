@@ -1,5 +1,5 @@
 // The typed DataSet DsPartD, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -127,23 +127,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public PartDRow this[int index] {
-                get {
-                    return ((PartDRow)(this.Rows[index]));
-                }
-            }
-
-            public PartDRow NewPartDRow() {
-                return ((PartDRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsPartE, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -161,16 +161,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PersonalComputerRow this[int index] {
-                get {
-                    return ((PersonalComputerRow)(this.Rows[index]));
-                }
-            }
-
-            public PersonalComputerRow NewPersonalComputerRow() {
-                return ((PersonalComputerRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnCItemNo = base.Columns["CItemNo"];
@@ -249,16 +239,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public LevyRow this[int index] {
-                get {
-                    return ((LevyRow)(this.Rows[index]));
-                }
-            }
-
-            public LevyRow NewLevyRow() {
-                return ((LevyRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsPartG, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -185,16 +185,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PartGRow this[int index] {
-                get {
-                    return ((PartGRow)(this.Rows[index]));
-                }
-            }
-
-            public PartGRow NewPartGRow() {
-                return ((PartGRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnGItemNo = base.Columns["GItemNo"];
@@ -284,16 +274,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public PartGCompanyRow this[int index] {
-                get {
-                    return ((PartGCompanyRow)(this.Rows[index]));
-                }
-            }
-
-            public PartGCompanyRow NewPartGCompanyRow() {
-                return ((PartGCompanyRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -386,16 +366,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public PartGDetailsRow this[int index] {
-                get {
-                    return ((PartGDetailsRow)(this.Rows[index]));
-                }
-            }
-
-            public PartGDetailsRow NewPartGDetailsRow() {
-                return ((PartGDetailsRow)(this.NewRow()));
             }
 
             internal void InitVars() {

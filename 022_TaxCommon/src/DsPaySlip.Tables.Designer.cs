@@ -281,14 +281,6 @@ namespace Tax.Common {
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RptFormE2008DataTable RptFormE2008 {
-            get {
-                return this.tableRptFormE2008;
-            }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SalaryDetailDataTable SalaryDetail {
             get {
                 return this.tableSalaryDetail;
@@ -1311,16 +1303,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAEmploymentBA1Row this[int index] {
-                get {
-                    return ((EAEmploymentBA1Row)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBA1Row NewEAEmploymentBA1Row() {
-                return ((EAEmploymentBA1Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -1448,16 +1430,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAEmploymentBA2Row this[int index] {
-                get {
-                    return ((EAEmploymentBA2Row)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBA2Row NewEAEmploymentBA2Row() {
-                return ((EAEmploymentBA2Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -1553,16 +1525,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAEmploymentBBRow this[int index] {
-                get {
-                    return ((EAEmploymentBBRow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBBRow NewEAEmploymentBBRow() {
-                return ((EAEmploymentBBRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1668,16 +1630,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAEmploymentBBERow this[int index] {
-                get {
-                    return ((EAEmploymentBBERow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBBERow NewEAEmploymentBBERow() {
-                return ((EAEmploymentBBERow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -1770,16 +1722,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAEmploymentBCRow this[int index] {
-                get {
-                    return ((EAEmploymentBCRow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBCRow NewEAEmploymentBCRow() {
-                return ((EAEmploymentBCRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1876,16 +1818,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAEmploymentBDRow this[int index] {
-                get {
-                    return ((EAEmploymentBDRow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBDRow NewEAEmploymentBDRow() {
-                return ((EAEmploymentBDRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -1979,16 +1911,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAEmploymentBERow this[int index] {
-                get {
-                    return ((EAEmploymentBERow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBERow NewEAEmploymentBERow() {
-                return ((EAEmploymentBERow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -2089,16 +2011,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAEmploymentBEORow this[int index] {
-                get {
-                    return ((EAEmploymentBEORow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBEORow NewEAEmploymentBEORow() {
-                return ((EAEmploymentBEORow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -2194,16 +2106,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAEmploymentBFRow this[int index] {
-                get {
-                    return ((EAEmploymentBFRow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentBFRow NewEAEmploymentBFRow() {
-                return ((EAEmploymentBFRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -2307,16 +2209,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAEmploymentCRow this[int index] {
-                get {
-                    return ((EAEmploymentCRow)(this.Rows[index]));
-                }
-            }
-
-            public EAEmploymentCRow NewEAEmploymentCRow() {
-                return ((EAEmploymentCRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -2446,16 +2338,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAPartGRow this[int index] {
-                get {
-                    return ((EAPartGRow)(this.Rows[index]));
-                }
-            }
-
-            public EAPartGRow NewEAPartGRow() {
-                return ((EAPartGRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -2568,16 +2450,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAPaySlipRow this[int index] {
-                get {
-                    return ((EAPaySlipRow)(this.Rows[index]));
-                }
-            }
-
-            public EAPaySlipRow NewEAPaySlipRow() {
-                return ((EAPaySlipRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -2670,16 +2542,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAPaySlipBonusInfoRow this[int index] {
-                get {
-                    return ((EAPaySlipBonusInfoRow)(this.Rows[index]));
-                }
-            }
-
-            public EAPaySlipBonusInfoRow NewEAPaySlipBonusInfoRow() {
-                return ((EAPaySlipBonusInfoRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -2775,16 +2637,6 @@ namespace Tax.Common {
                 }
             }
 
-            public EAPaySlipCP38InfoRow this[int index] {
-                get {
-                    return ((EAPaySlipCP38InfoRow)(this.Rows[index]));
-                }
-            }
-
-            public EAPaySlipCP38InfoRow NewEAPaySlipCP38InfoRow() {
-                return ((EAPaySlipCP38InfoRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnBusinessId = base.Columns["BusinessId"];
@@ -2874,16 +2726,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public EAPaySlipSTDInfoRow this[int index] {
-                get {
-                    return ((EAPaySlipSTDInfoRow)(this.Rows[index]));
-                }
-            }
-
-            public EAPaySlipSTDInfoRow NewEAPaySlipSTDInfoRow() {
-                return ((EAPaySlipSTDInfoRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsPayrollSetting, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -189,10 +189,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PayrollSettingRow NewPayrollSettingRow() {
-                return ((PayrollSettingRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTypeId = base.Columns["TypeId"];
@@ -263,23 +259,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public TPTypeRow this[int index] {
-                get {
-                    return ((TPTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public TPTypeRow NewTPTypeRow() {
-                return ((TPTypeRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -356,16 +335,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ImportDataRow this[int index] {
-                get {
-                    return ((ImportDataRow)(this.Rows[index]));
-                }
-            }
-
-            public ImportDataRow NewImportDataRow() {
-                return ((ImportDataRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsPrintFormCP55Info, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -173,10 +173,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PrintFormCP55InfoRow NewPrintFormCP55InfoRow() {
-                return ((PrintFormCP55InfoRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -260,23 +256,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public TaxAgentNameRow this[int index] {
-                get {
-                    return ((TaxAgentNameRow)(this.Rows[index]));
-                }
-            }
-
-            public TaxAgentNameRow NewTaxAgentNameRow() {
-                return ((TaxAgentNameRow)(this.NewRow()));
             }
 
             internal void InitVars() {

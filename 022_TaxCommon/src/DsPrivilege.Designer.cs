@@ -1,5 +1,5 @@
 // The typed DataSet DsPrivilege, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -128,23 +128,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public PrivilegeRow this[int index] {
-                get {
-                    return ((PrivilegeRow)(this.Rows[index]));
-                }
-            }
-
-            public PrivilegeRow NewPrivilegeRow() {
-                return ((PrivilegeRow)(this.NewRow()));
             }
 
             internal void InitVars() {

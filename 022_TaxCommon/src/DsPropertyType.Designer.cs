@@ -1,5 +1,5 @@
 // The typed DataSet DsPropertyType, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -134,16 +134,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public PropertyTypeRow this[int index] {
-                get {
-                    return ((PropertyTypeRow)(this.Rows[index]));
-                }
-            }
-
-            public PropertyTypeRow NewPropertyTypeRow() {
-                return ((PropertyTypeRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsReconciliationCA, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -449,16 +449,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ReconciliationCARow this[int index] {
-                get {
-                    return ((ReconciliationCARow)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCARow NewReconciliationCARow() {
-                return ((ReconciliationCARow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -585,16 +575,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ReconciliationCADesc1Row this[int index] {
-                get {
-                    return ((ReconciliationCADesc1Row)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCADesc1Row NewReconciliationCADesc1Row() {
-                return ((ReconciliationCADesc1Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -685,16 +665,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ReconciliationCADesc2Row this[int index] {
-                get {
-                    return ((ReconciliationCADesc2Row)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCADesc2Row NewReconciliationCADesc2Row() {
-                return ((ReconciliationCADesc2Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -781,23 +751,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReconciliationCATemp1Row this[int index] {
-                get {
-                    return ((ReconciliationCATemp1Row)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCATemp1Row NewReconciliationCATemp1Row() {
-                return ((ReconciliationCATemp1Row)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -908,23 +861,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReconciliationCATemp2Row this[int index] {
-                get {
-                    return ((ReconciliationCATemp2Row)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCATemp2Row NewReconciliationCATemp2Row() {
-                return ((ReconciliationCATemp2Row)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1056,23 +992,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReconciliationCATemp3Row this[int index] {
-                get {
-                    return ((ReconciliationCATemp3Row)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCATemp3Row NewReconciliationCATemp3Row() {
-                return ((ReconciliationCATemp3Row)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1213,23 +1132,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptCAS_CapitalAllowanceRow this[int index] {
-                get {
-                    return ((RptCAS_CapitalAllowanceRow)(this.Rows[index]));
-                }
-            }
-
-            public RptCAS_CapitalAllowanceRow NewRptCAS_CapitalAllowanceRow() {
-                return ((RptCAS_CapitalAllowanceRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1377,23 +1279,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptCAS_ComputeHeaderRow this[int index] {
-                get {
-                    return ((RptCAS_ComputeHeaderRow)(this.Rows[index]));
-                }
-            }
-
-            public RptCAS_ComputeHeaderRow NewRptCAS_ComputeHeaderRow() {
-                return ((RptCAS_ComputeHeaderRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -1487,23 +1372,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptCAS_DisposalRow this[int index] {
-                get {
-                    return ((RptCAS_DisposalRow)(this.Rows[index]));
-                }
-            }
-
-            public RptCAS_DisposalRow NewRptCAS_DisposalRow() {
-                return ((RptCAS_DisposalRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1641,23 +1509,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptCurrentAssetRow this[int index] {
-                get {
-                    return ((RptCurrentAssetRow)(this.Rows[index]));
-                }
-            }
-
-            public RptCurrentAssetRow NewRptCurrentAssetRow() {
-                return ((RptCurrentAssetRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnAssetId = base.Columns["AssetId"];
@@ -1760,23 +1611,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptHPS_ComputeHeaderRow this[int index] {
-                get {
-                    return ((RptHPS_ComputeHeaderRow)(this.Rows[index]));
-                }
-            }
-
-            public RptHPS_ComputeHeaderRow NewRptHPS_ComputeHeaderRow() {
-                return ((RptHPS_ComputeHeaderRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1882,23 +1716,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptHPS_HirePurchaseRow this[int index] {
-                get {
-                    return ((RptHPS_HirePurchaseRow)(this.Rows[index]));
-                }
-            }
-
-            public RptHPS_HirePurchaseRow NewRptHPS_HirePurchaseRow() {
-                return ((RptHPS_HirePurchaseRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -2057,23 +1874,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptHPS_HirePurchasePaymentRow this[int index] {
-                get {
-                    return ((RptHPS_HirePurchasePaymentRow)(this.Rows[index]));
-                }
-            }
-
-            public RptHPS_HirePurchasePaymentRow NewRptHPS_HirePurchasePaymentRow() {
-                return ((RptHPS_HirePurchasePaymentRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnAssetCatId = base.Columns["AssetCatId"];
@@ -2182,23 +1982,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptHeaderRow this[int index] {
-                get {
-                    return ((RptHeaderRow)(this.Rows[index]));
-                }
-            }
-
-            public RptHeaderRow NewRptHeaderRow() {
-                return ((RptHeaderRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -2292,16 +2075,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ReconciliationCADescriptionRow this[int index] {
-                get {
-                    return ((ReconciliationCADescriptionRow)(this.Rows[index]));
-                }
-            }
-
-            public ReconciliationCADescriptionRow NewReconciliationCADescriptionRow() {
-                return ((ReconciliationCADescriptionRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsRelationshipCompany, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -128,23 +128,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RelationshipCompanyRow this[int index] {
-                get {
-                    return ((RelationshipCompanyRow)(this.Rows[index]));
-                }
-            }
-
-            public RelationshipCompanyRow NewRelationshipCompanyRow() {
-                return ((RelationshipCompanyRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsReminderLetter, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -244,23 +244,6 @@ namespace Tax.Common {
                 }
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReminderLetterCRow this[int index] {
-                get {
-                    return ((ReminderLetterCRow)(this.Rows[index]));
-                }
-            }
-
-            public ReminderLetterCRow NewReminderLetterCRow() {
-                return ((ReminderLetterCRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -498,23 +481,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ReminderLetterBBEPRow this[int index] {
-                get {
-                    return ((ReminderLetterBBEPRow)(this.Rows[index]));
-                }
-            }
-
-            public ReminderLetterBBEPRow NewReminderLetterBBEPRow() {
-                return ((ReminderLetterBBEPRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -586,16 +552,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ReminderLetterDefAddressRow this[int index] {
-                get {
-                    return ((ReminderLetterDefAddressRow)(this.Rows[index]));
-                }
-            }
-
-            public ReminderLetterDefAddressRow NewReminderLetterDefAddressRow() {
-                return ((ReminderLetterDefAddressRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsRental, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -269,10 +269,6 @@ namespace Tax.Common {
                 }
             }
 
-            public RentalPropertyRow NewRentalPropertyRow() {
-                return ((RentalPropertyRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPropertyItemNo = base.Columns["PropertyItemNo"];
@@ -407,16 +403,6 @@ namespace Tax.Common {
                 }
             }
 
-            public RentalRentInfoRow this[int index] {
-                get {
-                    return ((RentalRentInfoRow)(this.Rows[index]));
-                }
-            }
-
-            public RentalRentInfoRow NewRentalRentInfoRow() {
-                return ((RentalRentInfoRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPropertyItemNo = base.Columns["PropertyItemNo"];
@@ -502,16 +488,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public RentalPartnerShipRow this[int index] {
-                get {
-                    return ((RentalPartnerShipRow)(this.Rows[index]));
-                }
-            }
-
-            public RentalPartnerShipRow NewRentalPartnerShipRow() {
-                return ((RentalPartnerShipRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -604,16 +580,6 @@ namespace Tax.Common {
                 }
             }
 
-            public RentalExpenditureRow this[int index] {
-                get {
-                    return ((RentalExpenditureRow)(this.Rows[index]));
-                }
-            }
-
-            public RentalExpenditureRow NewRentalExpenditureRow() {
-                return ((RentalExpenditureRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPropertyItemNo = base.Columns["PropertyItemNo"];
@@ -702,16 +668,6 @@ namespace Tax.Common {
                 }
             }
 
-            public RentalExpenditureSumRow this[int index] {
-                get {
-                    return ((RentalExpenditureSumRow)(this.Rows[index]));
-                }
-            }
-
-            public RentalExpenditureSumRow NewRentalExpenditureSumRow() {
-                return ((RentalExpenditureSumRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPropertyItemNo = base.Columns["PropertyItemNo"];
@@ -782,23 +738,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RentalSourceSummaryRow this[int index] {
-                get {
-                    return ((RentalSourceSummaryRow)(this.Rows[index]));
-                }
-            }
-
-            public RentalSourceSummaryRow NewRentalSourceSummaryRow() {
-                return ((RentalSourceSummaryRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsReportMargin, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -202,16 +202,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ReportMarginRow this[int index] {
-                get {
-                    return ((ReportMarginRow)(this.Rows[index]));
-                }
-            }
-
-            public ReportMarginRow NewReportMarginRow() {
-                return ((ReportMarginRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnReportId = base.Columns["ReportId"];
                 this.columnTopMargin = base.Columns["TopMargin"];
@@ -282,16 +272,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public SettingCoverRow this[int index] {
-                get {
-                    return ((SettingCoverRow)(this.Rows[index]));
-                }
-            }
-
-            public SettingCoverRow NewSettingCoverRow() {
-                return ((SettingCoverRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -366,16 +346,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public SettingTableOfContentRow this[int index] {
-                get {
-                    return ((SettingTableOfContentRow)(this.Rows[index]));
-                }
-            }
-
-            public SettingTableOfContentRow NewSettingTableOfContentRow() {
-                return ((SettingTableOfContentRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -474,16 +444,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public PersonalTableOfContentRow this[int index] {
-                get {
-                    return ((PersonalTableOfContentRow)(this.Rows[index]));
-                }
-            }
-
-            public PersonalTableOfContentRow NewPersonalTableOfContentRow() {
-                return ((PersonalTableOfContentRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsReportTemplate, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -143,10 +143,6 @@ namespace Tax.Common {
                 get {
                     return ((ReportTemplateRow)(this.Rows[index]));
                 }
-            }
-
-            public ReportTemplateRow NewReportTemplateRow() {
-                return ((ReportTemplateRow)(this.NewRow()));
             }
 
             internal void InitVars() {

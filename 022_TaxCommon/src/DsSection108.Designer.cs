@@ -1,5 +1,5 @@
 // The typed DataSet DsSection108, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -407,16 +407,6 @@ namespace Tax.Common {
                 }
             }
 
-            public Section108Row this[int index] {
-                get {
-                    return ((Section108Row)(this.Rows[index]));
-                }
-            }
-
-            public Section108Row NewSection108Row() {
-                return ((Section108Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -549,16 +539,6 @@ namespace Tax.Common {
                 }
             }
 
-            public Section108R31Row this[int index] {
-                get {
-                    return ((Section108R31Row)(this.Rows[index]));
-                }
-            }
-
-            public Section108R31Row NewSection108R31Row() {
-                return ((Section108R31Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -677,16 +657,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public Section108ReviseRow this[int index] {
-                get {
-                    return ((Section108ReviseRow)(this.Rows[index]));
-                }
-            }
-
-            public Section108ReviseRow NewSection108ReviseRow() {
-                return ((Section108ReviseRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -814,16 +784,6 @@ namespace Tax.Common {
                 }
             }
 
-            public DividendPaidRow this[int index] {
-                get {
-                    return ((DividendPaidRow)(this.Rows[index]));
-                }
-            }
-
-            public DividendPaidRow NewDividendPaidRow() {
-                return ((DividendPaidRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -910,16 +870,6 @@ namespace Tax.Common {
                 }
             }
 
-            public DividendPaidR31Row this[int index] {
-                get {
-                    return ((DividendPaidR31Row)(this.Rows[index]));
-                }
-            }
-
-            public DividendPaidR31Row NewDividendPaidR31Row() {
-                return ((DividendPaidR31Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -998,23 +948,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public DividendPaid2008Row this[int index] {
-                get {
-                    return ((DividendPaid2008Row)(this.Rows[index]));
-                }
-            }
-
-            public DividendPaid2008Row NewDividendPaid2008Row() {
-                return ((DividendPaid2008Row)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1106,16 +1039,6 @@ namespace Tax.Common {
                 }
             }
 
-            public PartICreditBalanceRow this[int index] {
-                get {
-                    return ((PartICreditBalanceRow)(this.Rows[index]));
-                }
-            }
-
-            public PartICreditBalanceRow NewPartICreditBalanceRow() {
-                return ((PartICreditBalanceRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -1200,16 +1123,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public PartIICreditBalanceRow this[int index] {
-                get {
-                    return ((PartIICreditBalanceRow)(this.Rows[index]));
-                }
-            }
-
-            public PartIICreditBalanceRow NewPartIICreditBalanceRow() {
-                return ((PartIICreditBalanceRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1297,16 +1210,6 @@ namespace Tax.Common {
                 }
             }
 
-            public OriginalAssessRow this[int index] {
-                get {
-                    return ((OriginalAssessRow)(this.Rows[index]));
-                }
-            }
-
-            public OriginalAssessRow NewOriginalAssessRow() {
-                return ((OriginalAssessRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -1387,16 +1290,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ReduceAssessRow this[int index] {
-                get {
-                    return ((ReduceAssessRow)(this.Rows[index]));
-                }
-            }
-
-            public ReduceAssessRow NewReduceAssessRow() {
-                return ((ReduceAssessRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1481,16 +1374,6 @@ namespace Tax.Common {
                 }
             }
 
-            public OriginalAssessR31Row this[int index] {
-                get {
-                    return ((OriginalAssessR31Row)(this.Rows[index]));
-                }
-            }
-
-            public OriginalAssessR31Row NewOriginalAssessR31Row() {
-                return ((OriginalAssessR31Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -1573,16 +1456,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ReduceAssessR31Row this[int index] {
-                get {
-                    return ((ReduceAssessR31Row)(this.Rows[index]));
-                }
-            }
-
-            public ReduceAssessR31Row NewReduceAssessR31Row() {
-                return ((ReduceAssessR31Row)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -1660,23 +1533,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptS108HeaderRow this[int index] {
-                get {
-                    return ((RptS108HeaderRow)(this.Rows[index]));
-                }
-            }
-
-            public RptS108HeaderRow NewRptS108HeaderRow() {
-                return ((RptS108HeaderRow)(this.NewRow()));
             }
 
             internal void InitVars() {

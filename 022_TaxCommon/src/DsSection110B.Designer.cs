@@ -1,5 +1,5 @@
 // The typed DataSet DsSection110B, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -138,16 +138,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public Section110BRow this[int index] {
-                get {
-                    return ((Section110BRow)(this.Rows[index]));
-                }
-            }
-
-            public Section110BRow NewSection110BRow() {
-                return ((Section110BRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsSection132133, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -229,12 +229,6 @@ namespace Tax.Common {
                 }
             }
 
-            public Section132Row this[int index] {
-                get {
-                    return ((Section132Row)(this.Rows[index]));
-                }
-            }
-
             public Section132Row NewSection132Row() {
                 return ((Section132Row)(this.NewRow()));
             }
@@ -337,12 +331,6 @@ namespace Tax.Common {
                 }
             }
 
-            public Section133Row this[int index] {
-                get {
-                    return ((Section133Row)(this.Rows[index]));
-                }
-            }
-
             public Section133Row NewSection133Row() {
                 return ((Section133Row)(this.NewRow()));
             }
@@ -439,23 +427,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public Section132TotalRow this[int index] {
-                get {
-                    return ((Section132TotalRow)(this.Rows[index]));
-                }
-            }
-
-            public Section132TotalRow NewSection132TotalRow() {
-                return ((Section132TotalRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -561,23 +532,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public Section133TotalRow this[int index] {
-                get {
-                    return ((Section133TotalRow)(this.Rows[index]));
-                }
-            }
-
-            public Section133TotalRow NewSection133TotalRow() {
-                return ((Section133TotalRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotalU = base.Columns["TotalU"];
@@ -674,23 +628,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public RptHKHeaderRow this[int index] {
-                get {
-                    return ((RptHKHeaderRow)(this.Rows[index]));
-                }
-            }
-
-            public RptHKHeaderRow NewRptHKHeaderRow() {
-                return ((RptHKHeaderRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsStatusOfCompany, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -129,23 +129,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public StatusOfCompanyRow this[int index] {
-                get {
-                    return ((StatusOfCompanyRow)(this.Rows[index]));
-                }
-            }
-
-            public StatusOfCompanyRow NewStatusOfCompanyRow() {
-                return ((StatusOfCompanyRow)(this.NewRow()));
             }
 
             internal void InitVars() {

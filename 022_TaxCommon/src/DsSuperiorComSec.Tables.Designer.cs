@@ -134,14 +134,6 @@ namespace Tax.Common {
             }
         }
 
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public CompanyBeneficialOwnerToDataTable CompanyBeneficialOwnerTo {
-            get {
-                return this.tableCompanyBeneficialOwnerTo;
-            }
-        }
-
         public override DataSet Clone() {
             DsSuperiorComSec cln = ((DsSuperiorComSec)(base.Clone()));
             cln.InitVars();
@@ -857,23 +849,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public DividendVoucherRow this[int index] {
-                get {
-                    return ((DividendVoucherRow)(this.Rows[index]));
-                }
-            }
-
-            public DividendVoucherRow NewDividendVoucherRow() {
-                return ((DividendVoucherRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnCompId = base.Columns["CompId"];
                 this.columnName = base.Columns["Name"];
@@ -939,23 +914,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public CompanyCertificateRow this[int index] {
-                get {
-                    return ((CompanyCertificateRow)(this.Rows[index]));
-                }
-            }
-
-            public CompanyCertificateRow NewCompanyCertificateRow() {
-                return ((CompanyCertificateRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnCompId = base.Columns["CompId"];
                 this.columnName = base.Columns["Name"];
@@ -1013,23 +971,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public CompanyDirectorRow this[int index] {
-                get {
-                    return ((CompanyDirectorRow)(this.Rows[index]));
-                }
-            }
-
-            public CompanyDirectorRow NewCompanyDirectorRow() {
-                return ((CompanyDirectorRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -1106,10 +1047,6 @@ namespace Tax.Common {
                 get {
                     return ((UserRow)(this.Rows[index]));
                 }
-            }
-
-            public UserRow NewUserRow() {
-                return ((UserRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsTaxPaid, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -169,16 +169,6 @@ namespace Tax.Common {
                 }
             }
 
-            public TaxPaidRow this[int index] {
-                get {
-                    return ((TaxPaidRow)(this.Rows[index]));
-                }
-            }
-
-            public TaxPaidRow NewTaxPaidRow() {
-                return ((TaxPaidRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnPersonId = base.Columns["PersonId"];
@@ -268,23 +258,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public FinalFigureRow this[int index] {
-                get {
-                    return ((FinalFigureRow)(this.Rows[index]));
-                }
-            }
-
-            public FinalFigureRow NewFinalFigureRow() {
-                return ((FinalFigureRow)(this.NewRow()));
             }
 
             internal void InitVars() {

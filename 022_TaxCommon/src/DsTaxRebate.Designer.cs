@@ -1,5 +1,5 @@
 // The typed DataSet DsTaxRebate, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -246,23 +246,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public TaxRebateRow this[int index] {
-                get {
-                    return ((TaxRebateRow)(this.Rows[index]));
-                }
-            }
-
-            public TaxRebateRow NewTaxRebateRow() {
-                return ((TaxRebateRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnRPLoss = base.Columns["RPLoss"];
@@ -366,16 +349,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ReliefProvisionLossRow this[int index] {
-                get {
-                    return ((ReliefProvisionLossRow)(this.Rows[index]));
-                }
-            }
-
-            public ReliefProvisionLossRow NewReliefProvisionLossRow() {
-                return ((ReliefProvisionLossRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -456,16 +429,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public AppServiceProLossRow this[int index] {
-                get {
-                    return ((AppServiceProLossRow)(this.Rows[index]));
-                }
-            }
-
-            public AppServiceProLossRow NewAppServiceProLossRow() {
-                return ((AppServiceProLossRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -550,16 +513,6 @@ namespace Tax.Common {
                 }
             }
 
-            public OpHeadQuarterLossRow this[int index] {
-                get {
-                    return ((OpHeadQuarterLossRow)(this.Rows[index]));
-                }
-            }
-
-            public OpHeadQuarterLossRow NewOpHeadQuarterLossRow() {
-                return ((OpHeadQuarterLossRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -642,16 +595,6 @@ namespace Tax.Common {
                 }
             }
 
-            public ShippingLossRow this[int index] {
-                get {
-                    return ((ShippingLossRow)(this.Rows[index]));
-                }
-            }
-
-            public ShippingLossRow NewShippingLossRow() {
-                return ((ShippingLossRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnQItemNo = base.Columns["QItemNo"];
@@ -732,16 +675,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public Section6BRebateRow this[int index] {
-                get {
-                    return ((Section6BRebateRow)(this.Rows[index]));
-                }
-            }
-
-            public Section6BRebateRow NewSection6BRebateRow() {
-                return ((Section6BRebateRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsTransRelatedCompany, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -197,10 +197,6 @@ namespace Tax.Common {
                 }
             }
 
-            public TransRelatedCompanyRow NewTransRelatedCompanyRow() {
-                return ((TransRelatedCompanyRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnInMalSales = base.Columns["InMalSales"];
@@ -314,16 +310,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ControlledTransRow this[int index] {
-                get {
-                    return ((ControlledTransRow)(this.Rows[index]));
-                }
-            }
-
-            public ControlledTransRow NewControlledTransRow() {
-                return ((ControlledTransRow)(this.NewRow()));
             }
 
             internal void InitVars() {
@@ -456,16 +442,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public ControlledTransInfoRow this[int index] {
-                get {
-                    return ((ControlledTransInfoRow)(this.Rows[index]));
-                }
-            }
-
-            public ControlledTransInfoRow NewControlledTransInfoRow() {
-                return ((ControlledTransInfoRow)(this.NewRow()));
             }
 
             internal void InitVars() {

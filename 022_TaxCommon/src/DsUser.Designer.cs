@@ -1,5 +1,5 @@
 // The typed DataSet DsUser, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -189,10 +189,6 @@ namespace Tax.Common {
                 }
             }
 
-            public UserRow NewUserRow() {
-                return ((UserRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnUserId = base.Columns["UserId"];
                 this.columnLoginName = base.Columns["LoginName"];
@@ -264,23 +260,6 @@ namespace Tax.Common {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public UserRestrictItemRow this[int index] {
-                get {
-                    return ((UserRestrictItemRow)(this.Rows[index]));
-                }
-            }
-
-            public UserRestrictItemRow NewUserRestrictItemRow() {
-                return ((UserRestrictItemRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnUserId = base.Columns["UserId"];
                 this.columnItemId = base.Columns["ItemId"];
@@ -337,23 +316,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public EMainRow this[int index] {
-                get {
-                    return ((EMainRow)(this.Rows[index]));
-                }
-            }
-
-            public EMainRow NewEMainRow() {
-                return ((EMainRow)(this.NewRow()));
             }
 
             internal void InitVars() {

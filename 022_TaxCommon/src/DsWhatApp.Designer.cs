@@ -242,16 +242,6 @@ namespace Tax.Common {
                 }
             }
 
-            public WhatAppAttachmentPasswordSettingRow this[int index] {
-                get {
-                    return ((WhatAppAttachmentPasswordSettingRow)(this.Rows[index]));
-                }
-            }
-
-            public WhatAppAttachmentPasswordSettingRow NewWhatAppAttachmentPasswordSettingRow() {
-                return ((WhatAppAttachmentPasswordSettingRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnSettingId = base.Columns["SettingId"];
                 this.columnUsePassword = base.Columns["UsePassword"];
@@ -322,16 +312,6 @@ namespace Tax.Common {
                 }
             }
 
-            public WhatAppMessageRow this[int index] {
-                get {
-                    return ((WhatAppMessageRow)(this.Rows[index]));
-                }
-            }
-
-            public WhatAppMessageRow NewWhatAppMessageRow() {
-                return ((WhatAppMessageRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnMessageId = base.Columns["MessageId"];
                 this.columnMessage = base.Columns["Message"];
@@ -400,16 +380,6 @@ namespace Tax.Common {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            public WhatAppAMessageRow this[int index] {
-                get {
-                    return ((WhatAppAMessageRow)(this.Rows[index]));
-                }
-            }
-
-            public WhatAppAMessageRow NewWhatAppAMessageRow() {
-                return ((WhatAppAMessageRow)(this.NewRow()));
             }
 
             internal void InitVars() {

@@ -1,5 +1,5 @@
 // The typed DataSet DsWithHoldTaxSection, which no file held: the tables and columns that its data-access class
-// and facade (issue 9) and the report parts bound to it use, written in the style of the generated
+// and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;
 using System.ComponentModel;
@@ -165,16 +165,6 @@ namespace Tax.Common {
                 }
             }
 
-            public WithHoldTaxRow this[int index] {
-                get {
-                    return ((WithHoldTaxRow)(this.Rows[index]));
-                }
-            }
-
-            public WithHoldTaxRow NewWithHoldTaxRow() {
-                return ((WithHoldTaxRow)(this.NewRow()));
-            }
-
             internal void InitVars() {
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnWItemNo = base.Columns["WItemNo"];
@@ -254,23 +244,6 @@ namespace Tax.Common {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public WithHoldTaxSectionRow this[int index] {
-                get {
-                    return ((WithHoldTaxSectionRow)(this.Rows[index]));
-                }
-            }
-
-            public WithHoldTaxSectionRow NewWithHoldTaxSectionRow() {
-                return ((WithHoldTaxSectionRow)(this.NewRow()));
             }
 
             internal void InitVars() {
