@@ -1,4 +1,4 @@
-// The typed DataSet DsBusinessZakat, which no file held: the tables and columns that the data-access
+// The typed DataSet DsBusinessZakat: the tables and columns that the data-access
 // layer, the facade and the report parts use, written in the style of the generated designer code.
 using System;
 using System.ComponentModel;

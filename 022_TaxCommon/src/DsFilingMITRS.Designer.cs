@@ -1,4 +1,4 @@
-// The typed DataSet DsFilingMITRS, which no file held: the tables and columns that the data-access
+// The typed DataSet DsFilingMITRS: the tables and columns that the data-access
 // layer binds and the facade hands on, written in the style of the generated designer code.
 using System;
 using System.ComponentModel;

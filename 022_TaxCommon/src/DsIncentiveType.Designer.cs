@@ -1,4 +1,4 @@
-// The typed DataSet DsIncentiveType, which no file held: the tables and columns that the data-access
+// The typed DataSet DsIncentiveType: the tables and columns that the data-access
 // layer binds and the facade hands on, written in the style of the generated designer code.
 using System;
 using System.ComponentModel;

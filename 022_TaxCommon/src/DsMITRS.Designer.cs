@@ -1,4 +1,4 @@
-// The typed DataSet DsMITRS, which no file held: the table and columns that MITRSGenerator reads, written in
+// The typed DataSet DsMITRS: the table and columns that MITRSGenerator reads, written in
 // the style of the generated designer code. Every table's first column, TypeName, names the row's type for the
 // template's items and is not exported itself.
 using System;

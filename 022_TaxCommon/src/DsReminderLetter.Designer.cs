@@ -1,4 +1,4 @@
-// The typed DataSet DsReminderLetter, which no file held: the tables and columns that its data-access class
+// The typed DataSet DsReminderLetter: the tables and columns that its data-access class
 // and facade and the report parts bound to it use, written in the style of the generated
 // designer code.
 using System;

@@ -1,4 +1,4 @@
-// The typed DataSet FormBE_Data, which no file held: the tables and columns that Personal_Parser
+// The typed DataSet FormBE_Data: the tables and columns that Personal_Parser
 // (024_AIDocProcessing) fills, typed as it assigns them, written in the style of the generated designer code.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// The typed DataSet MITRSDataSet, which no file held: the template of XBRL contexts and items that
+// The typed DataSet MITRSDataSet: the template of XBRL contexts and items that
 // MITRSGenerator reads from the embedded MITRSDataSet.xml, written in the style of the generated designer code.
 using System;
 using System.ComponentModel;

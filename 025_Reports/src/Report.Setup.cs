@@ -1628,7 +1628,7 @@ namespace Reports
             this.InitializeComponent16();
         }
 
-        // Handlers piece 5 wires and no file holds, written from the rows they stand on: the
+        // Handlers piece 5 wires, written from the rows they stand on: the
         // aggregate income that closes Part C, then Part D's chargeable income, its income tax
         // at the D2a to D2c rates, the total income tax, the deductions and reliefs (D6 to D9,
         // named as the tax computation of Form M names them) and the tax summary.

@@ -7,7 +7,7 @@ using Stimulsoft.Report.Events;
 namespace Reports
 {
     /// <summary>
-    /// The setup pieces the root InitializeComponent calls and no file held (2, 3, 4 and 6): each
+    /// The setup pieces the root InitializeComponent calls (2, 3, 4 and 6): each
     /// creates its components plainly, by type and name, with the handlers named after them and the
     /// data source each data band runs over; pieces 7 and 8 place them. Also the item sources the
     /// root creates and no file declared.

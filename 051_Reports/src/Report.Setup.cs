@@ -9,7 +9,7 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup, which no file held: creates the data sources, the page, its bands and
+        /// The report's setup: creates the data sources, the page, its bands and
         /// texts plainly by type and name, wires the handlers named after them and the source each
         /// data band runs over; piece 5 places them, adds the page and the sources' columns.
         /// </summary>

@@ -8,7 +8,7 @@ namespace Reports
     public partial class HK_C16
     {
         /// <summary>
-        /// The report's setup, which no file held: creates the data sources, the two pages, their
+        /// The report's setup: creates the data sources, the two pages, their
         /// bands, texts and lines plainly by type and name, wires the handlers named after them, the
         /// source each data band runs over and the property-to-expenditure relation the expenditure
         /// rows follow; piece 3 finishes the lines, places everything, adds the pages and columns.

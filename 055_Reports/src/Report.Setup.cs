@@ -10,7 +10,7 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup, which no file held: creates the data sources, the page, its bands,
+        /// The report's setup: creates the data sources, the page, its bands,
         /// texts and lines plainly by type and name, wires the handlers named after them, runs each
         /// hire purchase's payments under it through the RelationLink relation, places each
         /// component in the band declared before it and adds the page and the sources.

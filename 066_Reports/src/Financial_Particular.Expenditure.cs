@@ -1,5 +1,5 @@
 // The handlers of the expenditure sections from salaries to maintenance, and of the last two
-// cells of the directors' fees section: the pieces wire them, and no file holds them. Written as
+// cells of the directors' fees section: the pieces wire them. Written as
 // their neighbours (contracts, directors' fees, research, promotion) are, over the PartNC column
 // and the DALBEREX source of each section.
 using System;

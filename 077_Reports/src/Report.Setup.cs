@@ -3,7 +3,7 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup, which no file held: creates the data sources and the relations that
+        /// The report's setup: creates the data sources and the relations that
         /// tie each description, temporary and capital allowance row to its reconciliation record,
         /// the page, its bands, texts and lines plainly by type and name, wires the handlers named
         /// after them, places each component in the band declared before it and adds the page and

@@ -3,7 +3,7 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup, which no file held: creates the data sources, both pages and the
+        /// The report's setup: creates the data sources, both pages and the
         /// bands, texts and lines that no setup piece creates, plainly by type and name, each
         /// summary band over RptFormBE2005 as the pieces' summary bands are, the relief subreport
         /// printing the relief page; wires the handlers named after them; then runs the pieces,

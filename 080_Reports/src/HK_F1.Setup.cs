@@ -3,7 +3,7 @@ namespace Reports
     public partial class HK_F1
     {
         /// <summary>
-        /// The report's setup, which no file held: creates the data sources, the page, its bands,
+        /// The report's setup: creates the data sources, the page, its bands,
         /// texts, lines and boxes plainly by type and name, the loss bands over
         /// BusinessAdjustmentLoss whose figures they print, wires the handlers named after them,
         /// places each component in the band declared before it (the rectangles, drawn across

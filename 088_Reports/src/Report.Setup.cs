@@ -1,4 +1,4 @@
-// The root of the report's setup, which the constructor calls and no file holds: the report's own
+// The root of the report's setup, which the constructor calls: the report's own
 // properties, its data sources (tables of the DataSet DsReport), the components and totals that the
 // second piece does not create, each data band over the source it is named after, the handlers
 // named after each component; then the second piece, which places everything and adds the page and

@@ -1,4 +1,4 @@
-// The root of the report's setup, which the constructor calls and no file holds: the report's own
+// The root of the report's setup, which the constructor calls: the report's own
 // properties, the data sources and their relation (the one DataRptExpenditure and
 // RptExpenditure.RelationPropertyNExpenditure use, on the TaxId and PropertyItemNo the two sources
 // share), the first page and the components on it that the second piece does not create, the

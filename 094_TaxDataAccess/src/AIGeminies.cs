@@ -1,4 +1,4 @@
-// The data-access class AIGeminies, which no file held: the members AIGeminiInfo calls, written in the pattern of
+// The data-access class AIGeminies: the members AIGeminiInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

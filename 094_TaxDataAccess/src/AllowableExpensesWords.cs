@@ -1,4 +1,4 @@
-// The data-access class AllowableExpensesWords, which no file held: the members AllowableExpensesWordInfo calls, written in the pattern of
+// The data-access class AllowableExpensesWords: the members AllowableExpensesWordInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

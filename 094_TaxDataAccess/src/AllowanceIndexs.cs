@@ -1,4 +1,4 @@
-// The data-access class AllowanceIndexs, which no file held: the members AllowanceIndexInfo calls, written in the pattern of
+// The data-access class AllowanceIndexs: the members AllowanceIndexInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

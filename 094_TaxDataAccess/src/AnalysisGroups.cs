@@ -1,4 +1,4 @@
-// The data-access class AnalysisGroups, which no file held: the members AnalysisGroupInfo calls, written in the pattern of
+// The data-access class AnalysisGroups: the members AnalysisGroupInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

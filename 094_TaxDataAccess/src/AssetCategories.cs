@@ -1,4 +1,4 @@
-// The data-access class AssetCategories, which no file held: the members AssetCategoryInfo calls, written in the pattern of
+// The data-access class AssetCategories: the members AssetCategoryInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

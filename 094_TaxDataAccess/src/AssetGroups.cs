@@ -1,4 +1,4 @@
-// The data-access class AssetGroups, which no file held: the members AssetGroupInfo calls, written in the pattern of
+// The data-access class AssetGroups: the members AssetGroupInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

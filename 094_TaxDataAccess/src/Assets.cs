@@ -1,4 +1,4 @@
-// The data-access class Assets, which no file held: the members AssetInfo calls, written in the pattern of
+// The data-access class Assets: the members AssetInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class Auditors, which no file held: the members AuditorInfo calls, written in the pattern of
+// The data-access class Auditors: the members AuditorInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class BusinessCodes, which no file held: the members BusinessCodeInfo calls, written in the pattern of
+// The data-access class BusinessCodes: the members BusinessCodeInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

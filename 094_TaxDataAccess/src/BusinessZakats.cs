@@ -1,4 +1,4 @@
-// The data-access class BusinessZakats, which no file held: the members BusinessZakatInfo calls, written in the pattern of
+// The data-access class BusinessZakats: the members BusinessZakatInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

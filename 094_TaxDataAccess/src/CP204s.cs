@@ -1,4 +1,4 @@
-// The data-access class CP204s, which no file held: the members CP204Info calls, written in the pattern of
+// The data-access class CP204s: the members CP204Info calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

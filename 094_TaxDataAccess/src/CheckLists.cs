@@ -1,4 +1,4 @@
-// The data-access class CheckLists, which no file held: the members CheckListInfo calls, written in the pattern of
+// The data-access class CheckLists: the members CheckListInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

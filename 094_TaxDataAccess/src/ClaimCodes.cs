@@ -1,4 +1,4 @@
-// The data-access class ClaimCodes, which no file held: the members ClaimCodeInfo calls, written in the pattern of
+// The data-access class ClaimCodes: the members ClaimCodeInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

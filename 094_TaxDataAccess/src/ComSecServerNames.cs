@@ -1,4 +1,4 @@
-// The data-access class ComSecServerNames, which no file held: the members ComSecServerNameInfo calls, written in the pattern of
+// The data-access class ComSecServerNames: the members ComSecServerNameInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

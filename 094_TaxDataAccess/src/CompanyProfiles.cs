@@ -1,4 +1,4 @@
-// The data-access class CompanyProfiles, which no file held: the members CompanyProfileInfo calls, written in the pattern of
+// The data-access class CompanyProfiles: the members CompanyProfileInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

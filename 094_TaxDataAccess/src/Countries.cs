@@ -1,4 +1,4 @@
-// The data-access class Countries, which no file held: the members CountryInfo calls, written in the pattern of
+// The data-access class Countries: the members CountryInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class CustomListings, which no file held: the members CustomListingInfo calls, written in the pattern of
+// The data-access class CustomListings: the members CustomListingInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class DeclarationEs, which no file held: the members DeclarationEInfo calls, written in the pattern of
+// The data-access class DeclarationEs: the members DeclarationEInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class Declarations, which no file held: the members DeclarationInfo calls, written in the pattern of
+// The data-access class Declarations: the members DeclarationInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

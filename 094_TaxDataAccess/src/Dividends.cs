@@ -1,4 +1,4 @@
-// The data-access class Dividends, which no file held: the members DividendInfo calls, written in the pattern of
+// The data-access class Dividends: the members DividendInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

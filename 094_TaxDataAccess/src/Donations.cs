@@ -1,4 +1,4 @@
-// The data-access class Donations, which no file held: the members DonationInfo calls, written in the pattern of
+// The data-access class Donations: the members DonationInfo calls, written in the pattern of
 // Business, Reliefs and Personals.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class FilingMITRSs, which no file held: the members that FilingMITRSInfo calls, written in the
+// The data-access class FilingMITRSs: the members that FilingMITRSInfo calls, written in the
 // pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class FormBs, which no file held: the members that FormBInfo calls, written in the
+// The data-access class FormBs: the members that FormBInfo calls, written in the
 // pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
 using System;
 using System.Data;

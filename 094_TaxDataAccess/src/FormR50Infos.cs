@@ -1,4 +1,4 @@
-// The data-access class FormR50Infos, which no file held: the members that FormR50InfoInfo calls, written in the
+// The data-access class FormR50Infos: the members that FormR50InfoInfo calls, written in the
 // pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// The data-access class Interests, which no file held: the members that InterestInfo calls, written in the
+// The data-access class Interests: the members that InterestInfo calls, written in the
 // pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
 using System;
 using System.Data;
