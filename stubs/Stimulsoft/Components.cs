@@ -29,16 +29,16 @@ namespace Stimulsoft.Report.Components
     public interface IStiFont { Font Font { get; set; } }
     public interface IStiTextFormat { StiFormatService TextFormat { get; set; } }
 
-    public enum StiDockStyle { None, Left, Top, Right, Bottom, Fill }
+    public enum StiDockStyle { None, Fill }
     public enum StiPageOrientation { Portrait, Landscape }
-    public enum StiPrintOnType { AllPages, OnlyFirstPage, OnlyLastPage, ExceptFirstPage, ExceptLastPage }
-    public enum StiKeepDetails { None, KeepFirstRowTogether, KeepFirstDetailTogether, KeepDetailsTogether }
-    public enum StiProcessingDuplicatesType { None, Merge, Hide, RemoveText, BasedOnTagMerge, BasedOnTagHide }
+    public enum StiPrintOnType { AllPages, OnlyFirstPage, OnlyLastPage }
+    public enum StiKeepDetails { None, KeepDetailsTogether }
+    public enum StiProcessingDuplicatesType { None, Hide, BasedOnTagHide }
     public enum StiSystemTextType { None, Expression, DataColumn, SystemVariables, Totals, Formula }
     public enum StiTextQuality { Standard, Typographic, Wysiwyg }
 
     [Flags]
-    public enum StiRestrictions { None = 0, AllowMove = 1, AllowResize = 2, AllowSelect = 4, AllowChange = 8, AllowDelete = 16, All = 31 }
+    public enum StiRestrictions { None = 0, AllowMove = 1, AllowResize = 2, AllowSelect = 4, AllowChange = 8 }
 
     [Flags]
     public enum StiConditionPermissions
@@ -82,7 +82,6 @@ namespace Stimulsoft.Report.Components
         public string HyperlinkValue { get; set; }
         public string TagValue { get; set; }
         public string ToolTipValue { get; set; }
-        public string Bookmark { get; set; }
         public StiPrintOnType PrintOn { get; set; }
         public StiRestrictions Restrictions { get; set; }
         public StiBrush Brush { get; set; }
@@ -193,8 +192,6 @@ namespace Stimulsoft.Report.Components
     public class StiHeaderBand : StiDynamicBand
     {
         public bool PrintIfEmpty { get; set; }
-        /// <summary>Repeats the header on each page its data band runs onto (the reports never turn it off).</summary>
-        public bool PrintOnAllPages { get; set; } = true;
         public bool KeepHeaderTogether { get; set; }
     }
 
@@ -282,7 +279,6 @@ namespace Stimulsoft.Report.Components
     {
         internal StiGetValue valueAtEnd;
         internal StiGetExcelValue excelValueAtEnd;
-        internal bool storedToPrinted;
 
         public string Text { get; set; }
         public string TextValue { get; set; }
@@ -292,8 +288,6 @@ namespace Stimulsoft.Report.Components
         /// <summary>Printed copies whose GetValue set StoreToPrinted take their text from this once the page count is known.</summary>
         public void SetText(StiGetValue getValue) { valueAtEnd = getValue; }
         public void SetExcelText(StiGetExcelValue getValue) { excelValueAtEnd = getValue; }
-
-        internal bool HasGetValue { get { return GetValue != null; } }
 
         internal StiGetValueEventArgs InvokeGetValue()
         {
@@ -326,8 +320,6 @@ namespace Stimulsoft.Report.Components
         public StiSystemTextType Type { get; set; }
         public StiProcessingDuplicatesType ProcessingDuplicates { get; set; }
         public object Indicator { get; set; }
-        /// <summary>The same switch as Enabled.</summary>
-        public bool EnabledComponent { get { return Enabled; } set { Enabled = value; } }
 
         public event StiGetExcelValueEventHandler GetExcelValue;
         /// <summary>Raised with the text's value; what the handler leaves in Value is printed.</summary>

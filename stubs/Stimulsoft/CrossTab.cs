@@ -11,7 +11,7 @@ using Stimulsoft.Report.Dictionary;
 
 namespace Stimulsoft.Report.CrossTab.Core
 {
-    public enum StiSortType { ByValue, ByDisplayValue, None }
+    public enum StiSortType { ByValue }
 }
 
 namespace Stimulsoft.Report.CrossTab
@@ -83,7 +83,7 @@ namespace Stimulsoft.Report
         /// title), then for each row value its header, a cell for each column (and the row's total), then
         /// the total row. A cell sums the summary's value over the source's rows with its row and column
         /// values and is printed (TextProcess raised) with the source on the last of them. Values and
-        /// their order come from GetCrossValue, header texts from GetDisplayCrossValue.
+        /// their order (by value) come from GetCrossValue, header texts from GetDisplayCrossValue.
         /// </summary>
         private StiComponent PrintCrossTab(StiCrossTab crossTab)
         {
@@ -112,7 +112,8 @@ namespace Stimulsoft.Report
                     lastRows[cell] = source.Position;
                 }
             }
-            List<object> rowValues = Ordered(row, rowTexts), columnValues = Ordered(column, columnTexts);
+            List<object> rowValues = rowTexts.Keys.OrderBy(k => k, Comparer<object>.Default).ToList();
+            List<object> columnValues = columnTexts.Keys.OrderBy(k => k, Comparer<object>.Default).ToList();
             StiContainer printed = (StiContainer)crossTab.Copy();
             printed.Components = new StiComponentsCollection();
             Action<StiComponent> add = c => { if (c != null) printed.Components.Add(c); };
@@ -146,15 +147,6 @@ namespace Stimulsoft.Report
             source.Rows = savedRows;
             source.Position = savedPosition;
             return printed;
-        }
-
-        private static List<object> Ordered(StiCrossHeader header, Dictionary<object, object> texts)
-        {
-            if (header.SortType == CrossTab.Core.StiSortType.ByValue)
-                return texts.Keys.OrderBy(k => k, Comparer<object>.Default).ToList();
-            if (header.SortType == CrossTab.Core.StiSortType.ByDisplayValue)
-                return texts.Keys.OrderBy(k => Convert.ToString(texts[k])).ToList();
-            return texts.Keys.ToList();
         }
 
         /// <summary>A copy of a cross-tab's field holding the value, after TextProcess; null when that disables it.</summary>

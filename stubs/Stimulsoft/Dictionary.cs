@@ -8,39 +8,31 @@ using System.Globalization;
 
 namespace Stimulsoft.Report.Dictionary
 {
-    public enum StiDateTimeType { None, Date, DateAndTime, Time }
-    public enum StiSelectionMode { None, FromVariable, First }
+    public enum StiDateTimeType { None, Date, DateAndTime }
+    public enum StiSelectionMode { None, FromVariable }
     public enum StiVariableInitBy { Value, Expression }
 
+    /// <summary>A column a data source declares: its name and the type it is read as.</summary>
     public class StiDataColumn
     {
-        public string NameInSource { get; set; }
         public string Name { get; set; }
-        public string Alias { get; set; }
         public Type Type { get; set; }
-        public string Key { get; set; }
 
         public StiDataColumn(string nameInSource, string name, string alias, Type type) : this(nameInSource, name, alias, type, null) { }
 
-        public StiDataColumn(string nameInSource, string name, string alias, Type type, string key)
-        {
-            NameInSource = nameInSource; Name = name; Alias = alias; Type = type; Key = key;
-        }
+        public StiDataColumn(string nameInSource, string name, string alias, Type type, string key) { Name = name; Type = type; }
 
         public StiDataColumn(string name, string alias, Type type, bool readOnly) : this(name, name, alias, type, null) { }
     }
 
     public class StiCalcDataColumn : StiDataColumn
     {
-        public string Value { get; set; }
-        public StiCalcDataColumn(string name, string alias, Type type, string value) : base(name, name, alias, type, null) { Value = value; }
+        public StiCalcDataColumn(string name, string alias, Type type, string value) : base(name, name, alias, type, null) { }
     }
 
     public class StiDataColumnsCollection : CollectionBase
     {
         private readonly StiDataRow owner;
-
-        public StiDataColumnsCollection() { }
 
         internal StiDataColumnsCollection(StiDataRow owner) { this.owner = owner; }
 
@@ -155,8 +147,7 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiDataTableSource : StiDataSource
     {
-        public string Key { get; set; }
-        public StiDataTableSource(string nameInSource, string name, string alias, string key = null) : base(nameInSource, name, alias) { Key = key; }
+        public StiDataTableSource(string nameInSource, string name, string alias, string key = null) : base(nameInSource, name, alias) { }
     }
 
     public class StiDataSourcesCollection : CollectionBase
@@ -189,16 +180,14 @@ namespace Stimulsoft.Report.Dictionary
     {
         public string NameInSource { get; set; }
         public string Name { get; set; }
-        public string Alias { get; set; }
         public StiDataSource ParentSource { get; set; }
-        public StiDataSource ChildSource { get; set; }
         public string[] ParentColumns { get; set; }
         public string[] ChildColumns { get; set; }
 
         public StiDataRelation(string nameInSource, string name, string alias, StiDataSource parentSource, StiDataSource childSource,
             string[] parentColumns, string[] childColumns)
         {
-            NameInSource = nameInSource; Name = name; Alias = alias; ParentSource = parentSource; ChildSource = childSource;
+            NameInSource = nameInSource; Name = name; ParentSource = parentSource;
             ParentColumns = parentColumns; ChildColumns = childColumns;
         }
 
@@ -228,35 +217,17 @@ namespace Stimulsoft.Report.Dictionary
         public void Add(StiDataRelation relation) { List.Add(relation); }
     }
 
+    // A variable and its dialog: the reports declare them and read none back.
+
     public class StiDialogInfo
     {
-        public StiDateTimeType DateTimeType;
-        public string Mask;
-        public bool AllowUserValues;
-        public string[] Keys, Values;
-
-        public StiDialogInfo(StiDateTimeType dateTimeType, string mask, bool allowUserValues, string[] keys, string[] values)
-        {
-            DateTimeType = dateTimeType; Mask = mask; AllowUserValues = allowUserValues; Keys = keys; Values = values;
-        }
+        public StiDialogInfo(StiDateTimeType dateTimeType, string mask, bool allowUserValues, string[] keys, string[] values) { }
     }
 
     public class StiVariable
     {
-        public string Category, Name, Alias, Description, Value, Key;
-        public Type Type;
-        public bool ReadOnly, RequestFromUser, AllowUseAsSqlParameter;
-        public StiVariableInitBy InitBy;
-        public StiDialogInfo DialogInfo;
-        public StiSelectionMode Selection;
-
         public StiVariable(string category, string name, string alias, string description, Type type, string value, bool readOnly,
-            StiVariableInitBy initBy, bool requestFromUser, StiDialogInfo dialogInfo, string key, bool allowUseAsSqlParameter, StiSelectionMode selection)
-        {
-            Category = category; Name = name; Alias = alias; Description = description; Type = type; Value = value; ReadOnly = readOnly;
-            InitBy = initBy; RequestFromUser = requestFromUser; DialogInfo = dialogInfo; Key = key;
-            AllowUseAsSqlParameter = allowUseAsSqlParameter; Selection = selection;
-        }
+            StiVariableInitBy initBy, bool requestFromUser, StiDialogInfo dialogInfo, string key, bool allowUseAsSqlParameter, StiSelectionMode selection) { }
     }
 
     public class StiVariablesCollection : CollectionBase

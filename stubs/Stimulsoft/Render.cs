@@ -20,7 +20,8 @@ namespace Stimulsoft.Report
         private class Run
         {
             public StiDataBand Band;
-            public List<StiBand> Headers = new List<StiBand>(), Footers = new List<StiBand>();
+            public List<StiHeaderBand> Headers = new List<StiHeaderBand>();
+            public List<StiFooterBand> Footers = new List<StiFooterBand>();
             public List<StiGroupHeaderBand> GroupHeaders = new List<StiGroupHeaderBand>();
             public List<StiGroupFooterBand> GroupFooters = new List<StiGroupFooterBand>();
             public List<Run> Details = new List<Run>();
@@ -208,8 +209,7 @@ namespace Stimulsoft.Report
                 FinishPage();
                 for (int i = first; i < RenderedPages.Count; i++)
                     foreach (StiComponent c in RenderedPages[i].Components.Cast<StiComponent>().ToList())
-                        if (c.PrintOn == StiPrintOnType.OnlyFirstPage && i != first || c.PrintOn == StiPrintOnType.OnlyLastPage && i != RenderedPages.Count - 1
-                            || c.PrintOn == StiPrintOnType.ExceptFirstPage && i == first || c.PrintOn == StiPrintOnType.ExceptLastPage && i == RenderedPages.Count - 1)
+                        if (c.PrintOn == StiPrintOnType.OnlyFirstPage && i != first || c.PrintOn == StiPrintOnType.OnlyLastPage && i != RenderedPages.Count - 1)
                             RenderedPages[i].Components.Remove(c);
             }
             pageTemplate.RestoreFrom(saved);
@@ -233,9 +233,8 @@ namespace Stimulsoft.Report
                 else if (!(c is StiBand))
                     PrintLoose(c);
             foreach (Run run in activeRuns)
-                foreach (StiBand header in run.Headers.Concat(run.GroupHeaders))
-                    if (header is StiHeaderBand && ((StiHeaderBand)header).PrintOnAllPages || header is StiGroupHeaderBand && ((StiGroupHeaderBand)header).PrintOnAllPages)
-                        PrintBand(header);
+                foreach (StiBand header in run.Headers.Concat<StiBand>(run.GroupHeaders.Where(g => g.PrintOnAllPages)))
+                    PrintBand(header);
         }
 
         private void FinishPage()
@@ -250,7 +249,7 @@ namespace Stimulsoft.Report
         {
             noBreaks = true;
             for (int i = activeRuns.Count - 1; i >= 0; i--)
-                foreach (StiFooterBand footer in activeRuns[i].Footers.OfType<StiFooterBand>().Where(f => f.PrintOnAllPages))
+                foreach (StiFooterBand footer in activeRuns[i].Footers.Where(f => f.PrintOnAllPages))
                     PrintBand(footer);
             FinishPage();
             NewPage();
@@ -286,7 +285,7 @@ namespace Stimulsoft.Report
                 else if (band is StiDataBand)
                 {
                     lastRun = new Run { Band = (StiDataBand)band };
-                    lastRun.Headers.AddRange(headers.Where(h => h is StiHeaderBand));
+                    lastRun.Headers.AddRange(headers.OfType<StiHeaderBand>());
                     lastRun.GroupHeaders.AddRange(headers.OfType<StiGroupHeaderBand>());
                     headers.Clear();
                     runs[lastRun.Band] = lastRun;
@@ -295,7 +294,7 @@ namespace Stimulsoft.Report
                 else if (band is StiGroupFooterBand && lastRun != null)
                     lastRun.GroupFooters.Add((StiGroupFooterBand)band);
                 else if (band is StiFooterBand && lastRun != null)
-                    lastRun.Footers.Add(band);
+                    lastRun.Footers.Add((StiFooterBand)band);
                 else
                     items.Add(band);
             }
@@ -333,8 +332,7 @@ namespace Stimulsoft.Report
             List<DataRow> rows = RowsOf(band);
             if (rows.Count == 0)
             {
-                foreach (StiBand b in run.Headers.OfType<StiHeaderBand>().Where(h => h.PrintIfEmpty).Cast<StiBand>()
-                    .Concat(run.Footers.OfType<StiFooterBand>().Where(f => f.PrintIfEmpty)))
+                foreach (StiBand b in run.Headers.Where(h => h.PrintIfEmpty).Concat<StiBand>(run.Footers.Where(f => f.PrintIfEmpty)))
                     PrintBand(b);
             }
             else
@@ -493,9 +491,6 @@ namespace Stimulsoft.Report
                 StiGetValueEventArgs e = simpleText.InvokeGetValue();
                 value = e.Value == null ? null : Convert.ToString(e.Value, CultureInfo.CurrentCulture);
                 stored = e.StoreToPrinted;
-                StiRichText rich = component as StiRichText;
-                if (rich != null && !simpleText.HasGetValue && !string.IsNullOrEmpty(rich.DataColumn))
-                    value = (string)ChangeType(ReadColumn(rich.DataColumn), typeof(string));
             }
             if (text != null)
             {
@@ -506,7 +501,7 @@ namespace Stimulsoft.Report
                     value = "";
                 if (text.ProcessingDuplicates != StiProcessingDuplicatesType.None)
                 {
-                    object key = text.ProcessingDuplicates >= StiProcessingDuplicatesType.BasedOnTagMerge ? text.TagValue : value;
+                    object key = text.ProcessingDuplicates == StiProcessingDuplicatesType.BasedOnTagHide ? text.TagValue : value;
                     object last;
                     bool repeated = lastPrinted.TryGetValue(text, out last) && Equals(last, key);
                     lastPrinted[text] = key;

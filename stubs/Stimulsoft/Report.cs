@@ -21,8 +21,8 @@ using Stimulsoft.Report.Print;
 
 namespace Stimulsoft.Report
 {
-    public enum StiReportLanguageType { CSharp, VB }
-    public enum StiReportUnitType { Centimeters, Inches, Millimeters, HundredthsOfInch }
+    public enum StiReportLanguageType { CSharp }
+    public enum StiReportUnitType { Inches, Millimeters }
     public enum StiReportResourceType { Default, Image }
 
     public partial class StiReport
@@ -209,9 +209,7 @@ namespace Stimulsoft.Report
 
     public class StiReportResource
     {
-        public string Name, Alias, Kind;
-        public StiReportResourceType Type;
-        public StiReportResource(string name, string alias, string kind, StiReportResourceType type) { Name = name; Alias = alias; Kind = kind; Type = type; }
+        public StiReportResource(string name, string alias, string kind, StiReportResourceType type) { }
     }
 
     public class StiReportResourcesCollection : CollectionBase

@@ -48,7 +48,7 @@ namespace Stimulsoft.Report.Components.TextFormats
             return number.ToString("N" + DecimalDigits, info);
         }
 
-        internal static bool TryNumber(object value, out decimal number)
+        private static bool TryNumber(object value, out decimal number)
         {
             number = 0;
             if (value is string)
@@ -57,26 +57,6 @@ namespace Stimulsoft.Report.Components.TextFormats
                 return false;
             number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
             return true;
-        }
-    }
-
-    public class StiCurrencyFormatService : StiNumberFormatService
-    {
-        public string Symbol;
-
-        /// <summary>The symbol, then the number as StiNumberFormatService writes it (null separators: "." and ",").</summary>
-        public StiCurrencyFormatService(string symbol, int decimalDigits, string excelFormat, string decimalSeparator, string groupSeparator,
-            object option6, object option7, object option8, string nullDisplay, int negativePattern,
-            int option11, int option12, bool useLocalSetting)
-            : base(negativePattern, decimalSeparator ?? ".", decimalDigits, groupSeparator ?? ",", 3, true, useLocalSetting, nullDisplay)
-        {
-            Symbol = symbol;
-        }
-
-        public override string Format(object value)
-        {
-            decimal number;
-            return TryNumber(value, out number) ? Symbol + base.Format(number) : base.Format(value);
         }
     }
 
