@@ -1,7 +1,6 @@
 // The root of the report's setup, which the constructor calls: the report's own properties, the
-// data sources, the components that no numbered piece creates, then the pieces in number order,
-// the handlers that no piece wires, the bands and pages that no piece fills (from the pieces' own
-// Parent assignments) and the pages and data sources added to the report.
+// data sources, the components, the setup pieces in number order, the handlers, the bands and pages
+// filled (from the pieces' own Parent assignments) and the pages and data sources added to the report.
 using System;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

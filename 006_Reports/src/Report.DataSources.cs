@@ -1,5 +1,5 @@
-// The report's data sources are compiled from 074_Reports (the same Form C computation); these are
-// the two RptFormC columns (DsReport2008, 022_TaxCommon) this version reads and 074 does not.
+// The two RptFormC columns (DsReport2008, 022_TaxCommon) that this version of the Form C
+// computation reads beyond the data sources it shares with 074_Reports.
 namespace Reports
 {
     public partial class Report

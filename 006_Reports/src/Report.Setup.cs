@@ -10,8 +10,8 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup, which the constructor calls: the report's own properties, the data
-        /// sources, the components that no numbered piece creates (plainly: type and name) with the
-        /// handlers named after them, piece 5, then each page and band filled in the order of the
+        /// sources, the components with the handlers named after them,
+        /// piece 5, then each page and band filled in the order of the
         /// pieces' Parent assignments, else of the declarations (the fields are declared in the
         /// order of the report's tree).
         /// </summary>

@@ -10,8 +10,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup, which the constructor calls: the report's own properties, the data
-        /// source, every component (plainly: type and name; pieces 1 and 2, which created them, are
-        /// not among the files) with the handlers named after it, the detail band over its source
+        /// source, every component with the handlers named after it, the detail band over its source
         /// in the order GetDataSalaryMonthlyDetail_Sort1 gives, then piece 3, which places them.
         /// </summary>
         private void InitializeComponent()

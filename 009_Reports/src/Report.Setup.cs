@@ -9,8 +9,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup, which the constructor calls (no setup piece is among the files): the
-        /// report's own properties, the data sources, every component (plainly: type and name) with
+        /// The report's setup, which the constructor calls: the
+        /// report's own properties, the data sources, every component with
         /// the handlers named after it, each placed in the band declared before it (the fields are
         /// declared in the order of the report's tree); the group headers and the data bands whose
         /// texts read the statutory income rows run over MPartnershipStatutoryIncome.

@@ -9,9 +9,9 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup, which the constructor calls (no setup piece is among the files): the
+        /// The report's setup, which the constructor calls: the
         /// report's own properties, the data sources, the summary page and the detail page with
-        /// every component (plainly: type and name) and the totals, each wired to the handlers named
+        /// every component and the totals, each wired to the handlers named
         /// after it and placed in the band declared before it (the fields are declared in the order
         /// of the report's tree); the data bands run over RptHK11Details.
         /// </summary>

@@ -4,7 +4,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the relations from Business to its detail
-        /// sources (keyed as the other Business reports key them), the page, bands and texts, wires
+        /// sources (on TaxId, TaxYear, BusinessId and BusId), the page, bands and texts, wires
         /// their handlers, then runs InitializeComponent6, which places them. The bands after
         /// DataHK1EMain print under each of its Business rows, as InitializeComponent6 says.
         /// </summary>

@@ -4,7 +4,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the relations that GetParentData names,
-        /// the components that the setup pieces do not create, wires their handlers, runs the
+        /// the components, wires their handlers, runs the
         /// pieces, then gives each sub-report component the page of its number (that page's bands
         /// name the component's band as their master).
         /// </summary>

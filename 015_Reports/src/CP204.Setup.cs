@@ -3,7 +3,7 @@ namespace Reports
     public partial class CP204
     {
         /// <summary>
-        /// The report, its data sources and its components, created plainly with their handlers
+        /// The report, its data sources and its components, created with their handlers
         /// wired, each placed in the band it is declared under.
         /// </summary>
         private void InitializeComponent()

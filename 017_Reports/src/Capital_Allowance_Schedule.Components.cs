@@ -3,9 +3,9 @@ namespace Reports
     public partial class Capital_Allowance_Schedule
     {
         /// <summary>
-        /// The report, its data sources and the components that setup pieces 2 (in 058_Reports) and 5
-        /// fill in and place, created plainly: where the roots of both versions of the report (this
-        /// part's and 058_Reports') start.
+        /// Creates the report, its data sources and the components that setup pieces 2 (in 058_Reports)
+        /// and 5 fill in and place; the roots of both versions of the report (this part's and
+        /// 058_Reports') start here.
         /// </summary>
         private void CreateComponents()
         {

@@ -4,7 +4,7 @@ namespace Reports
     {
         /// <summary>
         /// The report, its data sources and the components that setup piece 3 places, created
-        /// plainly with their handlers wired; then piece 3.
+        /// with their handlers wired; then piece 3.
         /// </summary>
         private void InitializeComponent()
         {

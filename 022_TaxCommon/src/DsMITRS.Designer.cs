@@ -1,6 +1,5 @@
-// The typed DataSet DsMITRS: the table and columns that MITRSGenerator reads, written in
-// the style of the generated designer code. Every table's first column, TypeName, names the row's type for the
-// template's items and is not exported itself.
+// The typed DataSet DsMITRS: the table and columns that MITRSGenerator reads. Every table's first
+// column, TypeName, names the row's type for the template's items and is not exported itself.
 using System;
 using System.ComponentModel;
 using System.Data;

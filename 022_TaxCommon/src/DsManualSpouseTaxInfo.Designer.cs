@@ -1,5 +1,5 @@
-// The typed DataSet DsManualSpouseTaxInfo: the tables and columns that the data-access
-// layer binds and the facade hands on, written in the style of the generated designer code.
+// The typed DataSet DsManualSpouseTaxInfo: the tables and columns that the data-access layer binds and the facade
+// hands on.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,6 +1,5 @@
-// The typed DataSet DsPayrollSetting: the tables and columns that its data-access class
-// and facade and the report parts bound to it use, written in the style of the generated
-// designer code.
+// The typed DataSet DsPayrollSetting: the tables and columns that its data-access class and facade and the
+// report parts bound to it use.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,5 +1,4 @@
-// The members of the typed DataSet DsReport2008 that no other piece holds: its tables, their rows,
-// row-change events and handlers, written in the style of the generated pieces beside it.
+// Part of the typed DataSet DsReport2008: its tables, their rows, row-change events and handlers.
 using System;
 using System.ComponentModel;
 using System.Data;

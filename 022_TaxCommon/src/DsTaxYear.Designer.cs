@@ -1,5 +1,5 @@
-// The typed DataSet DsTaxYear: the tables and columns that the data-access
-// layer, the facade and the report parts use, written in the style of the generated designer code.
+// The typed DataSet DsTaxYear: the tables and columns that the data-access layer, the facade and the
+// report parts use.
 using System;
 using System.ComponentModel;
 using System.Data;

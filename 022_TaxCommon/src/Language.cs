@@ -1,5 +1,5 @@
-// The language a caller asks look-up descriptions in (business codes, claim codes), which no file
-// held: one of Chinese, English and Simplified Chinese, sent to the procedures as its number.
+// The language a caller asks look-up descriptions in (business codes, claim codes): one of
+// Chinese, English and Simplified Chinese, sent to the procedures as its number.
 namespace Tax.Common
 {
     public enum Language

@@ -1,5 +1,5 @@
 // The typed DataSet MITRSDataSet: the template of XBRL contexts and items that
-// MITRSGenerator reads from the embedded MITRSDataSet.xml, written in the style of the generated designer code.
+// MITRSGenerator reads from the embedded MITRSDataSet.xml.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,9 +1,9 @@
 namespace Reports
 {
     /// <summary>
-    /// The report's root setup and the components no file declares: the pieces that exist
-    /// (InitializeComponent5, 7 to 10, 12 to 16) create and place most of them; what no piece
-    /// creates is created here plainly, with its handlers, before the pieces run.
+    /// The report's root setup and the declarations of its components: the setup pieces
+    /// (InitializeComponent5, 7 to 10, 12 to 16) create and place most of them; the rest are
+    /// created here, with their handlers, before the pieces run.
     /// </summary>
     public partial class Report
     {
@@ -1628,10 +1628,9 @@ namespace Reports
             this.InitializeComponent16();
         }
 
-        // Handlers piece 5 wires, written from the rows they stand on: the
-        // aggregate income that closes Part C, then Part D's chargeable income, its income tax
-        // at the D2a to D2c rates, the total income tax, the deductions and reliefs (D6 to D9,
-        // named as the tax computation of Form M names them) and the tax summary.
+        // Handlers piece 5 wires: the aggregate income that closes Part C, then Part D's chargeable
+        // income, its income tax at the D2a to D2c rates, the total income tax, the deductions and
+        // reliefs (D6 to D9, named as the tax computation of Form M names them) and the tax summary.
         public void Text214__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = Text214.TextFormat.Format(CheckExcelValue(sender, RptFormM2009.TotalC35));

@@ -1,8 +1,8 @@
 namespace Reports
 {
     /// <summary>
-    /// The report's root setup: the components that InitializeComponent3 places but no piece
-    /// creates, created plainly with their handlers; the relation of each business to its figures.
+    /// The report's root setup: the components that InitializeComponent3 places, created with
+    /// their handlers; the relation of each business to its figures.
     /// </summary>
     public partial class Report
     {

@@ -1,6 +1,6 @@
 // The root of the report's setup, which the constructor calls: the report's own properties, the
 // data sources and their relation (the one RptExpenditure.RelationPropertyNExpenditure reads), the
-// components that InitializeComponent3 uses but no piece creates, each with the handlers named
+// components that InitializeComponent3 uses, each with the handlers named
 // after it; then InitializeComponent3, which places them, adds the pages and the data sources.
 using System;
 using Stimulsoft.Report;

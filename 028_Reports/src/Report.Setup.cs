@@ -1,7 +1,7 @@
 // The root of the report's setup, which the constructor calls: the report's own properties, the
 // data sources and their relation (the one TaxCompComparative.TaxCompComparativeHeader reads, on
-// the columns of the DataSet's relation of that name), the components that InitializeComponent4 uses
-// but no piece creates, each with the handlers named after it; then InitializeComponent4, which
+// the columns of the DataSet's relation of that name), the components that InitializeComponent4 uses,
+// each with the handlers named after it; then InitializeComponent4, which
 // places them, adds the page and the data sources.
 using System;
 using Stimulsoft.Report;

@@ -1,6 +1,5 @@
-// The parts of the data source classes that no piece holds (the Business source is compiled from
-// 063_Reports): the constructor of the BusinessNonAllowableExpenditure source and the parent row
-// types of the relations from Business.
+// The constructor of the BusinessNonAllowableExpenditure source and the parent row types of the
+// relations from Business (the Business source is declared in 063_Reports).
 namespace Reports
 {
 	public partial class Report

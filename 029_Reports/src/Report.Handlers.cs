@@ -1,8 +1,6 @@
-// The handlers that InitializeComponent4 and InitializeComponent5 wire but no piece holds: the last
+// Handlers that InitializeComponent4 and InitializeComponent5 wire: the last
 // rows of section M (DataBand7, over BusinessIncentive2) and section N, the adjustment of capital
-// allowance, with the list of qualifying services (DataBand21, once for each Business row). Their
-// wording follows the same rows of the sibling working sheets, their amounts the columns of the
-// sources the neighbouring rows read.
+// allowance, with the list of qualifying services (DataBand21, once for each Business row).
 using Stimulsoft.Report.Events;
 
 namespace Reports

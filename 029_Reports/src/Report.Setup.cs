@@ -1,7 +1,7 @@
-// The report's constructor and the root of its setup: the components, data sources and relations
-// that InitializeComponent4 and InitializeComponent5 use but no piece declares, the report's own
-// properties, the sources and their relations from Business (on the Business keys, as the other
-// working sheets relate them), the components no piece creates, each with the handlers named after
+// The report's constructor and the root of its setup: the declarations of the components, data
+// sources and relations that InitializeComponent4 and InitializeComponent5 use, the report's own
+// properties, the sources and their relations from Business (on the Business keys),
+// the components, each with the handlers named after
 // it, the master band over Business and the detail bands over the child rows of its relations (the
 // detail bands that read only Business print once under each Business row); then the two pieces,
 // which place everything and add the page and the sources.

@@ -1,5 +1,5 @@
-// The root of the report's setup, which the constructor calls (no numbered piece of it is left):
-// the report's own properties, the data sources, each component created plainly with the handlers
+// The root of the report's setup, which the constructor calls:
+// the report's own properties, the data sources, each component created with the handlers
 // named after it, each band over the source its name gives (DataRptInstalmentHeader2, a second band
 // over the header row, holds rows C to E), each component placed in the band declared before it and
 // the bands and the vertical line on the page, then the page and the data sources added.

@@ -1,7 +1,5 @@
-// What this fragment of the report's data sources uses and does not hold: the constructor of the
-// RptBus_ComputeHeader source (the table of that name in DsBusiness, as the other working sheets
-// bind it) and the parent row type that BusinessIncentive4DataSource.RelationBusinessIncentive4
-// returns.
+// The constructor of the RptBus_ComputeHeader source (the table of that name in DsBusiness) and
+// the parent row type that BusinessIncentive4DataSource.RelationBusinessIncentive4 returns.
 namespace Reports {
 
     public partial class Report {

@@ -1,5 +1,5 @@
 // The root of the report's setup, which the constructor calls: the report's own properties, the
-// data sources, the components that InitializeComponent2 uses but no piece creates (the schedule
+// data sources, the components that InitializeComponent2 uses (the schedule
 // page, the disposal page's footer and header), each with the handlers named after it, the
 // schedule band over its source and the certification band over the header row, as on the disposal
 // page; then InitializeComponent2, which places them and adds the pages and the data sources.

@@ -1,8 +1,7 @@
 // The root of the report's setup, which the constructor calls: the report's own properties, the
-// data sources and their relations to PartN, the components that no numbered piece creates (a
-// detail band over the source its texts read), the pieces in number order (they set the
-// components up, place them, and add the page, the relations and the sources), then the handlers
-// that no piece wires.
+// data sources and their relations to PartN, the components (a
+// detail band over the source its texts read), the setup pieces in number order (they set the
+// components up, place them, and add the page, the relations and the sources), then the handlers.
 using System;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

@@ -11,7 +11,7 @@ namespace Reports
     {
         /// <summary>
         /// The third setup piece, which the root calls between the second and the fourth: the
-        /// transaction page (Page2) and what is declared but created nowhere else.
+        /// transaction page (Page2) and the rest of the declared components.
         /// </summary>
         private void InitializeComponent3()
         {

@@ -1,9 +1,9 @@
 namespace Reports
 {
     /// <summary>
-    /// The report's declarations, constructor and root setup: pieces 2 and 4 configure and place
-    /// the components; what no piece creates (the pages, bands, texts, lines and the running sums
-    /// the group handlers feed) is created here plainly, before the pieces run.
+    /// The report's declarations, constructor and root setup: the components (the pages, bands,
+    /// texts, lines and the running sums the group handlers feed) are created here, before pieces 2
+    /// and 4 configure and place them.
     /// </summary>
     public partial class Monthly_Salary_Report : Stimulsoft.Report.StiReport
     {

@@ -6,7 +6,7 @@ namespace Reports
         /// Continues the root's setup: Text125, which the root creates, gets its name and handler;
         /// the rest of page HK-PC1 (its Business bands and frames), page A1 and its group headers,
         /// and GroupHeaderBand2's texts up to Text397, which InitializeComponent3 goes on to set up,
-        /// are created plainly with the handlers named after them.
+        /// are created with the handlers named after them.
         /// </summary>
         public void InitializeComponent2()
         {

@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report : Stimulsoft.Report.StiReport
     {
         /// <summary>
-        /// The form's row: its constructor and the columns of the RptFormBE2005 table (DsReport2007)
-        /// that the report reads and the other pieces of this class do not hold.
+        /// The form's row: its constructor and columns of the RptFormBE2005 table (DsReport2007)
+        /// that the report reads.
         /// </summary>
         public partial class RptFormBE2005DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {

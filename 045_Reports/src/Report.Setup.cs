@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's root setup: its own properties, the data sources, and every page, band, text
-        /// and line that no setup piece creates, created plainly with the handlers named after them
+        /// The report's root setup: its own properties, the data sources, and the pages, bands, texts
+        /// and lines, created with the handlers named after them
         /// (a data band runs over the source its texts read); then the setup pieces, which set them
         /// up and place them; then the relief sub-page is printed in Sub_Relief's place.
         /// </summary>

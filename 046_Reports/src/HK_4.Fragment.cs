@@ -1,6 +1,5 @@
-// What this fragment of the HK-4 report uses and does not hold: the page-number text Text45 that
-// its end-of-render handler rebinds, and that text's value once rendering ends (page N of M, as the
-// whole HK-4 report in 012_Reports gives it).
+// This fragment of the HK-4 report: the page-number text Text45 that its end-of-render handler
+// rebinds, and that text's value once rendering ends (page N of M).
 namespace Reports
 {
     public partial class HK_4

@@ -6,7 +6,7 @@ namespace Reports
         /// The report's setup before InitializeComponent3: the data sources and the four relations
         /// that piece registers (properties and source expenditures under their rental source,
         /// expenditures and co-owners under their property), the page, the bands and texts that it
-        /// places but does not create, with the handlers named after them. Data1 and DataBand1 have
+        /// places, with the handlers named after them. Data1 and DataBand1 have
         /// no source: they print once under each property.
         /// </summary>
         private void InitializeComponent()

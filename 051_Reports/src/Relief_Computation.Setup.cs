@@ -8,9 +8,9 @@ namespace Reports
 {
     /// <summary>
     /// The setup pieces the root InitializeComponent calls (2, 3, 4 and 6): each
-    /// creates its components plainly, by type and name, with the handlers named after them and the
+    /// creates its components, with the handlers named after them and the
     /// data source each data band runs over; pieces 7 and 8 place them. Also the item sources the
-    /// root creates and no file declared.
+    /// root creates.
     /// </summary>
     public partial class Relief_Computation
     {
@@ -757,7 +757,7 @@ namespace Reports
             this.Text88.GetValue += new StiGetValueEventHandler(this.Text88__GetValue);
         }
 
-        /// <summary>The ReliefSelfEnhance rows: the description and amount its section prints, read as the ReliefVacine source reads them.</summary>
+        /// <summary>The ReliefSelfEnhance rows: the description and amount its section prints.</summary>
         public class ReliefSelfEnhanceDataSource : StiDataTableSource
         {
             public ReliefSelfEnhanceDataSource()
@@ -782,7 +782,7 @@ namespace Reports
             }
         }
 
-        /// <summary>The ReliefLifeStyleSport rows: the description and amount its section prints, read as the ReliefVacine source reads them.</summary>
+        /// <summary>The ReliefLifeStyleSport rows: the description and amount its section prints.</summary>
         public class ReliefLifeStyleSportDataSource : StiDataTableSource
         {
             public ReliefLifeStyleSportDataSource()
@@ -807,7 +807,7 @@ namespace Reports
             }
         }
 
-        /// <summary>The ReliefD5B rows: the description and amount its section prints, read as the ReliefVacine source reads them.</summary>
+        /// <summary>The ReliefD5B rows: the description and amount its section prints.</summary>
         public class ReliefD5BDataSource : StiDataTableSource
         {
             public ReliefD5BDataSource()
@@ -832,7 +832,7 @@ namespace Reports
             }
         }
 
-        /// <summary>The ReliefEVehicle rows: the description and amount its section prints, read as the ReliefVacine source reads them.</summary>
+        /// <summary>The ReliefEVehicle rows: the description and amount its section prints.</summary>
         public class ReliefEVehicleDataSource : StiDataTableSource
         {
             public ReliefEVehicleDataSource()
@@ -857,7 +857,7 @@ namespace Reports
             }
         }
 
-        /// <summary>The ReliefTreatmentDisable rows: the description and amount its section prints, read as the ReliefVacine source reads them.</summary>
+        /// <summary>The ReliefTreatmentDisable rows: the description and amount its section prints.</summary>
         public class ReliefTreatmentDisableDataSource : StiDataTableSource
         {
             public ReliefTreatmentDisableDataSource()

@@ -10,7 +10,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the page, its bands and
-        /// texts plainly by type and name, wires the handlers named after them and the source each
+        /// texts, wires the handlers named after them and the source each
         /// data band runs over; piece 5 places them, adds the page and the sources' columns.
         /// </summary>
         private void InitializeComponent()

@@ -9,7 +9,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the two pages, their
-        /// bands, texts and lines plainly by type and name, wires the handlers named after them, the
+        /// bands, texts and lines, wires the handlers named after them, the
         /// source each data band runs over and the property-to-expenditure relation the expenditure
         /// rows follow; piece 3 finishes the lines, places everything, adds the pages and columns.
         /// </summary>

@@ -7,7 +7,7 @@ namespace Reports
 {
     /// <summary>
     /// The setup pieces the root InitializeComponent calls (2 to 5): each creates
-    /// its components plainly, by type and name, with the handlers named after them, the data
+    /// its components, with the handlers named after them, the data
     /// source each data band runs over and the relation to the business it follows; piece 6 places
     /// them under Page1.
     /// </summary>

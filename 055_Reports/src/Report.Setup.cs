@@ -11,7 +11,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the page, its bands,
-        /// texts and lines plainly by type and name, wires the handlers named after them, runs each
+        /// texts and lines, wires the handlers named after them, runs each
         /// hire purchase's payments under it through the RelationLink relation, places each
         /// component in the band declared before it and adds the page and the sources.
         /// </summary>

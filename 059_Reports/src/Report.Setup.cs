@@ -1,7 +1,7 @@
 namespace Reports
 {
     /// <summary>
-    /// The declarations, setup and missing handlers of this fragment of the interest restriction
+    /// The declarations, setup and handlers of this fragment of the interest restriction
     /// report: the allowable interest of each item (GroupHeader3, totalled by Text16), its allocation
     /// by income type (GroupHeaderBandIncomeGenerated, totalled by Text33), the certifier and the page
     /// numbers.
@@ -173,7 +173,7 @@ namespace Reports
             e.StoreToPrinted = true;
         }
 
-        /// <summary>The item's total for the year, as Text33_GetValue_End gives the income type's: "-" when it is zero.</summary>
+        /// <summary>The item's total for the year: "-" when it is zero.</summary>
         public string Text16_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             return Text16.TextFormat.Format(CheckExcelValue(sender, IIF((decimal)ChangeType(Text16_Sum1.GetValue(), typeof(decimal), true) == 0, "-", ((decimal)ChangeType(Text16_Sum2.GetValue(), typeof(decimal), true)).ToString("#,###,##0.00")) + "\r\n"));

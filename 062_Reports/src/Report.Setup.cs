@@ -4,8 +4,8 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup before InitializeComponent4: the data sources and the relation that
-        /// piece registers (each business's incentive rows, keyed as the other Business reports key
-        /// theirs), the page, bands and texts that it places, with the handlers named after them.
+        /// piece registers (each business's incentive rows, on TaxId, TaxYear, BusinessId and
+        /// BusId), the page, bands and texts that it places, with the handlers named after them.
         /// DataMain runs over Business under its four group headers; the bands after it print
         /// under each Business row: the incentive sections over that business's BusinessIncentive3
         /// rows, the taxpayer header over RptBus_ComputeHeader, DataBand1 and DataBand16 (the

@@ -5,9 +5,9 @@ namespace Reports
         /// <summary>
         /// The report's setup around InitializeComponent5 (which creates the loss section's bands
         /// and texts) and InitializeComponent8 (which places everything): the data sources, the
-        /// relations from Business to its detail sources that InitializeComponent8 registers (keyed
-        /// as the other Business reports key them), the pages, bands and texts that no piece
-        /// creates, with the handlers named after them. DataBusinessMain runs over Business under
+        /// relations from Business to its detail sources that InitializeComponent8 registers (on
+        /// TaxId, TaxYear, BusinessId and BusId), the pages, bands and texts,
+        /// with the handlers named after them. DataBusinessMain runs over Business under
         /// its two group headers; the computation's bands after it print under each Business row,
         /// its lists over that business's rows through the relations. The loss section after the
         /// group footers prints once, as InitializeComponent5 sets it up; the three other pages

@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup (no piece of it stands in this part): the data sources and their
-        /// relation (the one 028_Reports keys on TaxId and PersonId), the page, bands and texts
+        /// The report's setup: the data sources and their
+        /// relation (on TaxId and PersonId), the page, bands and texts
         /// with the handlers named after them, each placed in the band declared before it (the
         /// fields are declared in the order of the report's tree). DataTaxCompComparative runs over
         /// TaxCompComparative, one line of the computation a row, its child bands after each row;

@@ -1,7 +1,6 @@
 // The handlers of the expenditure sections from salaries to maintenance, and of the last two
-// cells of the directors' fees section: the pieces wire them. Written as
-// their neighbours (contracts, directors' fees, research, promotion) are, over the PartNC column
-// and the DALBEREX source of each section.
+// cells of the directors' fees section, which the pieces wire; each reads the PartNC column
+// and the DALBEREX source of its section.
 using System;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;

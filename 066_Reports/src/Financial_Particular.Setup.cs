@@ -1,7 +1,7 @@
 // The root of the report's setup, which the constructor calls: the report's own properties, the
-// data sources and their relations to PartNC, the components that no numbered piece creates (a
+// data sources and their relations to PartNC, the components (a
 // detail band over the DALBEREX source its texts read, through that source's relation), the
-// handlers that no piece wires, then the pieces in number order (they set the components up,
+// handlers, then the setup pieces in number order (they set the components up,
 // place them, and add the page, the relations and the sources).
 using System;
 using Stimulsoft.Report;

@@ -8,8 +8,7 @@ namespace Reports
         /// sources and the two relations of the interest lines and the income generated to their
         /// business, the page, the bands, texts and totals, with the handlers named after them. Data1
         /// runs over the interest lines its texts read, under the business as the income generated
-        /// does (so 050's version of this report sets it); DataRptGainHeader has no source and prints
-        /// once.
+        /// does; DataRptGainHeader has no source and prints once.
         /// </summary>
         private void InitializeComponent()
         {

@@ -3,7 +3,7 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's whole setup (no numbered piece is left): the data sources (their classes stand
+        /// The report's whole setup: the data sources (their classes are declared
         /// in 008_Reports), the page and its bands, each holding the components declared after it:
         /// the heading, the income lines (DataRptHKHeader runs over Section133, the rows its texts
         /// read and its render events total), the footer with the totals X and Y, and the relief

@@ -11,7 +11,7 @@ namespace Reports
         /// <summary>
         /// The report's setup before InitializeComponent2 and 3 (they create the rest, place every
         /// band and text, wire the partners' band's totals, and add the page and the sources): the
-        /// report's properties, the data sources, the page, the bands and texts no piece creates
+        /// report's properties, the data sources, the page, the bands and texts
         /// with the handlers named after them, the totals; the partners' band runs over
         /// CompanyDirector.
         /// </summary>

@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup: the data sources, the page, bands and texts that pieces 4, 7 and 8
-        /// do not create (they create sections C13a to C29, place every component and declare the
+        /// The report's setup: the data sources, the page, bands and texts (pieces 4, 7 and 8
+        /// create sections C13a to C29, place every component and declare the
         /// sources' columns), and their handlers. Each list band runs over the source its texts
         /// read (Data2 over BusinessIncome, Data9 over QualifyExpenditureSch4, Data15 over
         /// DonationC24, ...); the single-line bands of the form over RptFormC.

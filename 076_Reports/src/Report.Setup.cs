@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup: the data sources, the page, bands and texts that pieces 7, 8 and 9
-        /// do not create (they create the tax charged and payable sections, place every component
+        /// The report's setup: the data sources, the page, bands and texts (pieces 7, 8 and 9
+        /// create the tax charged and payable sections, place every component
         /// and declare the sources' columns), and their handlers. Each donation class's rows run
         /// over its DonationCnn source and its heading, like DataDonation34Header, over
         /// RptFormBE2005, the one row of the computation that the other bands print from; the

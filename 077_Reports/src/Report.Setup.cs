@@ -5,7 +5,7 @@ namespace Reports
         /// <summary>
         /// The report's setup: creates the data sources and the relations that
         /// tie each description, temporary and capital allowance row to its reconciliation record,
-        /// the page, its bands, texts and lines plainly by type and name, wires the handlers named
+        /// the page, its bands, texts and lines, wires the handlers named
         /// after them, places each component in the band declared before it and adds the page and
         /// the sources.
         /// </summary>

@@ -3,9 +3,9 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup: creates the data sources, both pages and the
-        /// bands, texts and lines that no setup piece creates, plainly by type and name, each
-        /// summary band over RptFormBE2005 as the pieces' summary bands are, the relief subreport
+        /// The report's setup: creates the data sources, both pages and their
+        /// bands, texts and lines, each
+        /// summary band over RptFormBE2005, the relief subreport
         /// printing the relief page; wires the handlers named after them; then runs the pieces,
         /// which set up the rest, place every component and add the pages and the sources.
         /// </summary>

@@ -4,7 +4,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the page, its bands,
-        /// texts, lines and sums plainly by type and name, the bands named after the dividend
+        /// texts, lines and sums, the bands named after the dividend
         /// header running over it, wires the handlers named after them, places each component in
         /// the band declared before it and adds the page and the sources.
         /// </summary>

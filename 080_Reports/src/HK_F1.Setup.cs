@@ -4,7 +4,7 @@ namespace Reports
     {
         /// <summary>
         /// The report's setup: creates the data sources, the page, its bands,
-        /// texts, lines and boxes plainly by type and name, the loss bands over
+        /// texts, lines and boxes, the loss bands over
         /// BusinessAdjustmentLoss whose figures they print, wires the handlers named after them,
         /// places each component in the band declared before it (the rectangles, drawn across
         /// the bands, on the page) and adds the page and the sources.

@@ -3,7 +3,7 @@ namespace Reports
     public partial class Disposal_Schedule_Report
     {
         /// <summary>
-        /// The report's setup (no piece of it exists): the report's properties, the data sources,
+        /// The report's setup: the report's properties, the data sources,
         /// the page, the bands, texts and totals with the handlers named after them, each placed
         /// in the band declared before it. The disposals' band runs over RptCAS_Disposal under its
         /// five group headers (company, business, written off, asset category, asset group), whose

@@ -3,7 +3,7 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup (no piece of it exists): the report's properties, the data sources,
+        /// The report's setup: the report's properties, the data sources,
         /// the page, the bands, texts and totals with the handlers named after them, each placed
         /// in the band declared before it. The owners' band runs over CompanyBO, its child bands
         /// (identity card, birth date, tax file, telephone, mobile, email, address) print under

@@ -60,7 +60,7 @@ namespace Reports
             this.HorizontalLine2.Name = "HorizontalLine2";
             this.DataRptHKHeader = new Stimulsoft.Report.Components.StiDataBand();
             this.DataRptHKHeader.Name = "DataRptHKHeader";
-            // Its rows are the Section132 incomes (as in 047's version of this report): each row prints
+            // Its rows are the Section132 incomes: each row prints
             // Line, IncomeCode, Amount and TaxDeduct, and its Rendering adds that row to the footer's totals.
             this.DataRptHKHeader.DataSourceName = "Section132";
             this.Text5 = new Stimulsoft.Report.Components.StiText();

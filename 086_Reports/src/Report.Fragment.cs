@@ -1,6 +1,5 @@
-// What this fragment of the business income computation uses and does not hold: the texts whose
-// format its handlers use, and the data sources they read (tables of the DataSet DsBusiness), with
-// the columns the handlers read.
+// This fragment of the business income computation: the texts whose format its handlers use, and
+// the data sources they read (tables of the DataSet DsBusiness), with the columns the handlers read.
 namespace Reports
 {
     public partial class Report

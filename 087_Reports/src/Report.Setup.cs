@@ -1,7 +1,7 @@
 // The setup pieces that the root InitializeComponent (Report.2.cs) calls: the
-// second creates the components that the root does not (the last texts of section A, the bands of
+// second creates the last texts of section A, the bands of
 // sections D to H over the BusinessIncentive1 rows of each business, through the relation the root
-// makes, and the band of section J, which reads Business only and prints once under each business)
+// makes, and the band of section J, which reads Business only and prints once under each business,
 // with the handlers named after them; the third places every component in the band it is declared
 // under, adds the page, the data sources and the relation.
 namespace Reports

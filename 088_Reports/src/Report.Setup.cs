@@ -1,6 +1,6 @@
 // The root of the report's setup, which the constructor calls: the report's own
-// properties, its data sources (tables of the DataSet DsReport), the components and totals that the
-// second piece does not create, each data band over the source it is named after, the handlers
+// properties, its data sources (tables of the DataSet DsReport), the components and totals,
+// each data band over the source it is named after, the handlers
 // named after each component; then the second piece, which places everything and adds the page and
 // the sources.
 namespace Reports

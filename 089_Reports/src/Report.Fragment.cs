@@ -1,4 +1,4 @@
-// What this fragment of the directors' particulars (HK-O) uses and does not hold: the switch and name
+// This fragment of the directors' particulars (HK-O): the switch and name
 // of the certified-by band that the caller sets, the total and page-number texts its handlers fill,
 // the two sums behind each total, the data sources its handlers read (tables of the DataSet
 // DsReport) with the columns they read, and the page-number texts' values once rendering ends

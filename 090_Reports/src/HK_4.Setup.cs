@@ -1,7 +1,7 @@
 // The root of the report's setup, which the constructor calls: the report's own
 // properties, the data sources and their relation (the one DataRptExpenditure and
 // RptExpenditure.RelationPropertyNExpenditure use, on the TaxId and PropertyItemNo the two sources
-// share), the first page and the components on it that the second piece does not create, the
+// share), the first page and its components, the
 // property band over RptProperty, the handlers named after each component; then the second piece
 // (the second page and the lines) and the third, which places everything and adds the pages, the
 // relation and the sources.

@@ -3,8 +3,8 @@ namespace Reports
     public partial class HK1A
     {
         /// <summary>
-        /// The report's setup: the data sources, relations, page, bands and texts that piece 5 does
-        /// not create (it places every component, adds the relations and declares the sources'
+        /// The report's setup: the data sources, relations, page, bands and texts (piece 5
+        /// places every component, adds the relations and declares the sources'
         /// columns), and their handlers. DataPHK1Main runs over BusinessPartnership, grouped by
         /// OrderId, BusinessId and BusCode; each list under it (the losses, incomes, expenses,
         /// deductions, benefits and incentives) runs over its own source through the relation that

@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup (no piece of it exists): the data sources, the page, its three bands
-        /// and their texts, created plainly, and the handlers. Data3 prints the form's heading over
+        /// The report's setup: the data sources, the page, its three bands
+        /// and their texts, and the handlers. Data3 prints the form's heading over
         /// RptInterestHeader, DataRptHK6 lists the payments of RptHK6 and keeps the totals, and
         /// DataBand1, which has no source, prints those totals once after the list.
         /// </summary>

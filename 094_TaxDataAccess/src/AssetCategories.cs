@@ -1,5 +1,4 @@
-// The data-access class AssetCategories: the members AssetCategoryInfo calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class AssetCategories: the members AssetCategoryInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

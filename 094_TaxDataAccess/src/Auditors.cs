@@ -1,5 +1,4 @@
-// The data-access class Auditors: the members AuditorInfo calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class Auditors: the members AuditorInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

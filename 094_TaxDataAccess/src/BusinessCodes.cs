@@ -1,5 +1,4 @@
-// The data-access class BusinessCodes: the members BusinessCodeInfo calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class BusinessCodes: the members BusinessCodeInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

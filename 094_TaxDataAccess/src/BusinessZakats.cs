@@ -1,5 +1,4 @@
-// The data-access class BusinessZakats: the members BusinessZakatInfo calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class BusinessZakats: the members BusinessZakatInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
-// The data-access class CP204s: the members CP204Info calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class CP204s: the members CP204Info calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
-// The data-access class Declarations: the members DeclarationInfo calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class Declarations: the members DeclarationInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
-// The data-access class Dividends: the members DividendInfo calls, written in the pattern of
-// Business, Reliefs and Personals.
+// The data-access class Dividends: the members DividendInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

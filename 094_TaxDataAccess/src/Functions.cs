@@ -1,5 +1,4 @@
-// The data-access class Functions: the members that FunctionInfo calls, written in the
-// pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
+// The data-access class Functions: the members that FunctionInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
-// The data-access class GroupReliefCompanies: the members that GroupReliefCompanyInfo calls, written in the
-// pattern of Reliefs and Business (cached commands, stored procedures, typed DataSets).
+// The data-access class GroupReliefCompanies: the members that GroupReliefCompanyInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

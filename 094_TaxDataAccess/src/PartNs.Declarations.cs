@@ -1,4 +1,4 @@
-// The declarations that the pieces of PartNs use and none of them holds: the cached commands,
+// The declarations that the pieces of PartNs share: the cached commands,
 // the shared adapter and connection, the constructor and Dispose().
 using System;
 using System.Data;

@@ -1,6 +1,4 @@
-// Tax.DataAccess.Section108s: the members that Section108Info calls, written in the pattern of Business and
-// Reliefs: commands built once and cached, stored procedures run on MyConfiguration.ConnectionString,
-// loads filled through TableMappings, saves sent in one transaction with commands bound by SourceColumn.
+// Tax.DataAccess.Section108s: the members that Section108Info calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

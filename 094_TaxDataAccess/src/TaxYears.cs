@@ -1,6 +1,4 @@
-// Tax.DataAccess.TaxYears: the members that TaxYearInfo calls, written in the pattern of Business and
-// Reliefs: commands built once and cached, stored procedures run on MyConfiguration.ConnectionString,
-// loads filled through TableMappings, saves sent in one transaction with commands bound by SourceColumn.
+// Tax.DataAccess.TaxYears: the members that TaxYearInfo calls.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -3,8 +3,8 @@ namespace Reports
   public partial class Report
   {
     /// <summary>
-    /// Typed view over the "RptDividends" source, one row per dividend received, in the manner of
-    /// RptDividendHeaderDataSource: each property reads a fixed column index, in the order the
+    /// Typed view over the "RptDividends" source, one row per dividend received:
+    /// each property reads a fixed column index, in the order the
     /// columns are added in CreateSchema. It holds the columns the report's handlers read.
     /// </summary>
     public class RptDividendsDataSource : Stimulsoft.Report.Dictionary.StiDataSource

@@ -3,8 +3,8 @@ namespace Reports
     public partial class Report
     {
         /// <summary>
-        /// The report's setup (no piece of it exists): the data sources with the columns their
-        /// schemas give, the two pages, their bands and components, created plainly, and the
+        /// The report's setup: the data sources with the columns their
+        /// schemas give, the two pages, their bands and components, and the
         /// handlers. Page1 lists the dividends of RptDividends that the filter keeps, grouped by
         /// the regross flag with a total for each group; Page2 computes the statutory income once
         /// from RptDividendHeader. The vertical lines stand on Page1 itself.

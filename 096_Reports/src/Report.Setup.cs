@@ -7,7 +7,7 @@ namespace Reports
         /// balance as per the profit and loss account and the non-business incomes, the non-allowable
         /// losses, up to the heading of the non-taxable incomes (Text41, whose settings piece 3
         /// finishes). A list runs over its source through the relation to the business; a band that
-        /// prints once for each business runs over the one-row header, as the pieces' own do.
+        /// prints once for each business runs over the one-row header.
         /// </summary>
         public void InitializeComponent2()
         {

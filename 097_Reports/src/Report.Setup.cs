@@ -6,7 +6,7 @@ namespace Reports
         /// The report's setup: the data sources, the page, its header and footer, the group
         /// headers, DataMPartnershipStatutoryIncome over MPartnershipStatutoryIncome with its child
         /// bands, and the two bands under it (which print once for each of its rows, as their texts
-        /// read its row), created plainly with their handlers; pieces 2 and 3 create the losses'
+        /// read its row), created with their handlers; pieces 2 and 3 create the losses'
         /// bands and place everything.
         /// </summary>
         private void InitializeComponent()

@@ -1,5 +1,5 @@
-// Stand-in for the licence key device, which cannot be had here. It is not the product's key
-// reader: it always refuses (no key present, no packages, zero counts, empty strings).
+// Stand-in for the licence key device. It is not the product's key reader: it always refuses
+// (no key present, no packages, zero counts, empty strings).
 using ClientAut;
 
 namespace Stubs

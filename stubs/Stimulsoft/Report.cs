@@ -1,9 +1,8 @@
 // Stand-in for the Stimulsoft report engine, which no package registry serves. It is not the
-// product: it holds the types and members the report parts call, written from how they call them,
-// so that their own code runs. RegData registers DataSets, Render (Render.cs) walks the pages and
-// bands, binds each data source to its table by name, raises the reports' events and keeps each
-// text's value on the rendered pages, which RenderedPagesToText reads back. Nothing is drawn,
-// printed, exported or shown.
+// product: it holds the types and members the report parts call, so that their own code runs.
+// RegData registers DataSets, Render (Render.cs) walks the pages and bands, binds each data source
+// to its table by name, raises the reports' events and keeps each text's value on the rendered
+// pages, which RenderedPagesToText reads back. Nothing is drawn, printed, exported or shown.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tax.Tests.Reports
 {
-    /// <summary>The report parts that are complete as they stand, rendered from small DataSets.</summary>
+    /// <summary>Report parts 049, 054, 064, 072, 075 and 093, rendered from small DataSets.</summary>
     public class ReportPartsTests
     {
         [Fact]

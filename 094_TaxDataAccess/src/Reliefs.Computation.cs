@@ -1,5 +1,5 @@
-// The members of Reliefs that ReliefInfo and the pieces call and no piece holds, written in the
-// pattern of the methods beside them.
+// Reliefs: the relief computation loads and printouts of some tax years, the HK form printouts, and
+// the saves of ReliefD2, ReliefD2b, ReliefD3 and ReliefEVehicle.
 using System;
 using System.Data;
 using System.Data.SqlClient;

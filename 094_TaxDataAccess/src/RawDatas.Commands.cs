@@ -1,6 +1,5 @@
-// The command builders that the pieces of RawDatas call and no piece holds, written in the pattern
-// of the builders beside them: each writes to the transfer database through
-// GetConnectionTransferTo(); the Raw_ inserts are cached in the shared insertCmd field.
+// RawDatas: command builders on the transfer database; the Raw_ inserts are cached in the shared
+// insertCmd field.
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -35,8 +34,7 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null, with the parameters of the ReliefD18 insert of
-        /// Reliefs, for sp_add_Raw_ReliefD18.
+        /// Built once while the field is null, for sp_add_Raw_ReliefD18.
         /// </summary>
         private SqlCommand GetReliefD18_InsertCmd()
         {
@@ -55,9 +53,7 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null, for sp_add_Raw_SubSection127ThreeA. No file names
-        /// the columns of this table beyond the TaxId every raw table is keyed on, so TaxId is what
-        /// it sends.
+        /// Built once while the field is null, for sp_add_Raw_SubSection127ThreeA; it sends TaxId.
         /// </summary>
         private SqlCommand GetSubSection127ThreeA_InsertCmd()
         {
@@ -73,8 +69,7 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null, for sp_add_Raw_Declaration. As for
-        /// SubSection127ThreeA, TaxId is the one column of this table that any file names.
+        /// Built once while the field is null, for sp_add_Raw_Declaration; it sends TaxId.
         /// </summary>
         private SqlCommand GetDeclaration_InsertCmd()
         {

@@ -1,5 +1,5 @@
-// The members of Business that BusinessInfo and the pieces call and no piece holds, written in the
-// pattern of the methods beside them.
+// Business: the description and non-allowable lists, the loss, partnership and account loads, the
+// computation printouts and checks, and the saves of the income and expense adjustment tables.
 using System;
 using System.Data;
 using System.Data.SqlClient;

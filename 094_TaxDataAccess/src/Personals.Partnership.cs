@@ -1,5 +1,5 @@
-// The members of Personals that PersonalInfo and the pieces call and no piece holds, written in the
-// pattern of the methods beside them.
+// Personals: the accounts and members of a partnership return, the member link to the next tax year,
+// the master list check and the working-sheet command.
 using System;
 using System.Data;
 using System.Data.SqlClient;

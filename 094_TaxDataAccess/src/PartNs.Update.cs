@@ -1,5 +1,4 @@
-// The members of PartNs that PartNInfo calls and no piece holds, written in the pattern of Update:
-// the PartNC table, and the DALBEREX tables through the builders that stand in the pieces.
+// PartNs: the saves of the PartNC table and of the DALBEREX detail tables.
 using System;
 using System.Data;
 using System.Data.SqlClient;
