@@ -111,8 +111,9 @@ namespace Tax.DataAccess
                 updateCmd.Parameters.Add("@FinancePeriodFrom", SqlDbType.DateTime).SourceColumn = "FinancePeriodFrom";
                 updateCmd.Parameters.Add("@FinancePeriodTo", SqlDbType.DateTime).SourceColumn = "FinancePeriodTo";
 
-                // TrackId travels as text, as the row holds it.
-                updateCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
+                // TrackId travels as a GUID; the row's column must hold a Guid or DBNull for the
+                // conversion to succeed.
+                updateCmd.Parameters.Add("@TrackId", SqlDbType.UniqueIdentifier).SourceColumn = "TrackId";
             }
             // The same instance is handed out every time, so it should not be disposed by a caller
             // while the class still uses it.

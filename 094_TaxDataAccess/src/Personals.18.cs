@@ -140,8 +140,8 @@ namespace Tax.DataAccess
 				this.updateCmd.Parameters.Add("@NoticeCbCRB4FYear", SqlDbType.Int).SourceColumn = "NoticeCbCRB4FYear";
 				this.updateCmd.Parameters.Add("@PrepareAccountBaseOn", SqlDbType.Int).SourceColumn = "PrepareAccountBaseOn";
 				this.updateCmd.Parameters.Add("@ForeignEquityPercent", SqlDbType.Decimal).SourceColumn = "ForeignEquityPercent";
-				// TrackId is sent as text, as the row holds it.
-				this.updateCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
+				// TrackId is sent as a UniqueIdentifier and must hold a Guid or DBNull.
+				this.updateCmd.Parameters.Add("@TrackId", SqlDbType.UniqueIdentifier).SourceColumn = "TrackId";
 			}
 			return updateCmd;
 		}

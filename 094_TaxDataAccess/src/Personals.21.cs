@@ -151,8 +151,9 @@ namespace Tax.DataAccess
                 updateCmd.Parameters.Add("@HusWifeLastPassportNo", SqlDbType.VarChar, 12).SourceColumn = "HusWifeLastPassportNo";
                 updateCmd.Parameters.Add("@HusWifePassportExpiryDate", SqlDbType.DateTime).SourceColumn = "HusWifePassportExpiryDate";
                 updateCmd.Parameters.Add("@HusWifeDateOfBirth", SqlDbType.DateTime).SourceColumn = "HusWifeDateOfBirth";
-                // TrackId is sent as text, as the row holds it.
-                updateCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
+                // TrackId is sent as a UniqueIdentifier, so the column value must be a Guid or
+                // DBNull.
+                updateCmd.Parameters.Add("@TrackId", SqlDbType.UniqueIdentifier).SourceColumn = "TrackId";
             }
             return updateCmd;
         }
@@ -168,8 +169,9 @@ namespace Tax.DataAccess
         {
             SqlCommand cmd = GetDeleteCmd();
             cmd.Parameters["@TaxId"].Value = taxId;
-            // TrackId goes in here as a string into an NVarChar(128) parameter, as in the update
-            // command.
+            // TrackId goes in here as a string into an NVarChar(128) parameter. The update command
+            // types TrackId as UniqueIdentifier, so the delete procedure must accept its text
+            // form.
             cmd.Parameters["@TrackId"].Value = trackId;
 
             try

@@ -99,6 +99,7 @@ namespace Tax.DataAccess
                 this.selectCmd.Parameters.Add("@Name", SqlDbType.VarChar, 56);
                 this.selectCmd.Parameters.Add("@FileNo", SqlDbType.VarChar, 10);
                 this.selectCmd.Parameters.Add("@IsPartnership", SqlDbType.Bit);
+                this.selectCmd.Parameters.Add("@PersonId", SqlDbType.Int);
                 // The three IC parts are sent as separate values of at most 6, 2 and 4 characters,
                 // which is 12 characters in all.
                 this.selectCmd.Parameters.Add("@ICNo0", SqlDbType.VarChar, 6);

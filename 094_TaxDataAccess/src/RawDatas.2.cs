@@ -148,8 +148,8 @@ namespace Tax.DataAccess
                 updateCmd.Parameters.Add("@NoticeCbCRB4FYear", SqlDbType.Int).SourceColumn = "NoticeCbCRB4FYear";
                 updateCmd.Parameters.Add("@PrepareAccountBaseOn", SqlDbType.Int).SourceColumn = "PrepareAccountBaseOn";
                 updateCmd.Parameters.Add("@ForeignEquityPercent", SqlDbType.Decimal).SourceColumn = "ForeignEquityPercent";
-                // TrackId is sent as text, as the row holds it.
-                updateCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
+                // This is a uniqueidentifier, so the source column must hold a Guid or DBNull.
+                updateCmd.Parameters.Add("@TrackId", SqlDbType.UniqueIdentifier).SourceColumn = "TrackId";
                 
 
 

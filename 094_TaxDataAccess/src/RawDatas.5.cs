@@ -144,8 +144,9 @@ namespace Tax.DataAccess
                 this.updateCmd.Parameters.Add("@HusWifePassportExpiryDate", SqlDbType.DateTime).SourceColumn = "HusWifePassportExpiryDate";
                 this.updateCmd.Parameters.Add("@HusWifeDateOfBirth", SqlDbType.DateTime).SourceColumn = "HusWifeDateOfBirth";
 
-                // TrackId is sent as text, as the row holds it.
-                this.updateCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
+                // TrackId is sent as a UniqueIdentifier here, so the TrackId column in the row
+                // must hold a Guid or a string SqlClient can parse as one.
+                this.updateCmd.Parameters.Add("@TrackId", SqlDbType.UniqueIdentifier).SourceColumn = "TrackId";
             }
             return this.updateCmd;
         }
@@ -166,8 +167,9 @@ namespace Tax.DataAccess
             this.selectCmd.CommandText = "sp_get_Personal_TrackId";
             this.selectCmd.Parameters.Add("@TaxId", SqlDbType.Int);
             this.selectCmd.CommandType = CommandType.StoredProcedure;
-            // The track id comes back as text of up to 128 characters, as the personal update
-            // sends it.
+            // The track id comes back as text of up to 128 characters, while the personal update
+            // sends it as a UniqueIdentifier, so callers comparing the two must convert between
+            // string and Guid.
             this.selectCmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 128).Direction = ParameterDirection.Output;
             return this.selectCmd;
         }
@@ -299,7 +301,8 @@ namespace Tax.DataAccess
                 this.update_ContactInfoCmd.Parameters.Add("@HPNo0", SqlDbType.NVarChar, 3).SourceColumn = "HPNo0";
                 this.update_ContactInfoCmd.Parameters.Add("@HPNo1", SqlDbType.NVarChar, 200).SourceColumn = "HPNo1";
                 this.update_ContactInfoCmd.Parameters.Add("@Remark", SqlDbType.NVarChar, 1000).SourceColumn = "Remark";
-                // Here TrackId is sent as NVarChar of 128 characters, as in the personal update.
+                // Here TrackId is sent as NVarChar of 128 characters, not as a UniqueIdentifier as
+                // in the personal update, so the row column may hold text.
                 this.update_ContactInfoCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.update_ContactInfoCmd;

@@ -3,16 +3,19 @@
 // on tables kept in memory, one set per database. It computes nothing; it stores and returns what
 // it is given. A parameter names the column of the same name without its '@'.
 //   table  the name less "sp_<verb>_" and any "_by_..." suffix; where that table does not exist,
-//          the longest leading part of it, cut at '_', that does (sp_get_Personal_Name reads Personal).
+//          the longest leading part of it, cut at '_', that does (sp_get_Personal_Name reads Personal),
+//          or that part less a plural 's' (sp_get_Personals reads Personal).
 //   add    inserts a row of the input parameters. A row whose call sends neither TaxId nor PersonId
 //          is a new taxpayer and gets both, as new identity numbers; a row sent without TrackId
 //          gets a new one (a GUID as text). The stored row is answered as a result set, which is
 //          how the data-access layer's adapters read those keys back into the DataRow.
-//   upd    sets the input parameters on the rows matched on TrackId when it is sent, else on the
-//          first parameter, and answers the first of them as a result set.
+//   upd    sets the input parameters on the rows matched on TrackId when it is sent (a uniqueidentifier
+//          matches the TrackId text without case), else on the first parameter, and answers the
+//          first of them as a result set.
 //   del    deletes the rows matched on every input parameter that names a column.
 //   others (get, all, print, exists, exist, chk, have, ...) answer the rows matched on every input
-//          parameter that names a column.
+//          parameter that names a column and is not null (a null input, as a search sends for a field
+//          left empty, matches any value).
 // add, upd and del report the rows they touched as their count. The return value is, for add,
 // upd and del, 1 when a row was touched, else 0; for reads, the int or bit column named by what
 // follows the table in the name (sp_get_Personal_IsMale) in the first row, else 1 when a row
@@ -99,7 +102,7 @@ namespace Stubs.SqlServer
                         result.Command = Delete;
                         break;
                     default:
-                        touched = rows.Where(r => filters.All(p => Same(Value(r, p.Column), p.Value))).ToList();
+                        touched = rows.Where(r => filters.All(p => p.Value == null || Same(Value(r, p.Column), p.Value))).ToList();
                         break;
                 }
                 bool write = result.Command != 0;
@@ -152,6 +155,8 @@ namespace Stubs.SqlServer
             {
                 if (Tables.ContainsKey(database + "." + t))
                     return t;
+                if (t.EndsWith("s") && Tables.ContainsKey(database + "." + t.Substring(0, t.Length - 1)))
+                    return t.Substring(0, t.Length - 1);
                 if (t.IndexOf('_') < 0)
                     return name;
             }

@@ -44,20 +44,63 @@ namespace Tax.Tests.BusinessFacade
         {
             PersonalInfo personal = server.Get<PersonalInfo>("PersonalInfo");
             string name = "Siti binti Ahmad " + NewKey();
-            DsPersonal ds = new DsPersonal();
-            DataRow row = ds.Personal.NewRow();
-            row["TaxId"] = -1;
-            row["Name"] = name;
-            row["TaxYear"] = 2024;
-            ds.Personal.Rows.Add(row);
 
-            personal.AddPersonal(ds);
+            personal.AddPersonal(NewPersonal(name));
 
             // The new keys stay on the server's copy of the DataSet; the stand-in is asked for them.
             int taxId = TaxIdOf(name);
             DsPersonal read = personal.GetPersonal(taxId);
             Assert.Equal(name, read.Personal[0]["Name"]);
             Assert.Equal(2024, read.Personal[0]["TaxYear"]);
+        }
+
+        [Fact]
+        public void AnEditedPersonalIsReadBackAndATrackIdThatIsNoGuidIsRefused()
+        {
+            PersonalInfo personal = server.Get<PersonalInfo>("PersonalInfo");
+            string name = "Ali bin Abu " + NewKey();
+            personal.AddPersonal(NewPersonal(name));
+            int taxId = TaxIdOf(name);
+            DsPersonal ds = personal.GetPersonal(taxId);
+            // The edit reads every column of the row, as a filled-in form holds them.
+            foreach (DataColumn column in ds.Personal.Columns)
+                if (ds.Personal[0].IsNull(column))
+                    ds.Personal[0][column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? new DateTime(2024, 1, 1) : Convert.ChangeType(0, column.DataType);
+            ds.Personal[0]["Name"] = name + " Edited";
+            ds.Personal[0]["Email"] = "ali@example.my";
+
+            personal.EditPersonal(ds);
+
+            DsPersonal read = personal.GetPersonal(taxId);
+            Assert.Equal(name + " Edited", read.Personal[0]["Name"]);
+            Assert.Equal("ali@example.my", read.Personal[0]["Email"]);
+            ds.Personal[0]["TrackId"] = "not a guid";
+            Assert.Throws<FormatException>(() => personal.EditPersonal(ds));
+        }
+
+        [Fact]
+        public void ASearchByNameAndPersonIdFindsThatTaxpayerAlone()
+        {
+            PersonalInfo personal = server.Get<PersonalInfo>("PersonalInfo");
+            string name = "Nur binti Hassan " + NewKey();
+            personal.AddPersonal(NewPersonal(name));
+            personal.AddPersonal(NewPersonal(name));
+            int personId = (int)personal.GetPersonal(TaxIdOf(name)).Personal[0]["PersonId"];
+
+            DsPersonal found = personal.GetPersonals(name, null, null, null, null, null, null, null, personId, false);
+
+            Assert.Equal(personId, Assert.Single(found.Personal).PersonId);
+        }
+
+        private static DsPersonal NewPersonal(string name)
+        {
+            DsPersonal ds = new DsPersonal();
+            DataRow row = ds.Personal.NewRow();
+            row["TaxId"] = -1;
+            row["Name"] = name;
+            row["TaxYear"] = 2024;
+            ds.Personal.Rows.Add(row);
+            return ds;
         }
 
         private int TaxIdOf(string name)
