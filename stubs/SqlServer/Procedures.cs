@@ -22,7 +22,9 @@
 // matched, else 0. An output parameter gets the same-named column of the first row touched; where
 // there is no such column, a read named for the last of a column (sp_get_PNSales_Last_PItemNo)
 // gives its Last<column> output that column of the last row matched, a yes/no call (not get, all
-// or print) gives an int or bit output 1 or 0 as a row matched, and others are left null.
+// or print) gives an int or bit output 1 or 0 as a row matched. An output that none of these fills
+// gets the empty value of its type: 0 for the number types and bit, empty text for the character
+// types, else null.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -118,9 +120,9 @@ namespace Stubs.SqlServer
                 bool yesNo = !write && verb != "get" && verb != "all" && verb != "print";
                 string lastOf = !write && touched.Count > 0 && tail.StartsWith("Last_", StringComparison.OrdinalIgnoreCase) ? tail.Substring(5) : null;
                 foreach (Param p in parameters.Where(p => p.Output))
-                    p.Value = first != null && first.ContainsKey(p.Column) ? first[p.Column]
+                    p.Value = (first != null && first.ContainsKey(p.Column) ? first[p.Column]
                         : lastOf != null && p.Column.Equals("Last" + lastOf, StringComparison.OrdinalIgnoreCase) ? Value(touched[touched.Count - 1], lastOf)
-                        : yesNo && p.Type.IsIntOrBit ? (object)(touched.Count > 0 ? 1 : 0) : null;
+                        : yesNo && p.Type.IsIntOrBit ? (object)(touched.Count > 0 ? 1 : 0) : null) ?? p.Type.Empty;
             }
             return result;
         }

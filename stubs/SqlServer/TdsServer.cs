@@ -383,6 +383,8 @@ namespace Stubs.SqlServer
         public byte[] Collation;
 
         public bool IsIntOrBit { get { return Code == IntN || Code == BitN; } }
+        /// <summary>The empty value of this type: 0 for numbers and bit, empty text for characters, else null.</summary>
+        public object Empty { get { return IsIntOrBit ? 0 : Code == DecimalN || Code == NumericN ? 0m : IsText ? "" : (object)null; } }
         private bool IsText { get { return Code == BigVarChar || Code == BigChar || Code == NVarChar || Code == NChar; } }
         private bool IsUnicode { get { return Code == NVarChar || Code == NChar; } }
         private bool IsPlp { get { return IsText && MaxLength == 0xFFFF; } }

@@ -55,10 +55,11 @@ namespace Tax.Tests.BusinessFacade
         }
 
         [Fact]
-        public void SavedSalesLinesGiveTheLastItemNumberBack()
+        public void SavedSalesLinesGiveTheLastItemNumberBackAndNoneGiveZero()
         {
             PartNInfo partN = server.Get<PartNInfo>("PartNInfo");
             int taxId = NewKey();
+            Assert.Equal(0, partN.Get_PNSales_LastPItemNo(taxId, 1, 1));
             DsPartN ds = new DsPartN();
             AddRow(ds.PartN, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "Sales", 5000m);
             AddRow(ds.PNSales, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "PItemNo", 1, "Description", "Retail", "Amount", 3000m);
