@@ -100,11 +100,12 @@ namespace Stimulsoft.Report
 
         public void WriteToReportRenderingMessages(string message) { ReportRenderingMessages.Add(message); }
 
-        /// <summary>value as type; null and DBNull become the type's empty value ("" for text) when convertNulls.</summary>
+        /// <summary>value as type; null, DBNull and, for a type other than text, empty text (an empty field of a data file)
+        /// become the type's empty value ("" for text) when convertNulls.</summary>
         public static object ChangeType(object value, Type type, bool convertNulls)
         {
             Type target = Nullable.GetUnderlyingType(type) ?? type;
-            if (value == null || value is DBNull)
+            if (value == null || value is DBNull || (value as string == "" && target != typeof(string)))
             {
                 if (!convertNulls || target != type)
                     return null;

@@ -24,6 +24,20 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
+        public void TaxPayments_AnEmptyAmountAndDateAreLeftOutOfTheTotals()
+        {
+            DataSet data = ReportRunner.ReadData("TaxPaymentsList.xml");
+            // An empty element reads as empty text.
+            data.Tables["RptInstalmentCurYear"].Rows[2]["Amount"] = "";
+            data.Tables["RptInstalmentCurYear"].Rows[2]["DeductionDate"] = "";
+
+            string text = Render(data);
+
+            Assert.Contains("Text19: R-201 (Section 107D)", text);
+            Assert.Contains("Text23: 2,200.00", text);
+        }
+
+        [Fact]
         public void TaxPayments_FollowsTheCallersSwitches()
         {
             DataSet data = ReportRunner.ReadData("TaxPaymentsList.xml");
