@@ -630,11 +630,11 @@ namespace Reports
 
         public void Text578__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The donation total adds C24, TotalC13abc, C25, C26 and C29. TotalC13abc is used as
-            // one pre-summed value, so TotalC13a, b and c must not also be added here or they
-            // would be counted twice. For example, 100 + 600 + 50 + 0 + 25 gives 775.
+            // The donation total adds C24, TotalC13abc, TotalC13d, C25, C26 and C29. TotalC13abc is
+            // used as one pre-summed value, so TotalC13a, b and c must not also be added here or
+            // they would be counted twice. For example, 100 + 600 + 0 + 50 + 0 + 25 gives 775.
             e.Value = Text578.TextFormat.Format(
-                this.CheckExcelValue(sender, RptFormC.C24 + RptFormC.TotalC13abc + RptFormC.C25 + RptFormC.C26 + RptFormC.C29)
+                this.CheckExcelValue(sender, RptFormC.C24 + RptFormC.TotalC13abc + RptFormC.TotalC13d + RptFormC.C25 + RptFormC.C26 + RptFormC.C29)
                 );
         }
 
