@@ -505,8 +505,8 @@ namespace Reports
 		{
 			// ShareY is cast to decimal before dividing so a share such as 1/2 gives 0.5 instead
 			// of being cut to whole units by integer division. Example: 300,000 x (1 / 2m) =
-			// 150,000. When both shares are zero or less, 0 is printed.
-			e.Value = Text156.TextFormat.Format(CheckExcelValue(sender, IIF(RptHK_2_5.ShareX > 0 || RptHK_2_5.ShareY > 0, RptHK_2_5.DefineValue * (RptHK_2_5.ShareX / (decimal)RptHK_2_5.ShareY), 0)));
+			// 150,000. When either share is zero or less, 0 is printed.
+			e.Value = Text156.TextFormat.Format(CheckExcelValue(sender, (RptHK_2_5.ShareX > 0 && RptHK_2_5.ShareY > 0) ? (object)(RptHK_2_5.DefineValue * (RptHK_2_5.ShareX / (decimal)RptHK_2_5.ShareY)) : 0));
 		}
 
 		public void Text157__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -514,7 +514,7 @@ namespace Reports
 			// This gives the same shared value as Text156, then shows it scaled by AccomPeriod
 			// over LengthEmploy. Example: "150,000 x 6/12". The text only describes the scaling;
 			// the printed amount is AccomValue in Text155.
-			e.Value = ToString(sender, IIF(RptHK_2_5.ShareX > 0 || RptHK_2_5.ShareY > 0, (RptHK_2_5.DefineValue * (RptHK_2_5.ShareX / (decimal)RptHK_2_5.ShareY)).ToString("#,###,###,##0;(#,###,###,##0)"), "0"), true) + " x " + ToString(sender, RptHK_2_5.AccomPeriod, true) + "/" + ToString(sender, RptHK_2_5.LengthEmploy, true);
+			e.Value = ToString(sender, (RptHK_2_5.ShareX > 0 && RptHK_2_5.ShareY > 0) ? (RptHK_2_5.DefineValue * (RptHK_2_5.ShareX / (decimal)RptHK_2_5.ShareY)).ToString("#,###,###,##0;(#,###,###,##0)") : "0", true) + " x " + ToString(sender, RptHK_2_5.AccomPeriod, true) + "/" + ToString(sender, RptHK_2_5.LengthEmploy, true);
 		}
 
 		public void Text145__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

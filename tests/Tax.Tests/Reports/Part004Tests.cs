@@ -43,5 +43,18 @@ namespace Tax.Tests.Reports
             Assert.DoesNotContain("Text93:", text);
             Assert.DoesNotContain("Text99:", text);
         }
+
+        [Fact]
+        public void HK2_PrintsANilAccommodationShareWhenNoShareIsRecorded()
+        {
+            DataSet data = ReportRunner.ReadData("HK2.xml");
+            data.Tables["RptHK_2_5"].Rows[0]["ShareX"] = "0";
+            data.Tables["RptHK_2_5"].Rows[0]["ShareY"] = "0";
+
+            string text = ReportRunner.Render("004_Reports", data);
+
+            Assert.Contains("Text156: 0", text);
+            Assert.Contains("Text157: 0 x ", text);
+        }
     }
 }
