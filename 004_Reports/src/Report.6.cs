@@ -1869,10 +1869,10 @@ namespace Reports
         public decimal GetRptHK_2_5_TotalDefineValue()
         {
             // Yields zero unless at least one share is positive; otherwise DefineValue is scaled
-            // by ShareX over ShareY. The division runs in the shares' own type, and only its
-            // result is cast to decimal. For example, DefineValue 2000 with ShareX 1.5 and ShareY
-            // 3 gives 2000 × 0.5 = 1000.
-            return ((decimal)(IIF((RptHK_2_5.ShareX > 0 || RptHK_2_5.ShareY > 0), (RptHK_2_5.DefineValue * ((decimal)(RptHK_2_5.ShareX / RptHK_2_5.ShareY))), 0)));
+            // by ShareX over ShareY, or by 0 when ShareY is zero. The division runs in the shares'
+            // own type, and only its result is cast to decimal. For example, DefineValue 2000 with
+            // ShareX 1.5 and ShareY 3 gives 2000 × 0.5 = 1000.
+            return ((decimal)(IIF((RptHK_2_5.ShareX > 0 || RptHK_2_5.ShareY > 0), (RptHK_2_5.DefineValue * ((decimal)(RptHK_2_5.ShareY != 0 ? RptHK_2_5.ShareX / RptHK_2_5.ShareY : 0))), 0)));
         }
     }
 }
