@@ -442,7 +442,7 @@ namespace Reports
             A1 = new Stimulsoft.Report.Components.StiPage();
             A1.Guid = "833cbd83ae0c4aa5ab267699c2ebd4ac";
             A1.Name = "A1";
-            A1.PageHeight = 15.69;
+            A1.PageHeight = 11.69;
             // 8.27 inches is the A4 width set in PaperSize below.
             A1.PageWidth = 8.27;
             A1.PaperSize = System.Drawing.Printing.PaperKind.A4;
