@@ -776,7 +776,7 @@ namespace Reports {
 		
 		/// <summary>
 		/// Uses the same next-row PersonId test as Text21_Conditions. When it passes, this handler
-		/// replaces the printed text with VItemNo after incrementing it. The counter therefore
+		/// replaces the printed text with VItemNo and then increments it. The counter therefore
 		/// advances once per run of rows with the same PersonId, and it must not advance anywhere
 		/// else.
 		/// </summary>
@@ -788,7 +788,7 @@ namespace Reports {
             string hyperlinkValue = ((StiComponent)(sender)).HyperlinkValue;
 			if ((((int)(this.IIF(Stimulsoft.Report.Dictionary.StiFunctionsPrintState.NextIsNull(this.MasterListingCompany, "PersonId"), this.MasterListingCompany.PersonId, Stimulsoft.Report.Dictionary.StiFunctionsPrintState.Next(this.MasterListingCompany, "PersonId")))) 
 						!= this.MasterListingCompany.PersonId)) {
-				((StiSimpleText)(((StiText)(sender)))).TextValue = ToString(sender, (this.VItemNo += 1), true);
+				((StiSimpleText)(((StiText)(sender)))).TextValue = ToString(sender, (this.VItemNo++), true);
 			}
 		}
 		
