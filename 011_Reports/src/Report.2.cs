@@ -638,10 +638,10 @@ namespace Reports
 
         public void Text84__GetValue(object sender,Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Adjusted income (G) is printed only when it is above zero. Zero or a negative value
-            // leaves the cell blank, while the adjusted loss in Text93 is always printed, even
-            // when it is 0.
-            e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, IIF(Business.TotalAdjustIncome > 0, Business.TotalAdjustIncome.ToString("#,##0"), "")));
+            // Adjusted income (G) is printed when it is zero or above, so an adjusted loss shows
+            // "0" here as the note in Text161 asks. A negative value leaves the cell blank, while
+            // the adjusted loss in Text93 is always printed, even when it is 0.
+            e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, IIF(Business.TotalAdjustIncome >= 0, Business.TotalAdjustIncome.ToString("#,##0"), "")));
         }
 
         public void Text161__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
