@@ -141,12 +141,12 @@ namespace Reports
         {
             // Non-qualifying total for GroupHeader2. This Excel expression and the one in
             // Text27__GetValue must stay identical.
-            e.Value = "(IIF(Sum(GroupHeader2,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt) > 0,Sum(GroupHeader1,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt).ToString(\"#,###,###,###\"),\"-\"))";
+            e.Value = "(IIF(Sum(GroupHeader2,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt) > 0,Sum(GroupHeader2,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt).ToString(\"#,###,###,###\"),\"-\"))";
         }
         
         public void Text27__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = "#%#{IIF(Sum(GroupHeader2,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt) > 0,Sum(GroupHeader1,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt).ToString(\"#,###,###,###\"),\"-\")}";
+            e.Value = "#%#{IIF(Sum(GroupHeader2,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt) > 0,Sum(GroupHeader2,RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt).ToString(\"#,###,###,###\"),\"-\")}";
             e.StoreToPrinted = true;
         }
         
