@@ -41,12 +41,12 @@ namespace Tax.Common
 				throw new FormatException("Common Data is not present");
 
 			DateTime accountingPeriodFrom = data.CommonData[0].AccountingPeriodFrom;
-			var accountingPeriodFromMinusOneDay = NullDate;
+			var accountingPeriodFromMinusOneDay = accountingPeriodFrom.AddDays(-1);
 			DateTime accountingPeriodTo = data.CommonData[0].AccountingPeriodTo;
-			var accountingPeriodToPlusOneDay = NullDate;
-			var prevAccountingPeriodFromMinusOneDay = NullDate;
-			var prevAccountingPeriodToMinusOneDay = NullDate;
-			var prevAccountingPeriodToMinusOneDayFormat = NullDate;
+			var accountingPeriodToPlusOneDay = accountingPeriodTo.AddDays(1);
+			var prevAccountingPeriodFromMinusOneDay = accountingPeriodFrom.AddYears(-1).AddDays(-1);
+			var prevAccountingPeriodToMinusOneDay = accountingPeriodFrom.AddDays(-1);
+			var prevAccountingPeriodToMinusOneDayFormat = accountingPeriodFrom.AddDays(-1);
 			string incomeTaxNo = data.CommonData[0].IncomeTaxNumber;
 			string currency = "";
 			string yearOfAssessment = data.CommonData[0].YearsOfAssessment;
