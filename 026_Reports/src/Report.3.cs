@@ -246,9 +246,8 @@ namespace Reports
 		
 		private void CB100Sub1_Conditions(object sender, System.EventArgs e)
 		{
-			// This uses the same test as CB100_0_Conditions, so both bands appear together for
-			// CompareID 100 with CompareSubID 0.
-			if (BusIncomeComparative.CompareSubID != 0 || BusIncomeComparative.CompareID != 100)
+			// This is shown only for CompareID 100 with CompareSubID exactly 1.
+			if (BusIncomeComparative.CompareSubID != 1 || BusIncomeComparative.CompareID != 100)
 			{
 				((IStiBrush) sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				((IStiBorder) sender).Border = (Stimulsoft.Base.Drawing.StiBorder) ((IStiBorder) sender).Border.Clone();
