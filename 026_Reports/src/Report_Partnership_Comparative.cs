@@ -579,11 +579,10 @@ namespace Reports
         
         private void Text128_Conditions(object sender, System.EventArgs e)
         {
-            // This cell shows the difference, yet the hide test reads PreviousFigure, not
-            // CurrentFigure or the difference. A row with a real previous figure but the marker in
-            // CurrentFigure therefore still prints a difference of roughly CurrentFigure minus a
-            // real amount.
-            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999)
+            // This cell shows the difference, so it is hidden when either CurrentFigure or
+            // PreviousFigure holds the marker.
+            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999
+                    || (decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -99999999)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);

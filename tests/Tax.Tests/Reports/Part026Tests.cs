@@ -1,3 +1,4 @@
+using System.Data;
 using Xunit;
 
 namespace Tax.Tests.Reports
@@ -32,6 +33,18 @@ namespace Tax.Tests.Reports
             Assert.Contains("TextPageNumber1: Page 1 of 1", options);
             Assert.Contains("TextContentNumber: 5", options);
             Assert.Contains("Text167: ALI", options);
+        }
+
+        [Fact]
+        public void PartnershipComparative026_PrintsNoDifferenceForALineWithoutACurrentFigure()
+        {
+            DataSet data = ReportRunner.ReadData("PartnershipComparative.xml");
+            data.Tables["BusIncomeComparative"].Rows[2]["CurrentFigure"] = "-99999999";
+
+            string text = ReportRunner.Render(ReportRunner.Load("026_Reports"), data);
+
+            Assert.Matches("Text1502: RETAIL \\(BRANCH\\)\\s+Text125: Sales\\s+Text127: 5000\\s", text);
+            Assert.DoesNotMatch("Text1502: RETAIL \\(BRANCH\\)[\\s\\S]*Text128:", text);
         }
     }
 }
