@@ -175,9 +175,9 @@ namespace Reports
             get
             {
                 // Maps a transaction type code to its printed description. A code outside this
-                // list yields null, and calling ToString on that null throws, so any new code must
+                // list yields an empty description, so any new code must
                 // be added here before it can be printed. Codes are compared case-sensitively and
-                // exactly, so "d1" or "D1 " fall through to null.
+                // exactly, so "d1" or "D1 " fall through to an empty description.
                 return (ControlledTrans.TransTypeCode == "D1" ? "Sales" : 
                 ControlledTrans.TransTypeCode == "D2" ? "Purchases" : 
                 ControlledTrans.TransTypeCode == "D3" ? "Other income" : 
@@ -200,7 +200,7 @@ namespace Reports
                 ControlledTrans.TransTypeCode == "D16b" ? "Payments to head office (only for PE) : Royalties" : 
                 ControlledTrans.TransTypeCode == "D16c" ? "Payments to head office (only for PE) : Service payments" : 
                 ControlledTrans.TransTypeCode == "D17" ? "Sale/Transfer of Intangible Property (IP)" : 
-                ControlledTrans.TransTypeCode == "D18" ? "Others not specified above" : null).ToString();
+                ControlledTrans.TransTypeCode == "D18" ? "Others not specified above" : "").ToString();
             }
         }
 		public StiPrinterSettings Report_PrinterSettings;

@@ -47,5 +47,17 @@ namespace Tax.Tests.Reports
             Assert.Contains("Text20: ALI", without);
             Assert.DoesNotContain("Text116:", Render(ReportRunner.ReadData("ControlledTransaction.xml")));
         }
+
+        [Fact]
+        public void ControlledTransaction_PrintsATransactionWhoseTypeCodeIsNotInTheList()
+        {
+            DataSet data = ReportRunner.ReadData("ControlledTransaction.xml");
+            data.Tables["ControlledTrans"].Rows[0]["TransTypeCode"] = "D19";
+
+            string text = Render(data);
+
+            Assert.Matches("Text108: 1\\s+Text109: Sales / SPARE PARTS[\\s\\S]*Text108: 2\\s[\\s\\S]*Text113: 250000", text);
+            Assert.DoesNotContain("Text109: Purchases", text);
+        }
     }
 }
