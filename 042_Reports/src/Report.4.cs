@@ -60,7 +60,7 @@ namespace Reports
   PageHK_PC1 = new Stimulsoft.Report.Components.StiPage();
   PageHK_PC1.Guid = "8a7fc07a2fec40b49452a269f6773408";
   PageHK_PC1.Name = "PageHK-PC1";
-  PageHK_PC1.PageHeight = 14.69;
+  PageHK_PC1.PageHeight = 11.69;
   PageHK_PC1.PageWidth = 8.27;
   PageHK_PC1.PaperSize = System.Drawing.Printing.PaperKind.A4;
   PageHK_PC1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
