@@ -473,9 +473,10 @@ namespace Reports
 
         private void Text31_Conditions(object sender, System.EventArgs e)
         {
-            // The change column is hidden on PreviousFigure alone, so a row whose CurrentFigure is
-            // -99999999 still prints a change here.
-            if (((decimal)(StiReport.ChangeType(this.TaxCompComparative.PreviousFigure, typeof(decimal), true))) == ((decimal)(-99999999)))
+            // The change column is hidden when either PreviousFigure or CurrentFigure is
+            // -99999999, so no change prints for a row missing either figure.
+            if ((((decimal)(StiReport.ChangeType(this.TaxCompComparative.PreviousFigure, typeof(decimal), true))) == ((decimal)(-99999999)))
+                        || (((decimal)(StiReport.ChangeType(this.TaxCompComparative.CurrentFigure, typeof(decimal), true))) == ((decimal)(-99999999))))
             {
                 ((StiText)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((StiText)sender).Brush = new StiSolidBrush(System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
