@@ -193,8 +193,8 @@ namespace Reports
 
 		public void Text288__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			// This sets the Excel export value to this literal text, not to a computed amount.
-			e.Value = "RptFormBE2005.D20";
+			// This sets the Excel export value to the chargeable dividend income amount.
+			e.Value = RptFormM2009.ChargeableIncomeDividend.ToString();
 		}
 
 		private void Data29_Conditions(object sender, EventArgs e)
@@ -637,17 +637,15 @@ namespace Reports
 				((StiComponent)(sender)).Enabled = false;
 			}
 
-			// This first rule matches the other bands, but the second rule below differs from
-			// them.
+			// These are the same two assessment rules used by the other bands.
 			if (this.RptFormM2009.AssessmentOf == 2 && RptFormM2009.IsMale && RptFormM2009.TypeOfAssessment == 1)
 			{
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 				((StiComponent)(sender)).Enabled = false;
 			}
 
-			// This test checks TypeOfAssessment == 2, not 1 as in the first test and in the other
-			// bands, so the two hide rules in this method do not mirror each other.
-			if (RptFormM2009.AssessmentOf == 1 && !RptFormM2009.IsMale && RptFormM2009.TypeOfAssessment == 2)
+			// This mirrors the rule above with AssessmentOf and IsMale swapped.
+			if (RptFormM2009.AssessmentOf == 1 && !RptFormM2009.IsMale && RptFormM2009.TypeOfAssessment == 1)
 			{
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 				((StiComponent)(sender)).Enabled = false;
