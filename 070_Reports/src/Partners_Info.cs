@@ -547,7 +547,7 @@ namespace Reports
         private void Text38_Conditions(object sender, System.EventArgs e)
         {
             // The date cell is hidden for active partners, so it never shows a meaningless date.
-            if (!(CompanyDirector.IsResigned))
+            if (!(CompanyDirector.IsResigned) || CompanyDirector.ResignedDateIsNull)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
