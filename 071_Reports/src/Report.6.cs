@@ -79,9 +79,9 @@ namespace Reports
         }
         private void CB100Sub1_Conditions(object sender, System.EventArgs e)
         {
-            // This test is the same as the one in CB100_0_Conditions: it keeps only CompareID 100
-            // with CompareSubID 0.
-            if (BusIncomeComparative.CompareSubID != 0 || BusIncomeComparative.CompareID != 100)
+            // This test keeps only CompareID 100
+            // with CompareSubID 1.
+            if (BusIncomeComparative.CompareSubID != 1 || BusIncomeComparative.CompareID != 100)
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
