@@ -613,9 +613,9 @@ namespace Reports
 
         public void Text266__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            // The Excel export receives this expression text rather than the formatted number
-            // produced in Text266__GetValue.
-            e.Value = @"(RptFormBE2005.TotalE2b2)";
+            // The Excel export receives the raw foreign income amount rather than the formatted
+            // number produced in Text266__GetValue.
+            e.Value = this.ToString(sender, RptFormC.OutMalaysiaIncome2, true);
         }
 
         public void Text266__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
