@@ -75,7 +75,7 @@ namespace Reports
         public void Text64__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         e.Value = Text64.TextFormat.Format(
-        base.CheckExcelValue(sender,RptFormC.ProSch4+RptFormC.QuaSch4B+RptFormC.ExpAllSec60F));
+        base.CheckExcelValue(sender,-(RptFormC.ProSch4+RptFormC.QuaSch4B+RptFormC.ExpAllSec60F)));
         }
         public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
