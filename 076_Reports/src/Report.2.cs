@@ -454,7 +454,7 @@ namespace Reports
         
         public void Text266__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "(RptFormBE2005.TotalE2b2)";
+            e.Value = "(RptFormBE2005.OutMalaysiaIncome2)";
         }
         
         public void Text266__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
