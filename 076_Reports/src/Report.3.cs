@@ -339,7 +339,7 @@ namespace Reports
 		}
 		public void Text80__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			e.Value = "(-(RptFormBE2005.TotalC8 + RptFormBE2005.TotalC9 + RptFormBE2005.TotalC10 +";
+			e.Value = "(-(RptFormBE2005.TotalC8 + RptFormBE2005.TotalC9 + RptFormBE2005.TotalC10 + RptFormBE2005.TotalC11 + RptFormBE2005.TotalC12 + RptFormBE2005.TotalC13 + RptFormBE2005.TotalC13abcd))";
 		}
 		public void Text80__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
@@ -398,7 +398,7 @@ namespace Reports
 		/// </summary>
 		public void Text199__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			e.Value = "RptFormBE2005.TotalC15";
+			e.Value = "RptFormBE2005.TotalDividendHusWife";
 		}
 		public void Text199__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
@@ -422,7 +422,7 @@ namespace Reports
 		}
 		public void Text84__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			e.Value = "RptFormBE2005.TotalC15";
+			e.Value = "(RptFormBE2005.TotalC15 - RptFormBE2005.TotalDividendHusWife)";
 		}
 		public void Text84__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
