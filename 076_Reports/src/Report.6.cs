@@ -527,6 +527,7 @@ namespace Reports
 			this.Data2 = new Stimulsoft.Report.Components.StiDataBand();
 			((Stimulsoft.Report.Components.StiComponent)(this.Data2)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 61.2D, 6.96D, 0.2D);
 			((Stimulsoft.Report.Components.StiComponent)(this.Data2)).BeforePrint += new System.EventHandler(this.Data2_Conditions);
+			this.Data2.DataSourceName = "RptFormBE2005";
 			((Stimulsoft.Report.Components.StiComponent)(this.Data2)).Guid = "caeb7bad14ff42c29f9a611dddba470e";
 			((Stimulsoft.Report.StiBase)(this.Data2)).Name = "Data2";
 			// The band keeps the rows in the order the source supplies them.
