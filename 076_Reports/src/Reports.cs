@@ -172,7 +172,7 @@ namespace Reports
 
         public void Text112__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.EVehicle";
+            e.Value = "RptFormBE2005.D9";
         }
 
         public void Text112__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -324,7 +324,7 @@ namespace Reports
 
         public void Text183__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D20";
+            e.Value = "RptFormBE2005.OutMalaysiaIncome";
         }
 
         public void Text183__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -407,7 +407,7 @@ namespace Reports
 
         public void Text186__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D20";
+            e.Value = "RptFormBE2005.ChargeableIncomeDividend";
         }
 
         public void Text186__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -425,7 +425,7 @@ namespace Reports
 
         public void Text198__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D20";
+            e.Value = "(RptFormBE2005.TotalE2a2 + RptFormBE2005.TotalE2b2)";
         }
 
         public void Text198__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -461,7 +461,7 @@ namespace Reports
 
         public void Text229__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.TotalE2a2";
+            e.Value = "RptFormBE2005.TotalE2b3";
         }
 
         public void Text229__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
