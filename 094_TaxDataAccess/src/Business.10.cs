@@ -52,18 +52,21 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessAnalysisAccount");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         // Commit only after the adapter has handled every changed row. The finally
                         // above has already detached the transaction from the shared commands.
                         transaction.Commit();
+                        dsBus.BusinessAnalysisAccount.AcceptChanges();
                     }
                     catch
                     {
-                        // Rows that the adapter saved before the failure have already had their
-                        // changes accepted. After this rollback those rows show as Unchanged, so a
-                        // retry on the same DataSet will not resend them.
+                        // Row changes are accepted only after the commit, so after this rollback an
+                        // edited or deleted row keeps its pending state and a retry on the same
+                        // DataSet resends it. The adapter itself accepts an added row whose
+                        // insert reads back a record.
                         transaction.Rollback();
                         // A bare throw keeps the original exception and stack trace for the
                         // caller.
@@ -79,7 +82,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand Get_InsertAACmd()
         {
-            if (insert_AACmd == null)
+            if (insert_AACmd == null || insert_AACmd.CommandText != "sp_add_BusinessAnalysisAccount")
             {
                 insert_AACmd = new SqlCommand();
                 insert_AACmd.Connection = GetConnection();
@@ -114,7 +117,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand Get_EditAACmd()
         {
-            if (update_AACmd == null)
+            if (update_AACmd == null || update_AACmd.CommandText != "sp_upd_BusinessAnalysisAccount")
             {
                 update_AACmd = new SqlCommand();
                 update_AACmd.Connection = GetConnection();
@@ -199,12 +202,14 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessAnalysisAccount");
                         }
-                        finally { this.da.UpdateCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.UpdateCommand.Transaction = null; }
                         // All renumbered rows are committed together, so the ordering is never
                         // left half applied.
                         transaction.Commit();
+                        dsBus.BusinessAnalysisAccount.AcceptChanges();
                     }
                     catch
                     {
@@ -276,10 +281,12 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive2");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         transaction.Commit();
+                        dsBus.BusinessIncentive2.AcceptChanges();
                     }
                     catch
                     {
@@ -318,10 +325,12 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive1");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         transaction.Commit();
+                        dsBus.BusinessIncentive1.AcceptChanges();
                     }
                     catch
                     {
@@ -359,10 +368,12 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive3");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         transaction.Commit();
+                        dsBus.BusinessIncentive3.AcceptChanges();
                     }
                     catch
                     {
@@ -400,10 +411,12 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive0");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         transaction.Commit();
+                        dsBus.BusinessIncentive0.AcceptChanges();
                     }
                     catch
                     {
@@ -442,10 +455,12 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         transaction.Commit();
+                        dsBus.BusinessIncentive.AcceptChanges();
                     }
                     catch
                     {
@@ -494,9 +509,10 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessPartnership");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
                         
 
                         // The adapter's commands are replaced with the incentive commands, which
@@ -515,12 +531,15 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
 
                         // The single commit covers both tables.
                         transaction.Commit();
+                        dsBus.BusinessPartnership.AcceptChanges();
+                        dsBus.BusinessIncentive.AcceptChanges();
                     }
                     catch
                     {
@@ -652,9 +671,10 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand = GetBusAccount_EditCmd();
                             this.da.UpdateCommand.Transaction = transaction;
 
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessAccount");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; }
 
                         // The incentive rows go through the shared incentive commands inside the
                         // same transaction as the account rows. A failure here rolls back the
@@ -672,12 +692,15 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = transaction;
 
                             //sql
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsBus, "BusinessIncentive");
                         }
-                        finally { this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
+                        finally { this.da.AcceptChangesDuringUpdate = true; this.da.InsertCommand.Transaction = null; this.da.UpdateCommand.Transaction = null; this.da.DeleteCommand.Transaction = null; }
 
                         // The single commit covers both BusinessAccount and BusinessIncentive.
                         transaction.Commit();
+                        dsBus.BusinessAccount.AcceptChanges();
+                        dsBus.BusinessIncentive.AcceptChanges();
                     }
                     catch
                     {
