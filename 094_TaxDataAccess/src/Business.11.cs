@@ -71,7 +71,7 @@ namespace Tax.DataAccess
         {
             // Built once and cached. This command gets its own connection from the configured
             // connection string rather than from GetConnection.
-            if (this.selectAllCmd == null)
+            if (this.selectAllCmd == null || this.selectAllCmd.CommandText != "sp_all_BenefitType")
             {
                 this.selectAllCmd = new SqlCommand();
                 this.selectAllCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -180,9 +180,9 @@ namespace Tax.DataAccess
 
             // Three outputs are declared, and the procedure is expected to set all three in a
             // single call.
-            this.selectCmd.Parameters.Add("@SumOfBalanceCharge", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfBalancingAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfCapitalAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalanceCharge", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalancingAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfCapitalAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             
             return selectCmd;
         }
@@ -242,9 +242,9 @@ namespace Tax.DataAccess
             this.selectCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
             this.selectCmd.Parameters.Add("@BusId", SqlDbType.Int);
             this.selectCmd.CommandType = CommandType.StoredProcedure;
-            this.selectCmd.Parameters.Add("@SumOfBalanceCharge", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfBalancingAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfCapitalAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalanceCharge", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalancingAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfCapitalAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
 
             return selectCmd;
@@ -300,9 +300,9 @@ namespace Tax.DataAccess
             this.selectCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
             this.selectCmd.Parameters.Add("@BusId", SqlDbType.Int);
             this.selectCmd.CommandType = CommandType.StoredProcedure;
-            this.selectCmd.Parameters.Add("@SumOfBalanceCharge", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfBalancingAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfCapitalAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalanceCharge", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalancingAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfCapitalAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
 
             return selectCmd;
@@ -360,9 +360,9 @@ namespace Tax.DataAccess
             this.selectCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
             this.selectCmd.Parameters.Add("@BusId", SqlDbType.Int);
             this.selectCmd.CommandType = CommandType.StoredProcedure;
-            this.selectCmd.Parameters.Add("@SumOfBalanceCharge", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfBalancingAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
-            this.selectCmd.Parameters.Add("@SumOfCapitalAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalanceCharge", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfBalancingAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfCapitalAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
 
             return selectCmd;
@@ -411,7 +411,7 @@ namespace Tax.DataAccess
             // Partner names longer than 100 characters are cut to 100 when sent.
             this.selectCmd.Parameters.Add("@PartnerName", SqlDbType.VarChar, 100);
             this.selectCmd.CommandType = CommandType.StoredProcedure;
-            this.selectCmd.Parameters.Add("@TotalBenefit", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@TotalBenefit", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }
@@ -473,7 +473,7 @@ namespace Tax.DataAccess
             this.selectCmd.CommandType = CommandType.StoredProcedure;
 
 
-            this.selectCmd.Parameters.Add("@SumOfIncExportAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@SumOfIncExportAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
 
             return selectCmd;
