@@ -204,7 +204,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetSelectAllBRDescCmd()
         {
-            if (selectAllCmd == null)
+            if (selectAllCmd == null || selectAllCmd.CommandText != "sp_all_BusinessRecDescription")
             {
                 selectAllCmd = new SqlCommand();
 
@@ -246,7 +246,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetExist_BusinessRecDescriptionCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_BusinessRecDescription")
             {
                 existCmd = new SqlCommand();
 
@@ -427,7 +427,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetSelectBAAccountCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_BusinessAnalysisAccount_PreviousTaxYear")
             {
                 selectCmd = new SqlCommand();
 
@@ -468,7 +468,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetIGNBaseOnBICmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_IncentiveGroup_Name_BaseOn_BusinessIncentive")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -519,7 +519,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetBusIntRestrictCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_BusinessInterestRestricts")
             {
                 selectCmd = new SqlCommand();
 
@@ -569,7 +569,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetCopyPreBusIntRestrictCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_copy_BusinessInterestRestrict_PreviousInfo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -723,7 +723,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetUpdateIsYearBasisCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_BusinessInterestRestrict_IsYearBasis")
             {
                 updateCmd = new SqlCommand();
 
