@@ -377,12 +377,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// The command is built only while selectCmd is null. Otherwise whatever command the field
-		/// already holds is returned.
+		/// The command is built while selectCmd is null or holds another procedure. Otherwise the
+		/// command the field already holds is returned.
 		/// </summary>
 		private SqlCommand GetIntheRangeCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_exists_PersonalIncentive_InthePeriodRange")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -504,7 +504,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSelectForCompCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_BusinessForCompany_By_TaxId_n_BusinessId_n_BusId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -574,7 +574,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectMPartnershipCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Business_By_TaxId_n_BusinessId_n_BusId_ForMParnership")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -649,7 +649,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Business_By_TaxId_n_BusinessId_n_BusId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -724,7 +724,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectBusPartnershipCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_BusinessPartnership_By_TaxId_n_BusinessId_n_BusId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -806,7 +806,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectBusAccountCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_BusinessAccount_By_Account")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
