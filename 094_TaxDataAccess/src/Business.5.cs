@@ -190,6 +190,7 @@ namespace Tax.DataAccess
 						// A null adapter is treated as a disposed object. It is reported before
 						// any command is used, and the catch still rolls back the transaction.
 						if (da == null) throw new ObjectDisposedException(typeof(Business).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						try
 						{
 							// The balance brought forward, adjustment and carried forward link
@@ -417,13 +418,22 @@ namespace Tax.DataAccess
 						// The commit is reached only when every table has been saved without an
 						// exception.
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						foreach (string table in new string[] {
+							"BusinessIncentive1_BalanceBrForward", "BusinessIncentive1_Adjustment", "BusinessIncentive1_BalanceCarForward",
+							"BusinessIncentive2_BalanceBrForward", "BusinessIncentive2_Adjustment", "BusinessIncentive2_BalanceCarForward",
+							"BusinessIncentive4_BalanceBrForward", "BusinessIncentive4_Adjustment", "BusinessIncentive4_BalanceCarForward",
+							"Business", "BusinessIncentive2", "BusinessIncentive1", "BusinessIncentive3", "BusinessIncentive4", "BusinessIncentive0" })
+							dsBus.Tables[table].AcceptChanges();
 					}
 					catch  // rollback ข้อมูล เมื่อ update เเล้ว ติด ERROR
 					{
 						// The rollback undoes every table already written in this call, and the
-						// exception is thrown again to the caller. DataAdapter.Update has already
-						// accepted the changes on rows it sent successfully, so those rows are
-						// Unchanged in the DataSet even though the database no longer holds them.
+						// exception is thrown again to the caller. Changes are accepted only after
+						// the commit, so edited and deleted rows keep their pending state for a
+						// retry; the adapter itself accepts an added row whose insert reads back
+						// a record.
+						if (da != null) da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
