@@ -14,8 +14,7 @@ namespace Tax.DataAccess
 		/// <summary>
 		/// These command fields are built on first use and then cached for the life of the
 		/// instance. The ForCompany getters and the plain getters share insert_BusinessCmd and
-		/// update_BusinessCmd, so whichever getter runs first on an instance fixes the procedure
-		/// and parameter list that both return from then on.
+		/// update_BusinessCmd; each getter rebuilds the field when it holds the other procedure.
 		/// </summary>
 		private SqlDataAdapter da;
 		private System.Data.SqlClient.SqlCommand insert_BusinessCmd;
@@ -62,7 +61,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusComp_InsertCmd()
 		{
-			if ((insert_BusinessCmd == null))
+			if ((insert_BusinessCmd == null || insert_BusinessCmd.CommandText != "sp_add_Business_ForCompany"))
 			{
 				this.insert_BusinessCmd = new System.Data.SqlClient.SqlCommand();
 				this.insert_BusinessCmd.Connection = this.GetConnection();
@@ -95,7 +94,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusComp_EditCmd()
 		{
-			if ((update_BusinessCmd == null))
+			if ((update_BusinessCmd == null || update_BusinessCmd.CommandText != "sp_upd_Business_ForCompany"))
 			{
 				this.update_BusinessCmd = new System.Data.SqlClient.SqlCommand();
 				this.update_BusinessCmd.Connection = this.GetConnection();
@@ -165,10 +164,12 @@ namespace Tax.DataAccess
 							this.da.DeleteCommand = GetBus_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
 							// Update(DataSet, string) throws InvalidOperationException if the
-							// DataSet has no table with this name. It accepts changes on each row
-							// it saves, so after a later failure and rollback those rows stay
-							// unchanged in dsBus even though the database no longer holds them,
-							// and a retry will not send them again.
+							// DataSet has no table with this name. Changes on the saved rows are
+							// accepted only after the commit, so after a later failure and
+							// rollback edited and deleted rows stay pending in dsBus and a retry
+							// sends them again (the adapter itself accepts an added row whose
+							// insert reads back a record).
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "Business");
 						}
 						finally 
@@ -176,6 +177,7 @@ namespace Tax.DataAccess
 							// This detaches the cached commands from the transaction, which is
 							// disposed when the using block ends. Each later save then binds its
 							// own transaction to the commands before using them again.
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
@@ -190,10 +192,12 @@ namespace Tax.DataAccess
 							this.da.UpdateCommand.Transaction = tran;
 							this.da.DeleteCommand = GetBusIncen2_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessIncentive2");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
@@ -205,10 +209,12 @@ namespace Tax.DataAccess
 							this.da.UpdateCommand.Transaction = tran;
 							this.da.DeleteCommand = GetBusIncen1_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessIncentive1");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
@@ -220,10 +226,12 @@ namespace Tax.DataAccess
 							this.da.UpdateCommand.Transaction = tran;
 							this.da.DeleteCommand = GetBusIncen3_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessIncentive3");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
@@ -235,10 +243,12 @@ namespace Tax.DataAccess
 							this.da.UpdateCommand.Transaction = tran;
 							this.da.DeleteCommand = GetBusIncen0_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessIncentive0");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
@@ -246,6 +256,11 @@ namespace Tax.DataAccess
 						// Commit is reached only after all five tables have saved without an
 						// exception.
 						tran.Commit();
+						dsBus.Business.AcceptChanges();
+						dsBus.BusinessIncentive2.AcceptChanges();
+						dsBus.BusinessIncentive1.AcceptChanges();
+						dsBus.BusinessIncentive3.AcceptChanges();
+						dsBus.BusinessIncentive0.AcceptChanges();
 					}
 					catch {
 						// The bare throw rethrows the original exception with its stack trace
@@ -263,7 +278,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBus_InsertCmd()
 		{
-			if ((insert_BusinessCmd == null))
+			if ((insert_BusinessCmd == null || insert_BusinessCmd.CommandText != "sp_add_Business"))
 			{
 				this.insert_BusinessCmd = new System.Data.SqlClient.SqlCommand();
 				this.insert_BusinessCmd.Connection = this.GetConnection();
@@ -294,7 +309,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBus_EditCmd()
 		{
-			if ((update_BusinessCmd == null))
+			if ((update_BusinessCmd == null || update_BusinessCmd.CommandText != "sp_upd_Business"))
 			{
 				this.update_BusinessCmd = new System.Data.SqlClient.SqlCommand();
 				this.update_BusinessCmd.Connection = this.GetConnection();
@@ -378,28 +393,34 @@ namespace Tax.DataAccess
 							// BusinessAdjustmentLoss table within the same transaction.
 							this.da.UpdateCommand = GetBALComp_LossBrForward_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_LossBrForward");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
 							this.da.UpdateCommand = GetBALComp_AdjustmentA_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_AdjustmentA");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
 							this.da.UpdateCommand = GetBALComp_LossCarForward_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_LossCarForward");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
@@ -409,10 +430,12 @@ namespace Tax.DataAccess
 							this.da.UpdateCommand.Transaction = tran;
 							this.da.DeleteCommand = GetBusALoss_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
@@ -420,6 +443,10 @@ namespace Tax.DataAccess
 						// The commit covers all four table saves. An exception from any of them
 						// reaches the catch and rolls back all four.
 						tran.Commit();
+						dsBus.Tables["BusinessAdjustmentLoss_LossBrForward"].AcceptChanges();
+						dsBus.Tables["BusinessAdjustmentLoss_AdjustmentA"].AcceptChanges();
+						dsBus.Tables["BusinessAdjustmentLoss_LossCarForward"].AcceptChanges();
+						dsBus.BusinessAdjustmentLoss.AcceptChanges();
 					}
 					catch {
 						tran.Rollback();
@@ -452,19 +479,23 @@ namespace Tax.DataAccess
 						try {
 							this.da.UpdateCommand = GetBALComp_LossBrForward_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_LossBrForward");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
 							this.da.UpdateCommand = GetBALComp_AdjustmentA_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_AdjustmentA");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
@@ -473,19 +504,23 @@ namespace Tax.DataAccess
 							// AdjustmentA and LossCarForward.
 							this.da.UpdateCommand = GetBALComp_BrForwardWaive_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_BrForwardWaive");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
 							this.da.UpdateCommand = GetBALComp_LossCarForward_EditCmd();
 							this.da.UpdateCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusinessAdjustmentLoss_LossCarForward");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.UpdateCommand.Transaction = null;
 						}
 						try {
@@ -497,16 +532,23 @@ namespace Tax.DataAccess
 							// BusAdjustmentLossComp must carry the columns that command binds.
 							this.da.DeleteCommand = GetBusALoss_DeleteCmd();
 							this.da.DeleteCommand.Transaction = tran;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsBus, "BusAdjustmentLossComp");
 						}
 						finally 
 						{
+							this.da.AcceptChangesDuringUpdate = true;
 							this.da.InsertCommand.Transaction = null;
 							this.da.UpdateCommand.Transaction = null;
 							this.da.DeleteCommand.Transaction = null;
 						}
 						// Commit runs only after all five saves finish.
 						tran.Commit();
+						dsBus.Tables["BusinessAdjustmentLoss_LossBrForward"].AcceptChanges();
+						dsBus.Tables["BusinessAdjustmentLoss_AdjustmentA"].AcceptChanges();
+						dsBus.Tables["BusinessAdjustmentLoss_BrForwardWaive"].AcceptChanges();
+						dsBus.Tables["BusinessAdjustmentLoss_LossCarForward"].AcceptChanges();
+						dsBus.BusAdjustmentLossComp.AcceptChanges();
 					}
 					catch {
 						tran.Rollback();
