@@ -41,12 +41,13 @@ namespace Tax.DataAccess
                             da.UpdateCommand.Transaction = tx;
                             da.DeleteCommand = GetBusNonAllowExpend_DeleteCmd();
                             da.DeleteCommand.Transaction = tx;
+                            da.AcceptChangesDuringUpdate = false;
 
                             // The adapter sends inserts, updates and deletes for every changed row
-                            // of this one table, all under tx. As each row succeeds its changes
-                            // are accepted in the dataset. If a later row fails, the rollback
-                            // undoes the earlier rows in the database but not their accepted state
-                            // in dsBus.
+                            // of this one table, all under tx. Row changes are accepted in the
+                            // dataset only after the commit, so a failed save leaves every edited or
+                            // deleted row pending for a retry (the adapter itself accepts an added
+                            // row whose insert reads back a record).
                             da.Update(dsBus, "BusinessNonAllowableExpenditure");
                         }
                         finally
@@ -58,11 +59,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // This line is reached only when Update threw nothing, so a partial batch
                         // is never committed.
                         tx.Commit();   // if no exeception
+                        dsBus.BusinessNonAllowableExpenditure.AcceptChanges();
                     }
                     catch
                     {
