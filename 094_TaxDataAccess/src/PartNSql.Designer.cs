@@ -34,7 +34,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNRentalCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNRental_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -78,7 +78,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNSalaryCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNSalary_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -122,7 +122,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNTravelCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNTravel_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -166,7 +166,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXContractCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXContract_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -210,7 +210,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXDirectorFeeCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXDirectorFee_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -254,7 +254,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXCostOfProductionCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXCostOfProduction_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -298,7 +298,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXPurchasesCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXPurchases_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -342,7 +342,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXOtherCurrentAssetCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXOtherCurrentAsset_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -386,7 +386,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXOtherCurrentLiabilityCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXOtherCurrentLiability_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -430,7 +430,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXOtherFixAssetCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXOtherFixAsset_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -474,7 +474,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXOtherExpenditureCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXOtherExpenditure_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -518,7 +518,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNOtherCurrentAssetCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNOtherCurrentAsset_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -562,7 +562,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNOtherCurrentLiabilityCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNOtherCurrentLiability_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -606,7 +606,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNOtherFixAssetCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNOtherFixAsset_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -650,7 +650,7 @@ return (int) selectCommand.Parameters["@LastItemNo"].Value;
 
 private SqlCommand GetSLItemNoPNOtherExpenditureCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNOtherExpenditure_Last_ItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -694,7 +694,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXInterestCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXInterest_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -738,7 +738,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXMaintenanceCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXMaintenance_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -782,7 +782,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXProfessionalFeeCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXProfessionalFee_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -826,7 +826,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXStockOptionCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXStockOption_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -870,7 +870,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXPromotionCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXPromotion_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -914,7 +914,7 @@ return (int) selectCommand.Parameters["@LastPItemNo"].Value;
 
 private SqlCommand GetSLItemNoDALBEREXRentalCmd()
   {
-  if (this.selectCmd == null)
+  if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXRental_Last_PItemNo")
     {
     this.selectCmd = new SqlCommand();
     this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
