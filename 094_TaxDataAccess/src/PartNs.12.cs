@@ -335,7 +335,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetE11InfoCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_E11")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = GetConnection();
@@ -401,7 +401,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNLoanInterestCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNLoanInterest_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -457,7 +457,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNBadDebtCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNBadDebt_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -510,7 +510,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoDALBEREXTechnicalFeeCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_DALBEREXTechnicalFee_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -563,7 +563,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNCommissionCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNCommission_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -616,7 +616,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNContractCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNContract_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -669,7 +669,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNCostOfProductionCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNCostOfProduction_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -722,7 +722,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNMaintenanceCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNMaintenance_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -775,7 +775,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetSLItemNoPNPromotionCmd()
 		{
-			if(this.selectCmd == null)
+			if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PNPromotion_Last_PItemNo")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
