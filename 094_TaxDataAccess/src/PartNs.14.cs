@@ -751,8 +751,10 @@ namespace Tax.DataAccess
             //Add output parameters
             SqlParameter outputParam1 = selectCmd.Parameters.Add("@NetProfitLoss",
                 SqlDbType.Decimal);
-            // The output parameter is declared as Decimal without an explicit precision or scale.
-            // The value comes back exactly as the procedure sets it.
+            // The output parameter is declared as Decimal with an explicit precision and scale.
+            // The value comes back with its pence kept.
+            outputParam1.Precision = 38;
+            outputParam1.Scale = 2;
             outputParam1.Direction = ParameterDirection.Output;
             return selectCmd;
         }
@@ -796,6 +798,8 @@ namespace Tax.DataAccess
             //Add output parameters
             SqlParameter outputParam1 = selectCmd.Parameters.Add("@N24",
                 SqlDbType.Decimal);
+            outputParam1.Precision = 38;
+            outputParam1.Scale = 2;
             outputParam1.Direction = ParameterDirection.Output;
             return selectCmd;
         }
