@@ -393,8 +393,8 @@ namespace  Tax.DataAccess
 
             // The output value is read after the connection is closed; ADO.NET has already filled
             // it in at that point. If the procedure leaves the output NULL, the value is DBNull
-            // and this cast throws InvalidCastException rather than returning null.
-            return (string)cmd.Parameters[@"@TypeOfBusActivity"].Value;
+            // and null is returned.
+            return cmd.Parameters[@"@TypeOfBusActivity"].Value as string;
         }
 
 
@@ -403,7 +403,7 @@ namespace  Tax.DataAccess
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetTypeOfBusActivityPYPartNCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PartN_TypeOfBusActivity_PreviousYear")
             {
                 selectCmd = new System.Data.SqlClient.SqlCommand();
                 // The lookup uses a new connection built from the configured connection string,
@@ -457,8 +457,8 @@ namespace  Tax.DataAccess
                 cmd.Connection.Close();
             }
 
-            // A NULL output makes this cast throw, the same as in Part N.
-            return (string)cmd.Parameters[@"@TypeOfBusActivity"].Value;
+            // A NULL output returns null, the same as in Part N.
+            return cmd.Parameters[@"@TypeOfBusActivity"].Value as string;
         }
 
 
