@@ -47,9 +47,9 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectTaxFileNoCmd()
         {
-            // The command is built only when the field is still null. Later calls reuse it and
-            // only overwrite the @TaxId value.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure. Later calls
+            // reuse it and only overwrite the @TaxId value.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_TaxRefNumber")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -93,8 +93,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectTaxFileNo2Cmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_TaxRefNumber2")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -139,8 +139,9 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectTaxFileNoEFillingCmd()
         {
-            // The command is built only when the field is null, and is reused afterwards.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure, and is
+            // reused afterwards.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_TaxRefNumber_EFilling")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -184,8 +185,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectBRNumberCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_BusRegisterNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -226,8 +227,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectNewBusRegisterNumberCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_NewBusRegisterNumber")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -270,8 +271,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetGrpReliefProvisionCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_GrpReliefProvision")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -311,8 +312,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectPersonIdCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_PersonId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -353,8 +354,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectIsSubstantialChangeCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_IsSubstantialChange")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -395,9 +396,9 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectPrecedentNameCmd()
         {
-            // The command is built once. The procedure is a Partnership one, but it is still keyed
-            // by @TaxId.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure. The
+            // procedure is a Partnership one, but it is still keyed by @TaxId.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Partnership_PrecedentName")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -442,8 +443,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectPrecedentNameCardNoCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Partnership_PrecedentName_CardNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -487,8 +488,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectAuthorizeNameCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_AuthorizeName")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -532,8 +533,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectAuthorizeNameCardNoCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_AuthorizeName_CardNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -659,8 +660,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectLastBusinessIdCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_Last_BusinessId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -701,8 +702,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectLastMPartnershipIdCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_Last_MPartnershipId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -742,8 +743,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectPersonNameCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_Name")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -785,8 +786,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetFinancePeriodToCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_FinancePeriodTo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -828,8 +829,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetSelectPersonTelNoCmd()
         {
-            // The command is built once, on the first call that finds the field null.
-            if (selectCmd == null)
+            // The command is built when the field is null or holds another procedure.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_TelNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -873,8 +874,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetIsCompanyCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsCompany")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -916,8 +917,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetIsPartnershipCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsPartnership")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -957,8 +958,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetIsPersonCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsPerson")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -998,8 +999,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetIsLLPCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsLLP")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1039,8 +1040,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetIsMaleCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsMale")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1080,8 +1081,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetIsMalaysiaCitizenCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsMalaysiaCitizen")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1121,8 +1122,8 @@ namespace Tax.DataAccess
         /// <returns>The SqlCommand prepared for execution of the stored procedure.</returns>
         private SqlCommand GetHaveSpouseReliefCmd()
         {
-            // The command is built once into existCmd, on the first call that finds it null.
-            if (existCmd == null)
+            // The command is built into existCmd when it is null or holds another procedure.
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_HaveSpouseRelief")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1164,7 +1165,7 @@ namespace Tax.DataAccess
         {
             // This uses selectCmd, not existCmd, because the name comes back through an output
             // parameter.
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_HusWifeName")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
