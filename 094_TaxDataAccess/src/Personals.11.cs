@@ -19,9 +19,9 @@ namespace Tax.DataAccess
         /// </remarks>
         SqlCommand GetExistInPartnershipMemberCmd()
         {
-            // Only the first call on an instance builds this command; later calls return whatever
-            // command is already stored in existCmd.
-            if (existCmd == null)
+            // The command is built when existCmd is null or holds another procedure; later calls
+            // return the command already stored in existCmd.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_In_Other_TaxFile_PartnershipMember")
             {
                 existCmd = new SqlCommand();
 
@@ -73,7 +73,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetHaveMPartnershipCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_PersonalMPartnership_HaveRecord")
             {
                 existCmd = new SqlCommand();
 
@@ -107,7 +107,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetHaveMPartnershipPPPCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_PersonalMPartnershipPPP_HaveRecord")
             {
                 existCmd = new SqlCommand();
 
@@ -141,7 +141,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetHave_PartnerBasisAppoint_MoreAccountCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_PartnerBasisAppoint_HaveMoreAccount")
             {
                 existCmd = new SqlCommand();
 
@@ -175,7 +175,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetIsUse_MultipleAccountCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_PersonalBusiness_HaveSplitAccount")
             {
                 existCmd = new SqlCommand();
 
@@ -209,7 +209,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetHaveBusnPartnerRecordsCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_Personal_have_Business_n_Partnership")
             {
                 existCmd = new SqlCommand();
 
@@ -243,7 +243,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetHavePreviousTaxFileCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_HavePreviousTaxFile")
             {
                 existCmd = new SqlCommand();
 
@@ -277,7 +277,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetHaveNextTaxFileCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_HaveNextTaxFile")
             {
                 existCmd = new SqlCommand();
 
@@ -311,7 +311,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetIsCompletedCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsCompleted")
             {
                 existCmd = new SqlCommand();
 
@@ -345,7 +345,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetIsCompletedFormECmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsCompletedFormE")
             {
                 existCmd = new SqlCommand();
 
@@ -379,7 +379,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetIsLockedCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsLocked")
             {
                 existCmd = new SqlCommand();
 
@@ -418,7 +418,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetIsLockedByPersonIdCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsLocked_By_PersonId")
             {
                 existCmd = new SqlCommand();
 
@@ -452,7 +452,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetChk_Is_LatestTaxIdCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_chk_Personal_IsLatest_TaxFile")
             {
                 existCmd = new SqlCommand();
 
@@ -492,7 +492,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetChk_Is_PBCode_FirstOrderNoCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_chk_PersonalBusinessCode_IsFirstOrderNo")
             {
                 existCmd = new SqlCommand();
 
@@ -530,7 +530,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetPreviousTaxIsCompletedCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_Previous_Tax_IsCompleted")
             {
                 existCmd = new SqlCommand();
 
@@ -564,7 +564,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetLatestTaxIsCompletedCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_Latest_Tax_IsCompleted")
             {
                 existCmd = new SqlCommand();
 
@@ -831,9 +831,9 @@ namespace Tax.DataAccess
         /// </remarks>
         SqlCommand GetUpdateIsCompletedCmd()
         {
-            // The update command is shared through updateCmd. Only the first builder to run on an
-            // instance sets its text and parameters.
-            if (updateCmd == null)
+            // The update command is shared through updateCmd. Each builder sets its own text and
+            // parameters when it finds the field null or holding another procedure.
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsCompleted")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -894,7 +894,7 @@ namespace Tax.DataAccess
         /// </remarks>
         SqlCommand GetUpdateIsCompletedFormECmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsCompletedFormE")
             {
                 updateCmd = new SqlCommand();
 
@@ -944,7 +944,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetUpdateIsClaimIBCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsClaimIB_With_D3")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -989,7 +989,7 @@ namespace Tax.DataAccess
 
         SqlCommand GetUpdateCalPenaltyCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_CalPenalty")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1030,9 +1030,9 @@ namespace Tax.DataAccess
 
         SqlCommand GetTaxRebateSection6DCmd()
         {
-            // This builder creates the command only when selectCmd is still null. The other select
-            // builders always create a new one.
-            if (selectCmd == null)
+            // This builder creates the command only when selectCmd is null or holds another
+            // procedure. The other select builders always create a new one.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Pesonal_TaxRebateSection6D")
             {
                 selectCmd = new SqlCommand();
 
