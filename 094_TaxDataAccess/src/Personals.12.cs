@@ -17,11 +17,12 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Builds the stored procedure call and caches it in selectCmd; later calls reuse the same
-        /// command and parameters. The amount comes back through an output parameter.
+        /// command and parameters while it holds this procedure. The amount comes back through an
+        /// output parameter.
         /// </summary>
         private SqlCommand GetTaxRebateSection6DAmtCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Pesonal_TaxRebateSection6DAmt")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -82,7 +83,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetUpdateTaxRebateSection6DCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_TaxRebateSection6D")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -131,7 +132,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetUpdateIsTaxBorneByEmployerCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsTaxBorneByEmployer")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -173,7 +174,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetEntitleTaxRebateSection6DCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_entitle_For_TaxRebateSection6D")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -217,7 +218,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetUpdatePMOrderNoCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Partnership_MemberOrderNo")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -259,7 +260,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetUpdateHaveSplitAccountCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_PersonalBusiness_HaveSplitAccount")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -295,6 +296,7 @@ namespace Tax.DataAccess
 
                 using (SqlTransaction trans = cnn.BeginTransaction())
                 {
+                    bool committed = false;
                     try
                     {
                         // Constraints stay off for the whole save, so child rows can be re-keyed
@@ -781,16 +783,19 @@ namespace Tax.DataAccess
                         // Everything from the Personal insert to CP38 info is committed together,
                         // so a failure in any table leaves none of them saved.
                         trans.Commit();
+                        committed = true;
                         // Turning constraints back on checks every table in the dataset, so rows
                         // that break a dataset constraint are reported here.
                         dspersonal.EnforceConstraints = true;
                     }
                     catch
                     {
-                        // The database is rolled back, but DataAdapter.Update has already accepted
-                        // changes on rows that were saved successfully. Tables written before the
-                        // failure show those rows as unchanged in the dataset.
-                        trans.Rollback();
+                        // Unless the commit has already gone through, the database is rolled back,
+                        // but DataAdapter.Update has already accepted changes on rows that were
+                        // saved successfully. Tables written before the failure show those rows as
+                        // unchanged in the dataset.
+                        if (!committed)
+                            trans.Rollback();
                         // Constraints are restored before rethrowing, so the caller does not get
                         // the dataset back with checking switched off.
                         dspersonal.EnforceConstraints = true;
