@@ -17,7 +17,7 @@ namespace Tax.DataAccess
             // Parameter sizes cap the text sent to the procedure. For example, TaxRefNo0 allows 11
             // characters and TaxRefNo1 allows 2, and a longer value is cut to the declared size on
             // send.
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Partnership")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnection();
@@ -120,7 +120,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInsertPNTYCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Partnership_By_PersonId_n_TaxYear")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
