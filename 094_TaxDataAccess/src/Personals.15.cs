@@ -43,6 +43,7 @@ namespace Tax.DataAccess
                         // null reference.
                         if (da == null)
                             throw new ObjectDisposedException(typeof(Personals).FullName);
+                        da.AcceptChangesDuringUpdate = false;
 
                         #region Person
 
@@ -69,6 +70,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.TaxFilePasswordRow tr_ds in dspersonal.TaxFilePassword)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 // Children read PersonId only after the Personal rows have gone
                                 // through the adapter, so they carry whatever key the Personal row
                                 // holds after its insert. Moving this section above the Personal
@@ -103,9 +106,10 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.TaxFileNoRow tr_ds in dspersonal.TaxFileNo)
                             {
-                                // The stamp is applied to every row, including Modified and
-                                // Deleted ones. Stamping a Deleted row would throw
-                                // DeletedRowInaccessibleException.
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
+                                // The stamp is applied to every row except Deleted ones, which
+                                // cannot be stamped and are deleted by their original keys.
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                             }
 
@@ -132,6 +136,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.TaxFileRemarkRow tr_ds in dspersonal.TaxFileRemark)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                             }
 
@@ -158,6 +164,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.ContactInfoRow tr_ds in dspersonal.ContactInfo)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                             }
 
@@ -184,6 +192,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalIRBRow tr_ds in dspersonal.PersonalIRB)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                             }
 
@@ -210,6 +220,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalBusinessRow tr_ds in dspersonal.PersonalBusiness)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 // This table takes TaxId, PersonId and TaxYear from the parent in
                                 // addition to the copied business details.
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
@@ -266,6 +278,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanyStatusOfCompanyRow tr_ds in dspersonal.CompanyStatusOfCompany)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 // This table is stamped with TaxId only. PersonId and TaxYear keep
                                 // whatever values the rows already hold.
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
@@ -293,6 +307,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalBusinessCodeRow tr_ds in dspersonal.PersonalBusinessCode)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 // This table and the following ones, except PersonalSTDInfo and
                                 // PersonalCP38Info, are keyed on the parent's TaxId, PersonId and
                                 // TaxYear together.
@@ -324,6 +340,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalIncentiveRow tr_ds in dspersonal.PersonalIncentive)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -353,6 +371,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalMPartnershipRow tr_ds in dspersonal.PersonalMPartnership)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -382,6 +402,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalMPartnershipCodeRow tr_ds in dspersonal.PersonalMPartnershipCode)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -411,6 +433,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.BusinessStaffRow tr_ds in dspersonal.BusinessStaff)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -439,6 +463,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalSTDInfoRow tr_ds in dspersonal.PersonalSTDInfo)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 // This table is stamped with TaxId only, unlike the sections
                                 // around it that also set PersonId and TaxYear.
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
@@ -468,6 +494,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.PersonalCP38InfoRow tr_ds in dspersonal.PersonalCP38Info)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 // This table is stamped with TaxId only.
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                             }
@@ -496,6 +524,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanyDirectorRow tr_ds in dspersonal.CompanyDirector)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -525,6 +555,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanyShareHolderRow tr_ds in dspersonal.CompanyShareHolder)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -554,6 +586,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanyRelationshipRow tr_ds in dspersonal.CompanyRelationship)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -581,6 +615,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanySHolderSubsection39OneRRow tr_ds in dspersonal.CompanySHolderSubsection39OneR)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -610,6 +646,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanyDirectorSubsection39OneRRow tr_ds in dspersonal.CompanyDirectorSubsection39OneR)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -639,6 +677,8 @@ namespace Tax.DataAccess
                         {
                             foreach (DsPersonal.CompanyCbCRDetailRow tr_ds in dspersonal.CompanyCbCRDetail)
                             {
+                                if (tr_ds.RowState == System.Data.DataRowState.Deleted)
+                                    continue;
                                 tr_ds.TaxId = dspersonal.Personal[0].TaxId;
                                 tr_ds.PersonId = dspersonal.Personal[0].PersonId;
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
@@ -663,15 +703,19 @@ namespace Tax.DataAccess
                         // The commit happens only after every table's Update has succeeded. A
                         // failure in any section jumps to the catch before this point is reached.
                         tr.Commit();
+                        da.AcceptChangesDuringUpdate = true;
+                        foreach (string table in new string[] { "Personal", "TaxFilePassword", "TaxFileNo", "TaxFileRemark", "ContactInfo", "PersonalIRB", "PersonalBusiness", "CompanyStatusOfCompany", "PersonalBusinessCode", "PersonalIncentive", "PersonalMPartnership", "PersonalMPartnershipCode", "BusinessStaff", "PersonalSTDInfo", "PersonalCP38Info", "CompanyDirector", "CompanyShareHolder", "CompanyRelationship", "CompanySHolderSubsection39OneR", "CompanyDirectorSubsection39OneR", "CompanyCbCRDetail" })
+                            dspersonal.Tables[table].AcceptChanges();
                         dspersonal.EnforceConstraints = true;
                     }
                     catch
                     {
                         // The rollback undoes the rows already written by earlier sections.
-                        // Because the DataSet rows have already been restamped and had their
-                        // states accepted, the caller's DataSet may no longer match the database
-                        // afterwards.
+                        // Because the DataSet rows have already been restamped, the caller's
+                        // DataSet values may no longer match the database afterwards.
                         tr.Rollback();
+                        if (da != null)
+                            da.AcceptChangesDuringUpdate = true;
                         dspersonal.EnforceConstraints = true;
                         // The bare throw rethrows the original exception with its stack trace
                         // intact, so the caller sees the SQL or concurrency error that caused the
