@@ -16,9 +16,9 @@ namespace Tax.DataAccess
         private SqlCommand GetInsertCCmd()
         {
 
-            // insertCmd is also filled by GetInsertCNTYCmd. Once either builder has run, the other
-            // returns that same command with its procedure name and parameters.
-            if (insertCmd == null)
+            // insertCmd is also filled by other builders, so a command built there for another
+            // procedure is replaced here.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Company")
             {
                 insertCmd = new SqlCommand();
 
@@ -72,8 +72,6 @@ namespace Tax.DataAccess
                 insertCmd.Parameters.Add("@ForeignEquity", SqlDbType.Int).SourceColumn = "ForeignEquity";
                 insertCmd.Parameters.Add("@CountryResId", SqlDbType.Int).SourceColumn = "CountryResId";
                 insertCmd.Parameters.Add("@AccAddressUse", SqlDbType.Int).SourceColumn = "AccAddressUse";
-                // TaxYear is also declared by GetInsertCNTYCmd under the same name, so whichever
-                // command is cached accepts a TaxYear value.
                 insertCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
                 // The tax reference is split into two parts, up to 11 and 2 characters, each sent
                 // separately.
@@ -179,9 +177,9 @@ namespace Tax.DataAccess
         private SqlCommand GetInsertCNTYCmd()
         {
 
-            // Because the cache is shared, this check skips construction whenever GetInsertCCmd
-            // has already run.
-            if (insertCmd == null)
+            // Because the cache is shared, the command is built again whenever another builder
+            // has left its own procedure there.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Company_By_PersonId_n_TaxYear")
             {
                 insertCmd = new SqlCommand();
 
