@@ -13,7 +13,7 @@ namespace Tax.DataAccess {
         /// fills values from the row.
         /// </summary>
         private SqlCommand GetInsertCmd() {
-            if (insertCmd == null) {
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Personal") {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnection();
                 insertCmd.CommandText = "sp_add_Personal";
@@ -166,11 +166,11 @@ namespace Tax.DataAccess {
             }
         }
         /// <summary>
-        /// Builds the command on first use and caches it in insertCmd. Every later call gets the
-        /// same instance and parameter set back.
+        /// Builds the command on first use and caches it in insertCmd. Later calls get the same
+        /// instance back until another builder puts a command for its own procedure there.
         /// </summary>
         private SqlCommand GetInsert2Cmd() {
-            if (insertCmd == null) {
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Personal_By_PersonId_n_TaxYear") {
                 insertCmd = new SqlCommand();
                 // This connection comes straight from the configured connection string rather than
                 // from GetConnection.
