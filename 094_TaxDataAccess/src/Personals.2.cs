@@ -71,7 +71,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetExistTaxFileRemarkCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exist_TaxFileRemark_By_PersonId")
             {
                 existCmd = new SqlCommand();
                 // This command owns its own connection from the configured connection string.
@@ -114,7 +114,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetWS_PioneerLossCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_WorkingSheet_Enable_PioneerLoss")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -158,7 +158,7 @@ namespace Tax.DataAccess
             }
             private SqlCommand GetUseFormCmd()
             {
-                if (selectCmd == null)
+                if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_UseForm")
                 {
                     selectCmd = new SqlCommand();
                     selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -198,7 +198,7 @@ namespace Tax.DataAccess
             }
             private SqlCommand GetTransferPricingCmd()
             {
-                if (selectCmd == null)
+                if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_TransferPricing")
                 {
                     selectCmd = new SqlCommand();
                     selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -290,7 +290,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetTitleCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_Title")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -342,7 +342,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetDeceaseAdminNameCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_exists_DeceaseAdmin")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -443,7 +443,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetCompanyDirectorInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirectorInfo_by_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -481,7 +481,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetPartnershipMemberInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PartnershipMemberInfo_by_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -519,7 +519,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetContactInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ContactInfo_by_PersonId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -555,7 +555,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetAllHPNumbersCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_HPNumber")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -590,7 +590,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetAllEmailAddressesCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PersonalEmailAddress")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -676,7 +676,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand Get_IsTaxBorneByEmployerCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsTaxBorneByEmployer")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -739,7 +739,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetUpdSection132133Cmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_Section132133")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -785,7 +785,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GeteFilingInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_eFilingInfo_By_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -821,7 +821,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetMasterListCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_MasterList_By_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -858,7 +858,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetMasterListCCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_MasterListC_By_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -905,7 +905,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetYoutubeListCountCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_YouTubeList_Count")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -956,7 +956,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetYouTubeURLCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_YouTubeList_YouTubeURL")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -998,7 +998,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetYoutubeListCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_YouTubeList")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
