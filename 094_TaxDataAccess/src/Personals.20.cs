@@ -217,6 +217,7 @@ namespace Tax.DataAccess
 
                         if(da==null)
                             throw new ObjectDisposedException(typeof(Personals).FullName);
+                        da.AcceptChangesDuringUpdate=false;
                         // One shared adapter is reused for every table. Its three commands are
                         // replaced at the start of each section, so each Update call runs only the
                         // commands just assigned for that table.
@@ -587,16 +588,24 @@ namespace Tax.DataAccess
                         // any section, including the last, undoes the Personal update and all
                         // earlier sections together.
                         st.Commit();
+                        foreach(string table in new string[]{"TaxFilePassword","TaxFileNo","TaxFileRemark","ContactInfo","PersonalNonActive","PersonalIRB","PersonalEmployer","PersonalBusiness","PersonalBusinessCode","PersonalIncentive","PersonalMPartnership","PersonalMPartnershipCode","PersonalPartnership","BusinessStaff","PersonalSTDInfo","PersonalCP38Info"})
+                            dspersonal.Tables[table].AcceptChanges();
                     }
                     catch
                     {
-                        // By default the adapter accepts changes on each row it writes. After a
-                        // rollback, rows from sections that already ran therefore no longer show
-                        // as pending in the dataset, even though the database kept none of them.
+                        // Row changes are accepted only after the commit. After a rollback, edited
+                        // and deleted rows from sections that already ran therefore still show as
+                        // pending in the dataset (the adapter itself accepts an added row whose
+                        // insert reads back a record).
                         st.Rollback();
                         // A bare throw rethrows the original exception with its stack trace intact
                         // after the rollback.
                         throw;
+                    }
+                    finally
+                    {
+                        if(da!=null)
+                            da.AcceptChangesDuringUpdate=true;
                     }
                 }
             }
