@@ -19,7 +19,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal")
             {
                 updateCmd = new SqlCommand();
 
@@ -196,7 +196,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetDeleteCmd()
         {
-            if (deleteCmd == null)
+            if (deleteCmd == null || (deleteCmd.CommandText != "sp_del_Personal_No_xp_regread" && deleteCmd.CommandText != "sp_del_Personal"))
             {
                 deleteCmd = new SqlCommand();
 
@@ -257,9 +257,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_PIncentiveCmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalIncentive_Incentive_wchecking")
             {
                 existCmd = new SqlCommand();
 
@@ -305,9 +305,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_PIncentive3Cmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalIncentive_Incentive_wchecking2")
             {
                 existCmd = new SqlCommand();
 
@@ -352,9 +352,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_PIncentive2Cmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalIncentive_Incentive")
             {
                 existCmd = new SqlCommand();
 
@@ -398,9 +398,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_PIncentiveForPreviousYearCmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalIncentive_Incentive_ForPreviousTaxFile")
             {
                 existCmd = new SqlCommand();
 
@@ -445,9 +445,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_CompDNameCmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_CompanyDirector_DirectorName")
             {
                 existCmd = new SqlCommand();
 
@@ -465,9 +465,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist2Cmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_Personal_by_PersonId_n_TaxYear")
             {
                 existCmd = new SqlCommand();
 
@@ -539,9 +539,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_NamenICNoCmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_Personal_By_Name_n_ICNo")
             {
                 existCmd = new SqlCommand();
 
@@ -595,9 +595,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExist_NamenTaxRefNoCmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_Personal_By_Name_n_TaxRefNo")
             {
                 existCmd = new SqlCommand();
 
@@ -645,9 +645,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetExistPBInNextTaxFileCmd()
         {
-            // Builds the command only while existCmd is null and caches it there. On later calls
-            // the cached existCmd is returned as it stands.
-            if (existCmd == null)
+            // Builds the command while existCmd is null or holds another procedure, and caches it
+            // there. On later calls the cached existCmd is returned as it stands.
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalBusiness_in_nextTaxFile")
             {
                 existCmd = new SqlCommand();
 
