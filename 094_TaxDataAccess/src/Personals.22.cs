@@ -62,7 +62,7 @@ namespace Tax.DataAccess
         {
             // Lazy creation means the connection string is read on first use, not when the object
             // is constructed.
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalBusinessCode_in_nextTaxFile")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -90,7 +90,7 @@ namespace Tax.DataAccess
         public bool Exists_TaxFilePassword(int personId)
         {
             // Shares the existCmd cache with every other existence check in this class. The
-            // parameters this method sets must be present on whichever command the cache holds.
+            // builder replaces a command cached there for another procedure.
             SqlCommand cmd = GetExistTaxFilePasswordCmd();
             cmd.Parameters["@PersonId"].Value = personId;
             try
@@ -142,7 +142,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistPasswordCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exist_TaxFilePassword_Password")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -164,7 +164,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistTaxFilePasswordCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exist_TaxFilePassword")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -238,7 +238,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistFileNoCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_TaxFileNo")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -258,7 +258,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistTaxFileNoCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exist_TaxFileNo_By_PersonId")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -303,7 +303,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistPersonalNonActiveCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PersonalNonActive")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -347,7 +347,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistPersonalIRBCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exist_PersonalIRB_By_PersonId")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -391,7 +391,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIsQualifyPaidUpCapitalCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsQualify_PaidUpCapital")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -494,7 +494,7 @@ namespace Tax.DataAccess
         /// <returns> selectCmd</returns>
         private SqlCommand GetPrintMasterListingCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_MasterList")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -598,7 +598,7 @@ namespace Tax.DataAccess
         /// <returns> selectCmd</returns>
         private SqlCommand GetPrintMasterListingForUserPrivilageCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_MasterList_ForUserPrivilage")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -704,7 +704,7 @@ namespace Tax.DataAccess
         /// <returns> selectCmd</returns>
         private SqlCommand GetPrintCustomerListingCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_CustomerList")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -829,7 +829,7 @@ namespace Tax.DataAccess
         /// <returns> selectCmd</returns>
         private SqlCommand GetPrintMasterListingCompCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_MasterList_ForCompany")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -956,7 +956,7 @@ namespace Tax.DataAccess
         /// <returns> selectCmd</returns>
         private SqlCommand GetPrintMasterListingComp_For_UserPrivilageCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_MasterList_ForCompany_ForUserPrivilage")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
