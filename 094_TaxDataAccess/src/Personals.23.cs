@@ -58,12 +58,13 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the stored procedure command for the company instalment master listing only while
-		/// selectCmd is still null. Its parameter names are the ones the caller fills by name.
+		/// Builds the stored procedure command for the company instalment master listing while
+		/// selectCmd is null or holds another procedure. Its parameter names are the ones the caller
+		/// fills by name.
 		/// </summary>
 		private SqlCommand GetPrintMasterListingCompCP204Cmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_MasterList_ForCompanyCP204")
 			{
 				selectCmd = new SqlCommand();
 
@@ -132,11 +133,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same pattern as the other builders. The command is created and its parameters added only
-        /// while selectCmd is null.
+        /// while selectCmd is null or holds another procedure.
         /// </summary>
         private SqlCommand GetPrintFormR2008Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR2008")
             {
                 selectCmd = new SqlCommand();
 
@@ -189,7 +190,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormR2009Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR2009")
             {
                 selectCmd = new SqlCommand();
 
@@ -241,7 +242,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormR2010Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR2010")
             {
                 selectCmd = new SqlCommand();
 
@@ -293,7 +294,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormR2012Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR2012")
             {
                 selectCmd = new SqlCommand();
 
@@ -345,7 +346,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormR2013Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR2013")
             {
                 selectCmd = new SqlCommand();
 
@@ -397,7 +398,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormR2014Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR2014")
             {
                 selectCmd = new SqlCommand();
 
@@ -444,7 +445,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormR50_2008Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR50_2008")
             {
                 selectCmd = new SqlCommand();
 
@@ -531,7 +532,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2006Cmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_FormC2006")
 			{
 				selectCmd = new SqlCommand();
 
@@ -619,7 +620,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2007Cmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_FormC2007")
 			{
 				selectCmd = new SqlCommand();
 
@@ -709,7 +710,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2008Cmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_print_FormC2008" )
 			{
 				selectCmd = new SqlCommand();
 				
@@ -796,7 +797,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2008ReviseCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_print_FormC2008Revise" )
 			{
 				selectCmd = new SqlCommand();
 				
