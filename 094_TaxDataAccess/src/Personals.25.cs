@@ -76,7 +76,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetPrintFormM2024Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2024")
             {
                 selectCmd = new SqlCommand();
                 // The connection string is read once, when the command is first built. A later
@@ -155,7 +155,7 @@ namespace Tax.DataAccess
         }
         private SqlCommand GetPrintFormM2025Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2025")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -236,12 +236,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Builds the sp_print_FormC2009 command only while selectCmd is null. After that, the
-        /// cached command is reused.
+        /// Builds the sp_print_FormC2009 command when selectCmd is null or holds another
+        /// procedure. Otherwise, the cached command is reused.
         /// </summary>
         private SqlCommand GetPrintFormC2009Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2009")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -320,12 +320,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Builds the sp_print_FormC2010 command only while selectCmd is null, with a 2000-second
-        /// timeout.
+        /// Builds the sp_print_FormC2010 command when selectCmd is null or holds another
+        /// procedure, with a 2000-second timeout.
         /// </summary>
         private SqlCommand GetPrintFormC2010Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2010")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -401,11 +401,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Builds the sp_print_FormC2011 command only while selectCmd is null, then reuses it.
+        /// Builds the sp_print_FormC2011 command when selectCmd is null or holds another
+        /// procedure, then reuses it.
         /// </summary>
         private SqlCommand GetPrintFormC2011Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2011")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -480,11 +481,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Builds the sp_print_FormC2012 command only while selectCmd is null, then reuses it.
+        /// Builds the sp_print_FormC2012 command when selectCmd is null or holds another
+        /// procedure, then reuses it.
         /// </summary>
         private SqlCommand GetPrintFormC2012Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2012")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -559,11 +561,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Builds the sp_print_FormC2013 command only while selectCmd is null, then reuses it.
+        /// Builds the sp_print_FormC2013 command when selectCmd is null or holds another
+        /// procedure, then reuses it.
         /// </summary>
         private SqlCommand GetPrintFormC2013Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2013")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
