@@ -91,12 +91,12 @@ namespace Tax.DataAccess
 		}
 		
 		/// <summary>
-		/// Builds the command only while selectCmd is null. After that, every call returns the same
-		/// cached instance, with its connection and its four parameters.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the same cached instance, with its connection and its four parameters.
 		/// </summary>
 		private SqlCommand GetPrintFormC2014Cmd()
 		{
-			if (selectCmd == null) 
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2014") 
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -181,12 +181,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Creates the command only while selectCmd is null and returns the cached instance after
-		/// that. The timeout is in seconds.
+		/// Creates the command while selectCmd is null or holds another procedure, and returns the
+		/// cached instance otherwise. The timeout is in seconds.
 		/// </summary>
 		private SqlCommand GetPrintFormC2015Cmd()
 		{
-			if (selectCmd == null) 
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2015") 
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -265,12 +265,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Creates the command only while selectCmd is null and returns the cached instance after
-		/// that.
+		/// Creates the command while selectCmd is null or holds another procedure, and returns the
+		/// cached instance otherwise.
 		/// </summary>
 		private SqlCommand GetPrintFormC2016Cmd()
 		{
-			if (selectCmd == null) 
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2016") 
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -348,12 +348,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Creates the command only while selectCmd is null and returns the cached instance after
-		/// that.
+		/// Creates the command while selectCmd is null or holds another procedure, and returns the
+		/// cached instance otherwise.
 		/// </summary>
 		private SqlCommand GetPrintFormC2017Cmd()
 		{
-			if (selectCmd == null) 
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2017") 
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -436,12 +436,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Creates the command only while selectCmd is null and returns the cached instance after
-		/// that.
+		/// Creates the command while selectCmd is null or holds another procedure, and returns the
+		/// cached instance otherwise.
 		/// </summary>
 		private SqlCommand GetPrintFormC2019Cmd()
 		{
-			if (selectCmd == null) 
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2019") 
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -528,12 +528,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Creates the command only while selectCmd is null and returns the cached instance after
-		/// that.
+		/// Creates the command while selectCmd is null or holds another procedure, and returns the
+		/// cached instance otherwise.
 		/// </summary>
 		private SqlCommand GetPrintFormC2020Cmd()
 		{
-			if (selectCmd == null) 
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2020") 
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -620,12 +620,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Creates the command only while selectCmd is null and returns the cached instance after
-		/// that. The timeout is in seconds.
+		/// Creates the command while selectCmd is null or holds another procedure, and returns the
+		/// cached instance otherwise. The timeout is in seconds.
 		/// </summary>
 		private SqlCommand GetPrintFormC2021Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2021")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
