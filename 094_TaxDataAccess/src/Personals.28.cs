@@ -79,12 +79,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// Builds the command only when selectCmd is still null. After that, this method and every
-		/// other Get*Cmd method return the same cached object, with the procedure name and
-		/// parameters from whichever call created it first.
+		/// Builds the command when selectCmd is null or holds another procedure. After that, this
+		/// method returns the same cached object, with its procedure name and parameters.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2016Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormPT2016") {
 				selectCmd = new SqlCommand();
 				// The connection is never opened here. Fill opens and closes it itself when it
 				// finds it closed.
@@ -134,11 +133,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// The same caching rule applies as above: the procedure name is fixed only when selectCmd
-		/// is first created.
+		/// The same caching rule applies as above: the command is built again when selectCmd holds
+		/// another procedure.
 		/// </summary>
 		private SqlCommand GetPrintFormR312007Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormR312007") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormR312007";
@@ -203,11 +202,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// The same caching rule applies: a command that already exists is returned unchanged,
-		/// whatever procedure name it holds.
+		/// The same caching rule applies: a command that already exists is returned unchanged when
+		/// it holds this procedure.
 		/// </summary>
 		private SqlCommand GetPrintFormP2024Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2024") {
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2024";
@@ -275,11 +274,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// The same caching rule applies: the procedure name and parameters are set only on first
-		/// creation.
+		/// The same caching rule applies: the procedure name and parameters are set when selectCmd
+		/// is null or holds another procedure.
 		/// </summary>
 		private SqlCommand GetPrintFormP2021Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2021") {
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2021";
@@ -341,10 +340,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// The same caching rule applies: once selectCmd exists, it is returned without change.
+		/// The same caching rule applies: once selectCmd holds this procedure, it is returned
+		/// without change.
 		/// </summary>
 		private SqlCommand GetPrintFormP2020Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2020") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2020";
@@ -406,7 +406,7 @@ namespace Tax.DataAccess {
 		/// The same caching rule applies as for the other Get*Cmd methods.
 		/// </summary>
 		private SqlCommand GetPrintFormP2015Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2015") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2015";
@@ -466,11 +466,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// The same caching rule applies: the procedure name is set only when selectCmd is first
-		/// created.
+		/// The same caching rule applies: the procedure name is set when selectCmd is null or holds
+		/// another procedure.
 		/// </summary>
 		private SqlCommand GetPrintFormP2010Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2010") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2010";
@@ -532,7 +532,7 @@ namespace Tax.DataAccess {
 		/// The same caching rule applies as for the other Get*Cmd methods.
 		/// </summary>
 		private SqlCommand GetPrintFormP2009Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2009") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2009";
@@ -592,10 +592,11 @@ namespace Tax.DataAccess {
 		}
 
 		/// <summary>
-		/// The same caching rule applies: a command that already exists is returned as it is.
+		/// The same caching rule applies: a command that already holds this procedure is returned
+		/// as it is.
 		/// </summary>
 		private SqlCommand GetPrintFormP2008Cmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2008") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_print_FormP2008";
