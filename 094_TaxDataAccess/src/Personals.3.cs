@@ -11,11 +11,11 @@ namespace Tax.DataAccess
     {
         /// <summary>
         /// The command is built once and cached in selectCmd. Later calls return the cached command
-        /// as it is, with whatever text and parameters it was first given.
+        /// as it is, unless another getter has built the field for another procedure.
         /// </summary>
         private SqlCommand GetTaxScheduleCTaxRateUseCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_TaxScheduleC_TaxRateUse")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -54,12 +54,12 @@ namespace Tax.DataAccess
             return (bool)cmd.Parameters["@IsInvestmentHolding_Or_NoBusinessIncome"].Value;
         }
         /// <summary>
-        /// Cached in the same selectCmd field as the other select getters. It returns that existing
-        /// command unchanged if one of them built it first.
+        /// Cached in the same selectCmd field as the other select getters. It builds the command
+        /// again when one of them built the field for another procedure.
         /// </summary>
         private SqlCommand GetIsInvestmentHolding_Or_NoBusinessIncomeCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_chk_TaxFile_IsInvestmentHolding_Or_NoBusinessIncome")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -184,7 +184,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetBusinessStaff_inc_TotalRelief_InsertCmd()
         {
-            if (insert_BStaffCmd == null)
+            if (insert_BStaffCmd == null || insert_BStaffCmd.CommandText != "sp_add_BusinessStaff_include_TotalRelief")
             {
                 insert_BStaffCmd = new SqlCommand();
                 insert_BStaffCmd.Connection = GetConnection();
@@ -246,7 +246,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetBusinessStaff_inc_TotalRelief_EditCmd()
         {
-            if (update_BStaffCmd == null)
+            if (update_BStaffCmd == null || update_BStaffCmd.CommandText != "sp_upd_BusinessStaff_include_TotalRelief")
             {
                 update_BStaffCmd = new SqlCommand();
                 update_BStaffCmd.Connection = GetConnection();
@@ -419,12 +419,12 @@ namespace Tax.DataAccess
             return (int)cmd.Parameters["@LastAItemNo"].Value;
         }
         /// <summary>
-        /// Shares the cached selectCmd field, so it returns that command unchanged if another
-        /// select getter built it first.
+        /// Shares the cached selectCmd field, and builds it again if another select getter built it
+        /// for another procedure.
         /// </summary>
         private SqlCommand GetClaimIncentiveSec127DetailLastAItemNoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ClaimIncentiveSec127Detail_Last_AItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -586,9 +586,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetUpdIsPersionablePublicServantCmd()
         {
-            // Cached in updateCmd, the same field used by the other flag-update getters. It
-            // returns that command unchanged if one of them built it first.
-            if (updateCmd == null)
+            // Cached in updateCmd, the same field used by the other flag-update getters. It is
+            // built again if one of them built it for another procedure.
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsPersionablePublicServant")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -637,7 +637,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetUpdReliefD9UseD9BCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_ReliefD9UseD9B")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
