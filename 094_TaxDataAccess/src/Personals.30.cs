@@ -60,12 +60,13 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is created on the first call and kept in selectCmd. Later calls return the
-        /// stored command, and only the parameter values are set per call.
+        /// The command is created when selectCmd is null or holds another procedure, and kept in
+        /// selectCmd. Later calls return the stored command, and only the parameter values are set
+        /// per call.
         /// </summary>
         private SqlCommand GetPrintFormB2012Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormB2012")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -123,7 +124,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormB2013Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormB2013")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -181,7 +182,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormB2014Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormB2014")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -244,7 +245,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormB2015Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormB2015")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -305,7 +306,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormB2016Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormB2016")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -365,7 +366,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormB2019Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormB2019")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -457,11 +458,13 @@ namespace Tax.DataAccess
             this.da.SelectCommand.Parameters["@TaxId"].Value = taxId;
             this.da.Fill((DataSet)dsReport20018);
 
-            // These three target tables are emptied first, so a repeat call does not add the same
+            // These five target tables are emptied first, so a repeat call does not add the same
             // claims twice.
             ds.IncentiveClaimDetail.Clear();
             ds.IncentiveClaimDetailSubSection127ThreeAOnly.Clear();
             ds.IncentiveClaimDetailWithoutSubSection127ThreeA.Clear();
+            ds.Tables["IncentiveClaimDetailD1"].Clear();
+            ds.Tables["IncentiveClaimDetailD2"].Clear();
 
             // ImportRow copies the values and row state into the target table by column name, so
             // the target tables need matching columns.
@@ -685,6 +688,8 @@ namespace Tax.DataAccess
             ds.IncentiveClaimDetail.Clear();
             ds.IncentiveClaimDetailSubSection127ThreeAOnly.Clear();
             ds.IncentiveClaimDetailWithoutSubSection127ThreeA.Clear();
+            ds.Tables["IncentiveClaimDetailD1"].Clear();
+            ds.Tables["IncentiveClaimDetailD2"].Clear();
 
             foreach (DsReport2008.IncentiveClaimDetailRow row in dsReport20018.IncentiveClaimDetail)
             {
