@@ -68,12 +68,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the command only while selectCmd is null. After that, selectCmd is returned as
-        /// it is, with the connection and parameters it already has.
+        /// Creates the command while selectCmd is null or holds another procedure. Otherwise
+        /// selectCmd is returned as it is, with the connection and parameters it already has.
         /// </summary>
         private SqlCommand GetPrintFormBE2015Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2015")
             {
                 selectCmd = new SqlCommand();
                 // The connection belongs to the command, and only Fill opens and closes it. It is
@@ -136,12 +136,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2016 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2016 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2016Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2016")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -207,12 +207,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2020 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2020 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2020Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2020")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -278,12 +278,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2021 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2021 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2021Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2021")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -351,12 +351,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2022 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2022 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2022Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2022")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -419,12 +419,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2023 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2023 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2023Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2023")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -496,12 +496,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2025 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2025 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2025Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2025")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -568,12 +568,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2024 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2024 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2024Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2024")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -630,12 +630,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2019 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2019 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2019Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2019")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -692,12 +692,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2010 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2010 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2010Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2010")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -750,12 +750,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the sp_print_FormBE2009 command only while selectCmd is null; otherwise it
-        /// returns selectCmd as it is.
+        /// Creates the sp_print_FormBE2009 command while selectCmd is null or holds another
+        /// procedure; otherwise it returns selectCmd as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2009Cmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2009")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
