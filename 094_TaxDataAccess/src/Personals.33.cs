@@ -14,8 +14,9 @@ namespace Tax.DataAccess
         private SqlCommand GetPrintFormBE2008Cmd()
         {
             // Built once and cached in the shared selectCmd field, so its connection and parameter
-            // list are reused by every later call instead of being rebuilt.
-            if (selectCmd == null)
+            // list are reused by every later call until another builder puts its own procedure
+            // there.
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2008")
             {
                 selectCmd = new SqlCommand();
                 // The connection is only created here, not opened. The data adapter opens and
@@ -86,7 +87,7 @@ namespace Tax.DataAccess
         /// </summary>
 		private SqlCommand GetPrintFormBE2007Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2007")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -139,7 +140,7 @@ namespace Tax.DataAccess
         /// </summary>
 		private SqlCommand GetPrintFormBE2006Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2006")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -188,7 +189,7 @@ namespace Tax.DataAccess
         /// </summary>
 		private SqlCommand GetPrintFormBE2005Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2005")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -234,7 +235,7 @@ namespace Tax.DataAccess
         /// </summary>
 		private SqlCommand GetPrintFormBE2004Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2004")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -275,7 +276,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintBlankFormCRCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCR")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -311,7 +312,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPrintBlankFormBECmd()
         {
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormBE")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -346,7 +347,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintBlankFormR31Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormR31")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -381,7 +382,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintBlankFormR50Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormR50")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -417,7 +418,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintBlankFormCP55Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCP55")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -452,7 +453,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintBlankFormCP55ACmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCP55A")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -485,7 +486,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPrintBlankFormBCmd()
         {
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormB")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -520,7 +521,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPrintBlankFormMCmd()
         {
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormM")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -555,7 +556,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPrintBlankFormECmd()
         {
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormE")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -589,7 +590,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPrintBlankFormPCmd()
         {
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormP")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -623,7 +624,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintBlankFormCP30Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCP30")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -657,7 +658,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrtBlankFormCP204Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCP204")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -691,7 +692,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrtBlankFormCP204ACmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCP204A")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -725,7 +726,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrtBlankFormCP204BCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_BlankFormCP204B")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -779,7 +780,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPrintTaxComp_PartnershipCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_TaxCompPartnership")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -829,7 +830,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrintTaxComp_Partnership2007Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_TaxCompPartnership")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -867,7 +868,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPartnership_AllBenefitCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_BusinessPartnership_Benefit_Allocate2")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
