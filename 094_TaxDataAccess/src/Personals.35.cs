@@ -14,7 +14,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalBusiness_EditCmd()
         {
-            if (this.update_PBusinessCmd == null)
+            if (this.update_PBusinessCmd == null || this.update_PBusinessCmd.CommandText != "sp_upd_PersonalBusiness")
             {
                 this.update_PBusinessCmd = new SqlCommand();
                 this.update_PBusinessCmd.Connection = this.GetConnection();
@@ -68,7 +68,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalBusinessNoStaffInCompany_EditCmd()
         {
-            if (this.update_PBusinessCmd == null)
+            if (this.update_PBusinessCmd == null || this.update_PBusinessCmd.CommandText != "sp_upd_PersonalBusiness_NoStaffInCompany")
             {
                 this.update_PBusinessCmd = new SqlCommand();
                 this.update_PBusinessCmd.Connection = this.GetConnection();
@@ -108,7 +108,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalBusinessComp_InsertCmd()
         {
-            if (this.insert_PBusinessCmd == null)
+            if (this.insert_PBusinessCmd == null || this.insert_PBusinessCmd.CommandText != "sp_add_PersonalBusiness_ForCompany")
             {
                 this.insert_PBusinessCmd = new SqlCommand();
                 this.insert_PBusinessCmd.Connection = this.GetConnection();
@@ -145,7 +145,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalBusinessComp_EditCmd()
         {
-            if (this.update_PBusinessCmd == null)
+            if (this.update_PBusinessCmd == null || this.update_PBusinessCmd.CommandText != "sp_upd_PersonalBusiness_ForCompany")
             {
                 this.update_PBusinessCmd = new SqlCommand();
                 this.update_PBusinessCmd.Connection = this.GetConnection();
