@@ -10,13 +10,12 @@ namespace Tax.DataAccess
     public partial class Personals : IDisposable
     {
         /// <summary>
-        /// Builds the command only while updateCmd is null. Once any builder in this class has set
-        /// updateCmd, every builder that shares the field returns that same cached command, with
-        /// its own procedure name and parameter set.
+        /// Builds the command while updateCmd is null or holds another procedure. The builders
+        /// that share the field each check for their own procedure name and parameter set.
         /// </summary>
         private SqlCommand GetUpdateInclude_ZeroInBeginPrincipleAmt_HPCreditorCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_Include_zeroInBeginPrincipleAmt_HPCreditor")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -81,12 +80,12 @@ namespace Tax.DataAccess
         }   // Update_BreakDescriptionInAnalysisAccountReport
 
         /// <summary>
-        /// Shares updateCmd with the other update builders. Setup runs only while the field is
-        /// null.
+        /// Shares updateCmd with the other update builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetUpdateBreakDescriptionInAnalysisAccountReportCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_BreakDescriptionInAnalysisAccountReport")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -140,12 +139,12 @@ namespace Tax.DataAccess
         }   // Update_TickAllBusinessCodeInReport
 
         /// <summary>
-        /// Shares updateCmd with the other update builders. Setup runs only while the field is
-        /// null.
+        /// Shares updateCmd with the other update builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetUpdateTickAllBusinessCodeInReportCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_TickAllBusinessCodeInReport")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -202,12 +201,12 @@ namespace Tax.DataAccess
         }   // Update_NewPageOnAssetCategory_etc
 
         /// <summary>
-        /// Shares updateCmd with the other update builders. Setup runs only while the field is
-        /// null.
+        /// Shares updateCmd with the other update builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetNewPageOnAssetCategoryCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_NewPageOnAssetCategory_etc")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -266,12 +265,12 @@ namespace Tax.DataAccess
         }   // Update_Include_ZeroOn_CAReport
 
         /// <summary>
-        /// Shares updateCmd with the other update builders. Setup runs only while the field is
-        /// null.
+        /// Shares updateCmd with the other update builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetInclude_ZeroOn_CAReportCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_Include_ZeroOn_CAReport")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -323,12 +322,12 @@ namespace Tax.DataAccess
         }   // Update_FA_ReportSetting
 
         /// <summary>
-        /// Shares updateCmd with the other update builders. Setup runs only while the field is
-        /// null.
+        /// Shares updateCmd with the other update builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetFA_ReportSettingCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_FA_ReportSetting")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -369,12 +368,12 @@ namespace Tax.DataAccess
         }   // GetPersonal_CalPenalty
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetCalPenaltyCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_CalPenalty")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -412,12 +411,12 @@ namespace Tax.DataAccess
         }   // GetPersonal_FirmId
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetFirmIdCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_FirmId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -456,12 +455,12 @@ namespace Tax.DataAccess
         }   // GetHavePersonalIncentive_IncentiveId1
 
         /// <summary>
-        /// Shares existCmd with the other two incentive builders. Whichever builds first fixes the
-        /// procedure that all three calls run.
+        /// Shares existCmd with the other two incentive builders. Setup runs while the field is
+        /// null or holds another procedure.
         /// </summary>
         private SqlCommand GetHaveIncentiveId1Cmd()
         {
-            if (this.existCmd == null)
+            if (this.existCmd == null || this.existCmd.CommandText != "sp_have_PersonalIncentive_IncentiveId1")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -501,12 +500,12 @@ namespace Tax.DataAccess
         }   // GetHavePersonalIncentive_IncentiveId2
 
         /// <summary>
-        /// Shares existCmd with the other incentive builders. Setup runs only while the field is
-        /// null.
+        /// Shares existCmd with the other incentive builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetHaveIncentiveId2Cmd()
         {
-            if (this.existCmd == null)
+            if (this.existCmd == null || this.existCmd.CommandText != "sp_have_PersonalIncentive_IncentiveId2")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -546,12 +545,12 @@ namespace Tax.DataAccess
         }   // GetHavePersonalIncentive_IncentiveId3
 
         /// <summary>
-        /// Shares existCmd with the other incentive builders. Setup runs only while the field is
-        /// null.
+        /// Shares existCmd with the other incentive builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetHaveIncentiveId3Cmd()
         {
-            if (this.existCmd == null)
+            if (this.existCmd == null || this.existCmd.CommandText != "sp_have_PersonalIncentive_IncentiveId3")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -593,7 +592,6 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Unlike most builders here, this one always replaces selectCmd with a fresh command.
-        /// After this call, any other select builder sees this command cached.
         /// </summary>
         private SqlCommand GetCan_KeyInExemptionICBICmd()
         {
@@ -642,7 +640,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPrtExemptionICBICmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ExemptionICBI_Computation")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = this.GetConnection();
@@ -687,12 +685,12 @@ namespace Tax.DataAccess
         }   // Get_ExemptionICBI
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetExemptionICBICmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_ExemptionICBI")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -758,12 +756,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Shares updateCmd with the other update builders. Setup runs only while the field is
-        /// null.
+        /// Shares updateCmd with the other update builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetExemptionICBI_EditCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_ExemptionICBI")
             {
                 this.updateCmd = new SqlCommand();
                 // The command gets its own connection from GetConnection, which is separate from
@@ -860,12 +858,12 @@ namespace Tax.DataAccess
         }   // GetCount_Distinct_PersonId
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetCount_Distinct_PersonIdCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_DistinctPersonId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -906,12 +904,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetPersonalBusiness_CompanyNameCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PersonalBusiness_CompanyName")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -950,12 +948,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetMasterListCheckListByTaxYearCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MasterListCheckList_By_TaxYear")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -991,12 +989,12 @@ namespace Tax.DataAccess
         }   // Get_MasterList_BBEMC
 
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetMasterListBBEMCCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_all_MasterListing")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1033,12 +1031,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Shares selectCmd with the other select builders. Setup runs only while the field is
-        /// null.
+        /// Shares selectCmd with the other select builders. Setup runs while the field is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetMasterListCheckListCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MasterListCheckList")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
