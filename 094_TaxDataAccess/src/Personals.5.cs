@@ -94,7 +94,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInsertMasterListCheckListCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_MasterListCheckList")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnection();
@@ -121,7 +121,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditMasterListCheckListCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_MasterListCheckList")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -157,7 +157,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetDeleteMasterListCheckListCmd()
         {
-            if (deleteCmd == null)
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_MasterListCheckList")
             {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = GetConnection();
@@ -205,11 +205,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Builds the select command once and caches it in selectCmd. Later calls return the same
-        /// instance.
+        /// instance while it still runs this procedure.
         /// </summary>
         private SqlCommand GetAllTaxYearCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_TaxId_n_TaxYear")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -256,7 +256,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetAllTaxYearDescendingCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_TaxId_n_TaxYear_Descending")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -302,7 +302,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetAppendixHCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_AppendixH")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -382,7 +382,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetAppendixH_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_upd_AppendixH")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnection();
@@ -424,7 +424,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSystemSettingCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_systemSetting")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -499,7 +499,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetSystemSetting_UpdateCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_SystemSetting")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -543,7 +543,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetIsSMECmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_Personal_IsSME")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 existCmd = new SqlCommand();
@@ -595,7 +595,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetUpdateIsLockCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsLock")
             {
                 updateCmd = new SqlCommand();
 
@@ -637,7 +637,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetMobileIsLockInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personals_IsLock")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -686,7 +686,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIsShowRefNoInReportCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_get_PersonalBusinessCode_IsShowRefNoInReport")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 existCmd = new SqlCommand();
@@ -744,7 +744,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetUpdateIsShowRefNoInReportCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_PersonalBusinessCode_IsShowRefNoInReport")
             {
                 updateCmd = new SqlCommand();
 
@@ -793,7 +793,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExistFirmIdCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_Personal_FirmId")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 existCmd = new SqlCommand();
@@ -875,7 +875,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditOtherIncomeRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_OtherIncomeRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -946,7 +946,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditReliefRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_ReliefRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -1016,7 +1016,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditTaxCompRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_TaxCompRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -1087,7 +1087,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditBusinessIncomeRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_BusinessIncomeRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -1127,7 +1127,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetTaxCompRemarkCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_TaxCompRemark")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -1177,7 +1177,7 @@ namespace Tax.DataAccess
 
         private SqlCommand Get_PreviousYear_PersonalTable_RemarkCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PreviousYear_PersonalTable_Remark")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
@@ -1220,7 +1220,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetReliefRemarkCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ReliefRemark")
             {
                 // System.Data.SqlClient.SqlCommand provide a way of sending and returning rows from an SQL Server.
                 selectCmd = new SqlCommand();
