@@ -32,12 +32,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// The command is built only while selectCmd is null. After that, the same command object
-		/// and its connection are returned on every call for this instance.
+		/// The command is built while selectCmd is null or holds another procedure. After that, the
+		/// same command object and its connection are returned on every call for this instance.
 		/// </summary>
 		private SqlCommand GetBusinessIncomeRemarkCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_BusinessIncomeRemark")
 			{
 				selectCmd = new SqlCommand();
 				// The connection is attached but not opened here. Fill opens and closes it itself
@@ -63,7 +63,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetOtherIncomeRemarkCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_OtherIncomeRemark")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -91,7 +91,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectActshareCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PartnershipBasisAppointMember_ActiveShare")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -122,7 +122,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectActPortionCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PartnershipBasisAppointMember_ActivePortion")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -151,7 +151,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetAllBankInfoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_BankInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -175,7 +175,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetBasisPeriodInfoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_BasisPeriodInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -200,7 +200,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetAllDirectorCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_CompanyDirector")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -226,7 +226,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetAllDirectorNameCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_CompanyDirector_Name")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -252,7 +252,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetFinancePeriodInfoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_FinancePeriodFromTo2")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -280,7 +280,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetAllDirectorNameByPersonIdCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_CompanyDirector_Name_ByPersonId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -321,12 +321,12 @@ namespace Tax.DataAccess
 		}
 		
 		/// <summary>
-		/// This uses the existCmd field, not selectCmd. It is built once while that field is null
-		/// and reused afterwards.
+		/// This uses the existCmd field, not selectCmd. It is built while that field is null or
+		/// holds another procedure, and reused afterwards.
 		/// </summary>
 		private SqlCommand GetHaveFormBInfoCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_have_FormBInfo")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -366,7 +366,7 @@ namespace Tax.DataAccess
 		
 		private SqlCommand GetExistBStaffNameCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_BusinessStaff")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -405,7 +405,7 @@ namespace Tax.DataAccess
 		
 		private SqlCommand GetExistContactNameCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_ContactInfo_ContactName")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -443,7 +443,7 @@ namespace Tax.DataAccess
 		
 		private SqlCommand GetExistBStaffTaxIdCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_BusinessStaff_By_TaxId")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -475,7 +475,7 @@ namespace Tax.DataAccess
 		
 		private SqlCommand GetExistBStaffTaxIdBusinessIdCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_BusinessStaff_By_TaxId_BusinessId")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -515,7 +515,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetLastBSEmployeeIdCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_BusinessStaff_Last_EmployeeId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -554,7 +554,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectLastAccountCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PartnershipBasisAppoint_Last_Account")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -591,7 +591,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectLastAccount2Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PartnershipBasisAppoint_Last_Account2")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -638,7 +638,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectBInfoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PersonalBusiness_BusinessInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -673,7 +673,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectMPInfoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PersonalMPartnership_MPartnershipInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -711,7 +711,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectAllIDsCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_IDs")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -737,7 +737,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectAllIDs2Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_IDs_2")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -763,7 +763,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectAllIDs4Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_IDs_4")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -791,7 +791,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectAllIDs3Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_IDs_3")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -817,7 +817,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectAllIDsPCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Partnership_IDs")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -844,7 +844,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetSelectAllPIDsPCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_PrecedentPartnership_IDs")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
