@@ -10,11 +10,11 @@ namespace Tax.DataAccess {
     public partial class Personals : System.IDisposable {
 
         /// <summary>
-        /// Builds the command only while selectCmd is null. Once it exists, the same instance is
-        /// returned unchanged, whatever procedure and parameters it was first built with.
+        /// Builds the command while selectCmd is null or holds another procedure. Otherwise the
+        /// same instance is returned unchanged.
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetSelectOtherInfoCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_OtherInfo")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_OtherInfo";
@@ -57,11 +57,11 @@ namespace Tax.DataAccess {
         }
         
         /// <summary>
-        /// Creates the command only when selectCmd is null. Otherwise it returns the existing
-        /// command as it is.
+        /// Creates the command when selectCmd is null or holds another procedure. Otherwise it
+        /// returns the existing command as it is.
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetSelectInfoCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_Info")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_Info";
@@ -95,11 +95,11 @@ namespace Tax.DataAccess {
         }
         
         /// <summary>
-        /// Creates the command only when selectCmd is null. Otherwise it returns the existing
-        /// command as it is.
+        /// Creates the command when selectCmd is null or holds another procedure. Otherwise it
+        /// returns the existing command as it is.
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetSelectDCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_DeceaseAdmin")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = GetConnection();
                 this.selectCmd.CommandText = "sp_get_DeceaseAdmin";
@@ -128,11 +128,11 @@ namespace Tax.DataAccess {
         }
         
         /// <summary>
-        /// Creates the command only when selectCmd is null. Otherwise it returns the existing
-        /// command as it is.
+        /// Creates the command when selectCmd is null or holds another procedure. Otherwise it
+        /// returns the existing command as it is.
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetSelectPersonAllTaxYearmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_AllTaxYear")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_AllTaxYear";
@@ -159,7 +159,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonEmployerCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalEmployer_By_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalEmployer_By_TaxId";
@@ -205,11 +205,11 @@ namespace Tax.DataAccess {
         }
         
         /// <summary>
-        /// Creates the command only when selectCmd is null. Otherwise it returns the existing
-        /// command as it is.
+        /// Creates the command when selectCmd is null or holds another procedure. Otherwise it
+        /// returns the existing command as it is.
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetSelectPersonBusinessCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusiness_By_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusiness_By_TaxId";
@@ -220,7 +220,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonBusiness2Cmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusiness_By_TaxId_n_BusinessId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusiness_By_TaxId_n_BusinessId";
@@ -268,7 +268,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonMPartnershipCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalMPartnership_By_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalMPartnership_By_TaxId";
@@ -279,7 +279,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonMPartnership2Cmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalMPartnership_By_TaxId_n_MPartnershipId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalMPartnership_By_TaxId_n_MPartnershipId";
@@ -310,7 +310,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonBusinessnCodesCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusiness_n_Codes_By_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusiness_n_Codes_By_TaxId";
@@ -338,7 +338,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectAllPBusinessnCodesCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusinessCodes_By_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusinessCodes_By_TaxId";
@@ -366,7 +366,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetAllPBusinessnCodesCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusinessCodes")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusinessCodes";
@@ -395,7 +395,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonalMPartnershipCodesCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalMSPartnership_n_Codes_By_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalMSPartnership_n_Codes_By_TaxId";
@@ -427,7 +427,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonBusinessOriCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusiness_OriginalBusiness")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusiness_OriginalBusiness";
@@ -460,7 +460,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPersonMPartnershipPreCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalMPartnership_PreviousMPartnership")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalMPartnership_PreviousMPartnership";
@@ -492,7 +492,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectBusIdOrderId1Cmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalBusinessCode_BusId_OrderId_is_One")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalBusinessCode_BusId_OrderId_is_One";
@@ -523,7 +523,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectTaxIdCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_TaxId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_TaxId";
@@ -550,7 +550,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectTaxIdByPersonIdCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_Max_TaxId_By_PersonId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_Max_TaxId_By_PersonId";
@@ -575,7 +575,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetIRBIdCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_PersonalIRB_IRBId")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_PersonalIRB_IRBId";
@@ -604,7 +604,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetTaxYearCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_TaxYear")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_TaxYear";
@@ -633,7 +633,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectFileNoCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_TaxFileNo_FileNo")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_TaxFileNo_FileNo";
@@ -664,7 +664,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetEmployerNumberCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_EmployerNumber")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_EmployerNumber";
@@ -694,7 +694,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetLatestNameCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_LatestName")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_LatestName";
@@ -723,7 +723,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectICNumberCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_ICNumber")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_ICNumber";
@@ -753,7 +753,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectPassportNoCmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_PassportNo_Or_LastPassportNo")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_PassportNo_Or_LastPassportNo";
@@ -779,7 +779,7 @@ namespace Tax.DataAccess {
         }
         
         private System.Data.SqlClient.SqlCommand GetSelectTaxFileNoCP55Cmd() {
-            if ((this.selectCmd == null)) {
+            if ((this.selectCmd == null) || (this.selectCmd.CommandText != "sp_get_Personal_TaxRefNumber_ForCP55")) {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 this.selectCmd.CommandText = "sp_get_Personal_TaxRefNumber_ForCP55";
