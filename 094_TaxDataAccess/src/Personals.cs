@@ -1023,7 +1023,7 @@ namespace Tax.DataAccess
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetUpdateLastEFilingURLCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_LastEFilingURL")
             {
                 this.updateCmd = new System.Data.SqlClient.SqlCommand();
                 this.updateCmd.Connection = new System.Data.SqlClient.SqlConnection(MyConfiguration.ConnectionString);
@@ -1058,7 +1058,7 @@ namespace Tax.DataAccess
             }
 
             // The value comes from the output parameter, which is set once the procedure has run.
-            return (string)cmd.Parameters["@LastEFilingURL"].Value;
+            return cmd.Parameters["@LastEFilingURL"].Value as string;
         }
 
         /// <summary>
@@ -1066,7 +1066,7 @@ namespace Tax.DataAccess
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetLastEFilingURLCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_LastEFilingURL")
             {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = new System.Data.SqlClient.SqlConnection(MyConfiguration.ConnectionString);
@@ -1126,7 +1126,7 @@ namespace Tax.DataAccess
         /// </summary>
         private System.Data.SqlClient.SqlCommand GetPrintIncentiveClaimComputationCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_IncentiveClaim_Computation")
             {
                 this.selectCmd = new System.Data.SqlClient.SqlCommand();
                 this.selectCmd.Connection = GetConnection();
