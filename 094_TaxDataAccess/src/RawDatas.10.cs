@@ -14,9 +14,9 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXLoanToDirector_InsertCmd()
 		{
-			// The command is built only while insertCmd is null. After that, every call returns
-			// the same instance with the text and parameters it was first given.
-			if (insertCmd == null)
+			// The command is built while insertCmd is null or holds another procedure. Otherwise
+			// the call returns the cached instance, which already runs this procedure.
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXLoanToDirector")
 			{
 				insertCmd = new SqlCommand();
 				// This command receives its own connection from GetConnectionTransferTo, which is
@@ -117,7 +117,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXCashInHand_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXCashInHand")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -183,7 +183,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXProfitLossApp_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXProfitLossApp")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -245,7 +245,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXReserveAccount_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXReserveAccount")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -307,7 +307,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXOpeningStock_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXOpeningStock")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -369,7 +369,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXPlant_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXPlant")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -431,7 +431,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXVehicle_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXVehicle")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -493,7 +493,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXSales_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXSales")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -555,7 +555,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXLand_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXLand")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -617,7 +617,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXInvestment_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXInvestment")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -796,7 +796,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXNonTaxableProfit_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXNonTaxableProfit")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -858,7 +858,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDALBEREXOtherIncome_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXOtherIncome")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
