@@ -17,9 +17,9 @@ namespace Tax.DataAccess
 		private SqlCommand GetDALBEREXOtherBusIncome_InsertCmd()
 		{
 			// The command is built once and cached in the shared insertCmd field. Later calls
-			// return the cached object as it stands, whatever procedure and parameters it was
-			// built with.
-			if (insertCmd == null)
+			// return the cached object while it runs this procedure, and build it again when
+			// another getter has left its own procedure there.
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXOtherBusIncome")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -54,7 +54,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXForeignCurExGain_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXForeignCurExGain")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -82,7 +82,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXForeignCurExLoss_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXForeignCurExLoss")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -110,7 +110,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXInputTaxNotClaim_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXInputTaxNotClaim")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -205,7 +205,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDividendInterest_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DividendInterest")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -276,7 +276,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDividend_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_Dividend")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -356,7 +356,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetCompanyStatusOfCompany_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_CompanyStatusOfCompany")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -415,7 +415,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPersonalTableOfContent_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PersonalTableOfContent")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -485,7 +485,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDonationC24_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC24")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -540,7 +540,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC25_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC25")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -595,7 +595,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC26_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC26")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -650,7 +650,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC27_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC27")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -705,7 +705,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC28_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC28")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -760,7 +760,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC29_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC29")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -815,7 +815,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC31_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC31")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
@@ -870,7 +870,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetDonationC32_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC32")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnectionTransferTo();
