@@ -204,8 +204,9 @@ namespace Reports
         public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Unlike the neighbouring totals, this sum is not clamped. A negative combination of
-            // C24, TotalC13abc, C25, C26 and C29 is passed through to the formatter as it is.
-            e.Value = Text55.TextFormat.Format(CheckExcelValue(sender, RptFormC.C24 + RptFormC.TotalC13abc + RptFormC.C25 + RptFormC.C26 + RptFormC.C29));
+            // C24, TotalC13abc, TotalC13d, C25, C26 and C29 is passed through to the formatter as
+            // it is.
+            e.Value = Text55.TextFormat.Format(CheckExcelValue(sender, RptFormC.C24 + RptFormC.TotalC13abc + RptFormC.TotalC13d + RptFormC.C25 + RptFormC.C26 + RptFormC.C29));
         }
         public void Text59__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
