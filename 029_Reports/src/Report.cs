@@ -337,9 +337,10 @@ namespace Reports
 
 		public void Text84__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// Filled only for a strictly positive TotalAdjustIncome. Zero or negative leaves the
-			// cell blank, and a loss is shown separately through TotalAdjustLoss in Text93.
-			e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, IIF(Business.TotalAdjustIncome > 0, Business.TotalAdjustIncome.ToString("#,##0"), "")));
+			// Filled when TotalAdjustIncome is zero or above, so an adjusted loss shows "0" here as
+			// the note in Text161 asks. A negative value leaves the cell blank, and a loss is shown
+			// separately through TotalAdjustLoss in Text93.
+			e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, IIF(Business.TotalAdjustIncome >= 0, Business.TotalAdjustIncome.ToString("#,##0"), "")));
 		}
 
 		public void Text85__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
