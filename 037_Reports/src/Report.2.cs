@@ -352,7 +352,7 @@ namespace Reports
             // This box tests TotalAdjustIncome, while its partner Text85 tests TotalF1MinusF5. The
             // two are not a matched positive and negative pair of the same value, so changing
             // either test does not keep them in step.
-            e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, IIF(Business.TotalAdjustIncome > 0, Business.TotalAdjustIncome.ToString("#,##0"), "")));
+            e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, IIF(Business.TotalAdjustIncome >= 0, Business.TotalAdjustIncome.ToString("#,##0"), "")));
         }
         public void Text85__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
