@@ -49,6 +49,21 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
+        public void FormPT001_DonationTotalsCountTheWakafGift()
+        {
+            DataSet data = ReportRunner.ReadData("FormPT.xml");
+            data.Tables["RptFormC"].Columns.Add("TotalC13abc");
+            data.Tables["RptFormC"].Columns.Add("TotalC13d");
+            data.Tables["RptFormC"].Rows[0]["TotalC13abc"] = "600";
+            data.Tables["RptFormC"].Rows[0]["TotalC13d"] = "200";
+            string text = ReportRunner.Render("001_Reports", data);
+
+            Assert.Contains("Text591: 200", text);
+            Assert.Contains("Text578: 800", text);
+            Assert.Contains("Text55: 800", text);
+        }
+
+        [Fact]
         public void FormPT001_PrintFormPTOnlyDropsTheAppendixPages()
         {
             string text = ReportRunner.Render(ReportRunner.Load("001_Reports").With("PrintFormPTOnly", true), ReportRunner.ReadData("FormPT.xml"));
