@@ -15,14 +15,15 @@ namespace Reports
 	{
         #region Conditions
         /// <summary>
-        /// Hides this difference cell when PreviousFigure holds the -99999999 flag value. Only
-        /// PreviousFigure is tested, so a flagged CurrentFigure does not hide this cell.
+        /// Hides this difference cell when PreviousFigure or CurrentFigure holds the -99999999
+        /// flag value.
         /// </summary>
         private void Text80_Conditions(object sender, EventArgs e) 
         {
             // ChangeType turns the field into a decimal before the exact comparison, so only a
             // value equal to -99999999 matches. A value such as -99999998.5 stays visible.
-            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999) {
+            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999
+                    || (decimal)StiReport.ChangeType(TaxCompComparative.CurrentFigure, typeof(System.Decimal), true) == -99999999) {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 // The border is cloned before its Side is changed. The edit then lands on this
@@ -76,8 +77,8 @@ namespace Reports
         /// </summary>
         private void Text40_Conditions(object sender, EventArgs e) 
         {
-            // Tests CurrentFigure, unlike the previous-figure and difference cells, which test
-            // PreviousFigure.
+            // Tests CurrentFigure, unlike the previous-figure cells, which test PreviousFigure.
+            // The difference cells test both.
             if ((decimal)StiReport.ChangeType(TaxCompComparative.CurrentFigure, typeof(System.Decimal), true) == -99999999) {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -122,12 +123,13 @@ namespace Reports
 		}
 
         /// <summary>
-        /// Difference cell keyed on PreviousFigure, like Text80. Text53, Text60 and Text56 share
-        /// this condition, so all of them change together.
+        /// Difference cell keyed on PreviousFigure and CurrentFigure, like Text80. Text53, Text60
+        /// and Text56 share this condition, so all of them change together.
         /// </summary>
         private void Text45_Conditions(object sender, EventArgs e) 
         {
-            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999) {
+            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999
+                    || (decimal)StiReport.ChangeType(TaxCompComparative.CurrentFigure, typeof(System.Decimal), true) == -99999999) {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8), StiConditionPermissions.All);
@@ -216,11 +218,12 @@ namespace Reports
 		}
 
         /// <summary>
-        /// Difference cell. It is hidden on the PreviousFigure flag only.
+        /// Difference cell. It is hidden on the PreviousFigure or CurrentFigure flag.
         /// </summary>
         private void Text53_Conditions(object sender, EventArgs e) 
         {
-            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999) {
+            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999
+                    || (decimal)StiReport.ChangeType(TaxCompComparative.CurrentFigure, typeof(System.Decimal), true) == -99999999) {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8), StiConditionPermissions.All);
@@ -307,11 +310,12 @@ namespace Reports
 		}
 
         /// <summary>
-        /// Difference cell. It is hidden on the PreviousFigure flag only.
+        /// Difference cell. It is hidden on the PreviousFigure or CurrentFigure flag.
         /// </summary>
         private void Text60_Conditions(object sender, EventArgs e) 
         {
-            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999) {
+            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999
+                    || (decimal)StiReport.ChangeType(TaxCompComparative.CurrentFigure, typeof(System.Decimal), true) == -99999999) {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8), StiConditionPermissions.All);
@@ -397,11 +401,12 @@ namespace Reports
 		}
 
         /// <summary>
-        /// Difference cell. It is hidden on the PreviousFigure flag only.
+        /// Difference cell. It is hidden on the PreviousFigure or CurrentFigure flag.
         /// </summary>
         private void Text56_Conditions(object sender, EventArgs e) 
         {
-            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999) {
+            if ((decimal)StiReport.ChangeType(TaxCompComparative.PreviousFigure, typeof(System.Decimal), true) == -99999999
+                    || (decimal)StiReport.ChangeType(TaxCompComparative.CurrentFigure, typeof(System.Decimal), true) == -99999999) {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8), StiConditionPermissions.All);
