@@ -49,5 +49,21 @@ namespace Tax.Tests.Reports
             Assert.DoesNotContain("TextPageNumber2:", switched);
             Assert.Contains("Text171: TAN TAX AGENT", switched);
         }
+
+        [Fact]
+        public void TaxComp065_PrintsNoChangeForALineWithoutACurrentFigure()
+        {
+            DataSet data = ReportRunner.ReadData("TaxCompComparative065.xml");
+            data.Tables["TaxCompComparative"].Rows[1]["CurrentFigure"] = "-99999999";
+            data.Tables["TaxCompComparative"].Rows[2]["CurrentFigure"] = "-99999999";
+
+            string text = ReportRunner.Render("065_Reports", data);
+
+            Assert.Matches("Text30: Rental income\\s+Text33: 9000\\s", text);
+            Assert.Matches("Text39: Zakat\\s+Text44: 400\\s", text);
+            Assert.DoesNotContain("Text31:", text);
+            Assert.DoesNotContain("Text45:", text);
+            Assert.DoesNotContain("-1000", text);
+        }
     }
 }
