@@ -16,7 +16,7 @@ namespace Tax.DataAccess
         /// </summary>
         SqlCommand Get_EditAATitleInGroupCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_BusinessAnalysisAccount_Title_In_Group")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -296,7 +296,7 @@ namespace Tax.DataAccess
         /// </summary>
         SqlCommand GetAAImport_InsertCmd()
         {
-            if (insert_AACmd == null)
+            if (insert_AACmd == null || insert_AACmd.CommandText != "sp_add_BusinessAnalysisAccount_Import")
             {
                 insert_AACmd = new SqlCommand();
                 insert_AACmd.Connection = GetConnection();

@@ -42,13 +42,12 @@ namespace Tax.DataAccess {
             return update_BusALoss_LossCarForwardCmd;
         }
         /// <summary>
-        /// The cache field insert_BusALossCmd is shared with GetBusALoss_InsertCmd. Whichever
-        /// getter runs first on this object sets the procedure and parameter list, and the other
-        /// getter then returns that same command.
+        /// The cache field insert_BusALossCmd is shared with GetBusALoss_InsertCmd. Each getter
+        /// rebuilds the command when the field holds the other getter's procedure.
         /// </summary>
         SqlCommand GetBusALossComp_InsertCmd() {
 
-            if (insert_BusALossCmd == null) {
+            if (insert_BusALossCmd == null || insert_BusALossCmd.CommandText != "sp_add_BusinessAdjustmentLoss_ForCompany") {
                 insert_BusALossCmd = new SqlCommand();
 
                 // Each cached command gets its connection from GetConnection when it is built, not
@@ -84,12 +83,12 @@ namespace Tax.DataAccess {
             return insert_BusALossCmd;
         }
         /// <summary>
-        /// The cache field update_BusALossCmd is shared with GetBusALoss_EditCmd. The first getter
-        /// called fixes which procedure and parameters are used for the life of the object.
+        /// The cache field update_BusALossCmd is shared with GetBusALoss_EditCmd. Each getter
+        /// rebuilds the command when the field holds the other getter's procedure.
         /// </summary>
         SqlCommand GetBusALossComp_EditCmd() {
 
-            if (update_BusALossCmd == null) {
+            if (update_BusALossCmd == null || update_BusALossCmd.CommandText != "sp_upd_BusinessAdjustmentLoss_ForCompany") {
                 update_BusALossCmd = new SqlCommand();
 
                 update_BusALossCmd.Connection = GetConnection();
@@ -125,10 +124,10 @@ namespace Tax.DataAccess {
 
         /// <summary>
         /// Shares insert_BusALossCmd with GetBusALossComp_InsertCmd. If that getter ran first, this
-        /// one returns the company command with its extra parameters.
+        /// one builds its own command in place of the company command.
         /// </summary>
         SqlCommand GetBusALoss_InsertCmd() {
-            if (insert_BusALossCmd == null) {
+            if (insert_BusALossCmd == null || insert_BusALossCmd.CommandText != "sp_add_BusinessAdjustmentLoss") {
                 insert_BusALossCmd = new SqlCommand();
 
                 insert_BusALossCmd.Connection = GetConnection();
@@ -152,12 +151,12 @@ namespace Tax.DataAccess {
             return insert_BusALossCmd;
         }
         /// <summary>
-        /// Shares update_BusALossCmd with GetBusALossComp_EditCmd, so the first call decides the
-        /// procedure for the life of the object.
+        /// Shares update_BusALossCmd with GetBusALossComp_EditCmd; each rebuilds the command when
+        /// the field holds the other procedure.
         /// </summary>
         SqlCommand GetBusALoss_EditCmd() {
 
-            if (update_BusALossCmd == null) {
+            if (update_BusALossCmd == null || update_BusALossCmd.CommandText != "sp_upd_BusinessAdjustmentLoss") {
                 update_BusALossCmd = new SqlCommand();
 
                 update_BusALossCmd.Connection = GetConnection();

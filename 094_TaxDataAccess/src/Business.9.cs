@@ -598,7 +598,7 @@ namespace Tax.DataAccess {
         /// given.
         /// </summary>
         private SqlCommand GetUpdateBusAnalysisAccountOrderNoCmd() {
-            if (updateCmd == null) {
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_BusinessAnalysisAccount_OrderNo") {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
                 updateCmd.CommandText = "sp_upd_BusinessAnalysisAccount_OrderNo";
@@ -667,7 +667,7 @@ namespace Tax.DataAccess {
         /// come from DataRow columns so that the adapter can send many rows.
         /// </summary>
         private SqlCommand Get_EditAAOrderNoCmd() {
-            if (update_AACmd == null) {
+            if (update_AACmd == null || update_AACmd.CommandText != "sp_upd_BusinessAnalysisAccount_OrderNo") {
                 update_AACmd = new SqlCommand();
                 update_AACmd.Connection = GetConnection();
                 update_AACmd.CommandText = "sp_upd_BusinessAnalysisAccount_OrderNo";
