@@ -45,13 +45,13 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only while the selectCmd field is null. Once the field holds any
-        /// command, that command is returned as it is and none of the settings below are applied
-        /// again.
+        /// Builds the command while the selectCmd field is null or holds another procedure. Once
+        /// the field holds this command, it is returned as it is and none of the settings below
+        /// are applied again.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXSalesCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXSales_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 // The connection starts closed and belongs to the cached command. Each Get method
@@ -98,11 +98,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXResearch_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXResearchCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXResearch_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -141,11 +141,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXOpeningStock_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXOpeningStockCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXOpeningStock_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -184,11 +184,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXRoyalty_Last_PItemNo. When selectCmd
-        /// is already set, the field is returned unchanged.
+        /// already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXRoyaltyCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXRoyalty_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -227,11 +227,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXSalary_Last_PItemNo. When selectCmd
-        /// is already set, the field is returned unchanged.
+        /// already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXSalaryCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXSalary_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -270,11 +270,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXTravel_Last_PItemNo. When selectCmd
-        /// is already set, the field is returned unchanged.
+        /// already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXTravelCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXTravel_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -313,11 +313,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXClosingStock_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXClosingStockCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXClosingStock_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -356,11 +356,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXForeignCurExGain_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXForeignCurExGainCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXForeignCurExGain_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -399,11 +399,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXNonTaxableProfit_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXNonTaxableProfitCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXNonTaxableProfit_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -442,11 +442,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXOtherIncome_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXOtherIncomeCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXOtherIncome_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -485,11 +485,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXOtherBusIncome_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXOtherBusIncomeCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXOtherBusIncome_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -528,11 +528,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXForeignCurExLoss_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXForeignCurExLossCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXForeignCurExLoss_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -571,11 +571,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXInputTaxNotClaim_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXInputTaxNotClaimCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXInputTaxNotClaim_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -615,12 +615,12 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_PNInputTaxNotClaim_Last_PItemNo, a
-        /// different procedure from sp_get_DALBEREXInputTaxNotClaim_Last_PItemNo. When selectCmd is
-        /// already set, the field is returned unchanged.
+        /// different procedure from sp_get_DALBEREXInputTaxNotClaim_Last_PItemNo. When selectCmd
+        /// already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoPNInputTaxNotClaimCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PNInputTaxNotClaim_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -659,11 +659,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXReserveAccount_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXReserveAccountCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXReserveAccount_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -702,11 +702,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXLoans_Last_PItemNo. When selectCmd
-        /// is already set, the field is returned unchanged.
+        /// already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXLoansCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXLoans_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -745,11 +745,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXTradeCreditor_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXTradeCreditorCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXTradeCreditor_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -788,11 +788,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXSundryCreditor_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXSundryCreditorCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXSundryCreditor_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -831,11 +831,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXLoanFromDirector_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXLoanFromDirectorCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXLoanFromDirector_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -874,11 +874,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Same build as GetSLItemNoDALBEREXSalesCmd with sp_get_DALBEREXLongTermLiability_Last_PItemNo. When
-        /// selectCmd is already set, the field is returned unchanged.
+        /// selectCmd already holds this procedure, the field is returned unchanged.
         /// </summary>
         private SqlCommand GetSLItemNoDALBEREXLongTermLiabilityCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DALBEREXLongTermLiability_Last_PItemNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);

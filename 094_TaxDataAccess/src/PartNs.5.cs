@@ -275,7 +275,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetSelectCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PartNs")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = GetConnection();

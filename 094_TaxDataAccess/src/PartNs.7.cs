@@ -103,7 +103,7 @@ namespace Tax.DataAccess
       /// </summary>
       private SqlCommand GetSelectDALBEREXCmd()
       {
-         if (selectCmd == null)
+         if (selectCmd == null || selectCmd.CommandText != "sp_get_PartNCs")
          {
             selectCmd = new SqlCommand();
             // The command is bound to the connection at creation time. It keeps that connection
