@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
@@ -74,6 +76,48 @@ namespace Tax.Tests.BusinessFacade
             Assert.True(info.Update_BalanceProfitLossAct(taxId, 7, 2024, 1, 1, 1234.50m));
 
             Assert.Equal(1234.50m, info.GetBalanceProfitLossAct(taxId, 7, 2024, 1, 1));
+        }
+
+        // Issue 30, data-access mends of Business (helper H4)
+
+        [Fact]
+        public void AnAnalysisAccountSaveThatFailsLeavesTheEditsItSentPendingForARetry()
+        {
+            int taxId = NewKey();
+            DsBusiness ds = new DsBusiness();
+            DataRow sales = AddRow(ds.BusinessAnalysisAccount, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "Account", 1, "AItemNo", 1, "Title", "Sales");
+            using (Business business = new Business())
+                business.Update_AnalysisAccount(ds);
+            DataRow gone = AddRow(ds.BusinessAnalysisAccount, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "Account", 1, "AItemNo", 2, "Title", "Purchases", "TrackId", Guid.NewGuid().ToString());
+            gone.AcceptChanges();
+            sales["Title"] = "Sales of goods";
+            // the second edit is of a row the database does not hold, so the save fails after the first was sent
+            gone["Title"] = "Cost of sales";
+
+            using (Business business = new Business())
+                Assert.Throws<DBConcurrencyException>(() => business.Update_AnalysisAccount(ds));
+            Assert.Equal(DataRowState.Modified, sales.RowState);
+
+            gone.AcceptChanges();
+            using (Business business = new Business())
+                business.Update_AnalysisAccount(ds);
+            Assert.Equal(DataRowState.Unchanged, sales.RowState);
+            Assert.Equal("Sales of goods", Assert.Single(StandInRows.Read(MyConfiguration.ConnectionString, "sp_get_BusinessAnalysisAccount", "TaxId", taxId).Select())["Title"]);
+        }
+
+        [Fact]
+        public void TheCompanyAndTheGeneralBusinessLoadsOnOneInstanceEachRunTheirOwnProcedure()
+        {
+            using (Business business = new Business())
+            {
+                int taxId = NewKey();
+                business.GetBusiness((DsBusiness)null, taxId, 1, 1, 7, 2024, false);
+                Assert.Equal("sp_get_Business_By_TaxId_n_BusinessId_n_BusId", Adapter(business).SelectCommand.CommandText);
+                business.GetBusiness_ForCompany(null, taxId, 1, 1, 7, 2024, false);
+                Assert.Equal("sp_get_BusinessForCompany_By_TaxId_n_BusinessId_n_BusId", Adapter(business).SelectCommand.CommandText);
+                business.GetBusiness((DsBusiness)null, taxId, 1, 1, 7, 2024, false);
+                Assert.Equal("sp_get_Business_By_TaxId_n_BusinessId_n_BusId", Adapter(business).SelectCommand.CommandText);
+            }
         }
     }
 }

@@ -69,5 +69,28 @@ namespace Tax.Tests.BusinessFacade
 
             Assert.Equal(2, partN.Get_PNSales_LastPItemNo(taxId, 1, 1));
         }
+
+        // Issue 30, data-access mends of PartNs (helper H4)
+
+        [Fact]
+        public void EachLastItemLookupOnOneInstanceGivesTheNumberOfItsOwnLines()
+        {
+            int taxId = NewKey();
+            DsPartN ds = new DsPartN();
+            AddRow(ds.PartN, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "Sales", 5000m);
+            AddRow(ds.PNSales, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "PItemNo", 1, "Description", "Retail", "Amount", 3000m);
+            AddRow(ds.PNSales, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "PItemNo", 2, "Description", "Online", "Amount", 2000m);
+            AddRow(ds.PNSalary, "TaxId", taxId, "PersonId", 7, "TaxYear", 2024, "BusinessId", 1, "BusId", 1, "PItemNo", 3, "Description", "Clerk", "Amount", 1500m);
+            using (PartNs partNs = new PartNs())
+                partNs.Update(ds);
+
+            using (PartNs partNs = new PartNs())
+            {
+                Assert.Equal(2, partNs.Get_PNSales_LastPItemNo(taxId, 1, 1));
+                Assert.Equal(0, partNs.Get_PNRental_LastPItemNo(taxId, 1, 1));
+                Assert.Equal(3, partNs.Get_PNSalary_LastPItemNo(taxId, 1, 1));
+                Assert.Equal(2, partNs.Get_PNSales_LastPItemNo(taxId, 1, 1));
+            }
+        }
     }
 }
