@@ -16,10 +16,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetDonationC33_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null. Once any insert
-            // getter has set it, every later getter on this instance returns that same command
-            // unchanged.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure. Otherwise this getter returns the command it built before.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC33")
             {
                 insertCmd = new SqlCommand();
                 // This connection is a separate object from the one opened by the Update methods.
@@ -48,9 +47,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetDonationC34_InsertCmd()
         {
-            // Reuses whatever command insertCmd already holds, so the procedure name below is
-            // applied only when the field is still null.
-            if (insertCmd == null)
+            // Reuses insertCmd only while it holds this procedure; otherwise the command is built
+            // again with the procedure name below.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DonationC34")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -131,9 +130,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetDeemInterest_InsertCmd()
         {
-            // Reuses the shared insertCmd if it is already set, without checking which procedure
-            // it targets.
-            if (insertCmd == null)
+            // Reuses the shared insertCmd if it is already set for this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DeemInterest")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -211,9 +209,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInterestA_InsertCmd()
         {
-            // Only the first getter called on this instance fills insertCmd. Later calls return
-            // that existing command.
-            if (insertCmd == null)
+            // Fills insertCmd when it is null or holds another getter's procedure. Later calls
+            // return that existing command.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InterestA")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -293,8 +291,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInterestB_InsertCmd()
         {
-            // Returns the existing shared command whenever insertCmd has already been set.
-            if (insertCmd == null)
+            // Returns the existing shared command whenever insertCmd has already been set for
+            // this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InterestB")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -372,8 +371,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInstalmentEmployer_InsertCmd()
         {
-            // The cached command in insertCmd is returned as is if it already exists.
-            if (insertCmd == null)
+            // The cached command in insertCmd is returned as is if it already runs this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InstalmentEmployer")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -452,8 +451,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInstalmentOtherPayment_InsertCmd()
         {
-            // Reuses insertCmd if another getter has already built it.
-            if (insertCmd == null)
+            // Reuses insertCmd if this getter has already built it.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InstalmentOtherPayment")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -528,8 +527,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInstalmentSection107D_InsertCmd()
         {
-            // Returns the already cached insertCmd if one exists.
-            if (insertCmd == null)
+            // Returns the already cached insertCmd if it runs this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InstalmentSection107D")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -687,8 +686,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInstalmentPreYear_InsertCmd()
         {
-            // If insertCmd is already set, that existing command is returned.
-            if (insertCmd == null)
+            // If insertCmd is already set for this procedure, that existing command is returned.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InstalmentPreYear")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -762,8 +761,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetInstalmentSelf_InsertCmd()
         {
-            // The shared insertCmd is reused when it is already set.
-            if (insertCmd == null)
+            // The shared insertCmd is reused when it is already set for this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_InstalmentSelf")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -836,8 +835,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetLevy_InsertCmd()
         {
-            // Returns the existing insertCmd if another getter built it first.
-            if (insertCmd == null)
+            // Returns the existing insertCmd if it was built for this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_Levy")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -909,8 +908,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalComputer_InsertCmd()
         {
-            // Returns the cached insertCmd unchanged once it exists.
-            if (insertCmd == null)
+            // Returns the cached insertCmd unchanged once it exists for this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PersonalComputer")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -984,8 +983,8 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEmploymentA1_InsertCmd()
         {
-            // The shared insertCmd is returned as is if already built.
-            if (insertCmd == null)
+            // The shared insertCmd is returned as is if already built for this procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentA1")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

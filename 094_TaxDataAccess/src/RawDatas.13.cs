@@ -81,17 +81,17 @@ namespace Tax.DataAccess
 
 		/// <summary>
 		/// Builds the insert command on first use and caches it in insertCmd. Later calls return
-		/// the cached object unchanged, whatever its command text.
+		/// the cached object unchanged while its command text is this procedure.
 		/// </summary>
 		private SqlCommand GetEmploymentA2_InsertCmd()
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentA2")
 			{
-				// This block runs only while insertCmd is null. Each parameter is filled per row
-				// from the DataColumn named in SourceColumn, so those names must match the columns
-				// of the EmploymentA2 table.
+				// This block runs while insertCmd is null or holds another procedure. Each
+				// parameter is filled per row from the DataColumn named in SourceColumn, so those
+				// names must match the columns of the EmploymentA2 table.
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_EmploymentA2";
@@ -192,7 +192,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentA2Comp")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -284,7 +284,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentA3")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -371,7 +371,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBA1")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -464,7 +464,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBA2")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -549,7 +549,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBB")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -637,7 +637,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBC")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -720,7 +720,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBD")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -803,7 +803,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBE")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -886,7 +886,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentBF")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -970,7 +970,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentC")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -1061,7 +1061,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentD")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -1143,7 +1143,7 @@ namespace Tax.DataAccess
 		{
 			// Ignore the lost cached insertCmd probably due to
 			// releasing all thread resources.
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentE")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();

@@ -15,7 +15,7 @@ namespace Tax.DataAccess
         /// insert command for the table EmploymentG
         private SqlCommand GetEmploymentG_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentG")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -100,10 +100,9 @@ namespace Tax.DataAccess
         /// insert command for the table EmploymentH
         private SqlCommand GetEmploymentH_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null. Otherwise the
-            // existing command is returned unchanged, whatever procedure and parameters it was
-            // built with.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure. Otherwise the existing command is returned unchanged.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentH")
             {
                 insertCmd = new SqlCommand();
                 // The command gets a connection of its own from GetConnectionTransferTo, separate
@@ -180,9 +179,9 @@ namespace Tax.DataAccess
         /// insert command for the table EmploymentJ
         private SqlCommand GetEmploymentJ_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null. Otherwise the
-            // command already stored there is returned.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure. Otherwise the command already stored there is returned.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentJ")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -252,8 +251,9 @@ namespace Tax.DataAccess
         /// insert command for the table EmploymentK
         private SqlCommand GetEmploymentK_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EmploymentK")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -323,8 +323,9 @@ namespace Tax.DataAccess
         /// insert command for the table PartN
         private SqlCommand GetPartN_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PartN")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -444,8 +445,9 @@ namespace Tax.DataAccess
         /// insert command for the table PartNC
         private SqlCommand GetPartNC_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PartNC")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -572,8 +574,9 @@ namespace Tax.DataAccess
         /// insert command for the table Pension
         private SqlCommand GetPension_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_Pension")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -642,8 +645,9 @@ namespace Tax.DataAccess
         /// insert command for the table PNBadDebt
         private SqlCommand GetPNBadDebt_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNBadDebt")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -716,8 +720,9 @@ namespace Tax.DataAccess
         /// insert command for the table PNSales
         private SqlCommand GetPNSales_InsertCmd()
         {
-            // The command is built only while the shared insertCmd field is null.
-            if (insertCmd == null)
+            // The command is built while the shared insertCmd field is null or holds another
+            // procedure.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNSales")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

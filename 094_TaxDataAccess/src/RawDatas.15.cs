@@ -14,8 +14,9 @@ namespace Tax.DataAccess
 		private SqlCommand GetPNOpeningStock_InsertCmd()
 		{
 			// Built on the first call and returned as is afterwards; the field insertCmd is shared
-			// by every _InsertCmd getter in this class.
-			if (insertCmd == null)
+			// by every _InsertCmd getter in this class, so it is built again when another getter
+			// has left its own procedure there.
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOpeningStock")
 			{
 				insertCmd = new SqlCommand();
 				// The command takes its own connection from GetConnectionTransferTo rather than
@@ -108,7 +109,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNClosingStock_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNClosingStock")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -179,7 +180,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNOtherBusIncome_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOtherBusIncome")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -249,7 +250,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNDividend_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNDividend")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -317,7 +318,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNInterest_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNInterest")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -384,7 +385,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNRent_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNRent")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -450,7 +451,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNOtherIncome_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOtherIncome")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -516,7 +517,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNLand_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNLand")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -582,7 +583,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNPlant_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNPlant")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -648,7 +649,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNVehicle_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNVehicle")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -714,7 +715,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNLoans_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNLoans")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -780,7 +781,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNTradeCreditor_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNTradeCreditor")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -846,7 +847,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNStock_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNStock")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -914,7 +915,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNTradeDebtor_InsertCmd()
 		{
-			if (insertCmd == null)
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNTradeDebtor")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();

@@ -82,9 +82,9 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNOtherDebtor_InsertCmd() 
 		{
-			// After the first call, this and every other Get..._InsertCmd method return the same
-			// cached instance.
-			if(insertCmd != null) return insertCmd;	
+			// The cached instance is returned while it runs this procedure; every other
+			// Get..._InsertCmd method leaves its own procedure in insertCmd.
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNOtherDebtor") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -165,7 +165,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNCashInHand_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNCashInHand") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -238,7 +238,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNCashAtBank_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNCashAtBank") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -310,7 +310,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNBalanceBroughtForward_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNBalanceBroughtForward") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -381,7 +381,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNAdvance_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNAdvance") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -452,7 +452,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPNDrawing_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNDrawing") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -566,7 +566,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXContract_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXContract") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -591,7 +591,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXDirectorFee_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXDirectorFee") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -663,7 +663,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXCostOfProduction_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXCostOfProduction") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -734,7 +734,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXPurchases_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXPurchases") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -805,7 +805,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXClosingStock_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXClosingStock") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -876,7 +876,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXInterest_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXInterest") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure
@@ -947,7 +947,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetDALBEREXMaintenance_InsertCmd() 
 		{
-			if(insertCmd != null) return insertCmd;	
+			if(insertCmd != null && insertCmd.CommandText == "sp_add_Raw_DALBEREXMaintenance") return insertCmd;	
 			insertCmd = new SqlCommand();
 			
 			//Stored procedure

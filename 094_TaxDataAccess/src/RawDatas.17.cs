@@ -84,9 +84,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPNPromotion_InsertCmd()
         {
-            // The command is built only while the field is null. Later calls return the existing
-            // command unchanged.
-            if (insertCmd == null)
+            // The command is built while the field is null or holds another procedure. Later calls
+            // return the existing command unchanged.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNPromotion")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -167,9 +167,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPNInputTaxNotClaim_InsertCmd()
         {
-            // Built once while the field is null. It has the same eight parameters as the
-            // PNPromotion command but calls sp_add_Raw_PNInputTaxNotClaim.
-            if (insertCmd == null)
+            // Built while the field is null or holds another procedure. It has the same eight
+            // parameters as the PNPromotion command but calls sp_add_Raw_PNInputTaxNotClaim.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNInputTaxNotClaim")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -244,9 +244,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPNRental_InsertCmd()
         {
-            // Built once while the field is null. It has the same eight parameters as the
-            // PNPromotion command but calls sp_add_Raw_PNRental.
-            if (insertCmd == null)
+            // Built while the field is null or holds another procedure. It has the same eight
+            // parameters as the PNPromotion command but calls sp_add_Raw_PNRental.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNRental")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -318,9 +318,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPNSalary_InsertCmd()
         {
-            // Built once while the field is null. It has the same eight parameters as the
-            // PNPromotion command but calls sp_add_Raw_PNSalary.
-            if (insertCmd == null)
+            // Built while the field is null or holds another procedure. It has the same eight
+            // parameters as the PNPromotion command but calls sp_add_Raw_PNSalary.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNSalary")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -392,9 +392,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPNTravel_InsertCmd()
         {
-            // Built once while the field is null. It has the same eight parameters as the
-            // PNPromotion command but calls sp_add_Raw_PNTravel.
-            if (insertCmd == null)
+            // Built while the field is null or holds another procedure. It has the same eight
+            // parameters as the PNPromotion command but calls sp_add_Raw_PNTravel.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNTravel")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -466,9 +466,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPursuant_InsertCmd()
         {
-            // Built once while the field is null. Unlike the PN commands, it sends only TaxId,
-            // PItemNo, Description and Amount.
-            if (insertCmd == null)
+            // Built while the field is null or holds another procedure. Unlike the PN commands, it
+            // sends only TaxId, PItemNo, Description and Amount.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_Pursuant")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -538,8 +538,9 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetAssetGroup_InsertCmd()
         {
-            // Built once while the field is null. It sends a single Name parameter and no TaxId.
-            if (insertCmd == null)
+            // Built while the field is null or holds another procedure. It sends a single Name
+            // parameter and no TaxId.
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_AssetGroup")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -599,12 +600,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. Rows are keyed by TaxId and D10ItemNo, with a
-        /// Description of up to 100 characters and an Amount.
+        /// Built while the field is null or holds another procedure. Rows are keyed by TaxId and
+        /// D10ItemNo, with a Description of up to 100 characters and an Amount.
         /// </summary>
         private SqlCommand GetReliefD10_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD10")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -666,12 +667,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. It has the same shape as the ReliefD10 command,
-        /// keyed by D11ItemNo, and calls sp_add_Raw_ReliefD11.
+        /// Built while the field is null or holds another procedure. It has the same shape as the
+        /// ReliefD10 command, keyed by D11ItemNo, and calls sp_add_Raw_ReliefD11.
         /// </summary>
         private SqlCommand GetReliefD11_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD11")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -733,12 +734,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. It has the same shape as the ReliefD10 command,
-        /// keyed by D12ItemNo, and calls sp_add_Raw_ReliefD12.
+        /// Built while the field is null or holds another procedure. It has the same shape as the
+        /// ReliefD10 command, keyed by D12ItemNo, and calls sp_add_Raw_ReliefD12.
         /// </summary>
         private SqlCommand GetReliefD12_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD12")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -800,12 +801,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. This is the widest command, with sixteen parameters,
-        /// each taken from the column of the same name.
+        /// Built while the field is null or holds another procedure. This is the widest command,
+        /// with sixteen parameters, each taken from the column of the same name.
         /// </summary>
         private SqlCommand GetReliefD14_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD14")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -885,12 +886,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. It adds PolicyNo and PolicyType, each up to 50
-        /// characters, to the ReliefD10 shape.
+        /// Built while the field is null or holds another procedure. It adds PolicyNo and
+        /// PolicyType, each up to 50 characters, to the ReliefD10 shape.
         /// </summary>
         private SqlCommand GetReliefD15_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD15")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -954,12 +955,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. It has the same six parameters as the ReliefD15
-        /// command but calls sp_add_Raw_ReliefD16.
+        /// Built while the field is null or holds another procedure. It has the same six parameters
+        /// as the ReliefD15 command but calls sp_add_Raw_ReliefD16.
         /// </summary>
         private SqlCommand GetReliefD16_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD16")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -1023,12 +1024,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null. It has the same six parameters as the ReliefD15
-        /// command but calls sp_add_Raw_ReliefD17.
+        /// Built while the field is null or holds another procedure. It has the same six parameters
+        /// as the ReliefD15 command but calls sp_add_Raw_ReliefD17.
         /// </summary>
         private SqlCommand GetReliefD17_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD17")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

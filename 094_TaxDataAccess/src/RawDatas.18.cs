@@ -81,7 +81,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefTreatmentDisable_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefTreatmentDisable")
             {
                 insertCmd = new SqlCommand();
                 // The command gets its own connection from GetConnectionTransferTo, separate from
@@ -161,7 +161,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefLifeStyleSport_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefLifeStyleSport")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -229,7 +229,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefSelfEnhance_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefSelfEnhance")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -294,7 +294,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD5_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD5")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -360,7 +360,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD6_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD6")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -424,7 +424,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD6B_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD6B")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -487,7 +487,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD7_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD7")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -550,7 +550,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD8_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD8")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -613,7 +613,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD8A_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD8A")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -677,7 +677,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD8B_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD8B")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -740,7 +740,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD8C_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD8C")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -803,7 +803,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD9_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD9")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -866,7 +866,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefD9A_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD9A")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -930,7 +930,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefInsurance_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefInsurance")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -1001,7 +1001,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReliefProvisionLoss_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefProvisionLoss")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -1067,7 +1067,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetReduceAssess_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReduceAssess")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

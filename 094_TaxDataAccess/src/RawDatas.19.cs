@@ -16,8 +16,8 @@ namespace Tax.DataAccess
         private SqlDataAdapter da;
 
         /// <summary>
-        /// One cached insert command held in a single field. Each getter below builds it only while
-        /// the field is null and otherwise returns what is already stored.
+        /// One cached insert command held in a single field. Each getter below builds it while the
+        /// field is null or holds another procedure, and otherwise returns what is already stored.
         /// </summary>
         private SqlCommand insertCmd;
 
@@ -34,7 +34,7 @@ namespace Tax.DataAccess
         {
             // Built lazily on first use, so the parameter list is set up once per instance rather
             // than on every save.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_ReduceAssessR31")
             {            
                 // Create SqlCommand for inserting into Raw_ReduceAssessR31.
                 this.insertCmd = new SqlCommand();
@@ -141,7 +141,7 @@ namespace Tax.DataAccess
         {
             // Built once and then reused. Parameter names must match the ones the stored procedure
             // declares.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_RoyaltyF")
             {            
                 // Create SqlCommand for inserting into Raw_RoyaltyF.
                 this.insertCmd = new SqlCommand();
@@ -236,7 +236,7 @@ namespace Tax.DataAccess
         {
             // Lazily built. Here the source column is spelled QitemNo with a lower-case i, and the
             // DataTable column must carry exactly that name.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Sch7AAllowance")
             {            
                 // Create SqlCommand for inserting into Raw_Sch7AAllowance.
                 this.insertCmd = new SqlCommand();
@@ -326,7 +326,7 @@ namespace Tax.DataAccess
         {
             // Lazily built. This schedule adds brought-forward and claimed amounts to the
             // carried-forward balance.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Sch7BAllowance")
             {            
                 // Create SqlCommand for inserting into Raw_Sch7BAllowance.
                 this.insertCmd = new SqlCommand();
@@ -415,7 +415,7 @@ namespace Tax.DataAccess
         {
             // Lazily built. There is no item-number parameter here; rows are keyed by TaxId,
             // PersonId and TaxYear.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section108")
             {            
                 // Create SqlCommand for inserting into Raw_Section108.
                 this.insertCmd = new SqlCommand();
@@ -512,7 +512,7 @@ namespace Tax.DataAccess
         private SqlCommand GetSection108R31_InsertCmd()
         {
             // Lazily built, keyed by TaxId, PersonId and TaxYear like Section108.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section108R31")
             {            
                 // Create SqlCommand for inserting into Raw_Section108R31.
                 this.insertCmd = new SqlCommand();
@@ -606,7 +606,7 @@ namespace Tax.DataAccess
         {
             // Lazily built. This is the only command here with Bit and DateTime parameters, and
             // its Remark is sized 1000 rather than 100.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section108Revise")
             {            
                 // Create SqlCommand for inserting into Raw_Section108Revise.
                 this.insertCmd = new SqlCommand();
@@ -707,7 +707,7 @@ namespace Tax.DataAccess
         private SqlCommand GetSection110B_InsertCmd()
         {
             // Lazily built, using the SItemNo item number.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section110B")
             {            
                 // Create SqlCommand for inserting into Raw_Section110B.
                 this.insertCmd = new SqlCommand();
@@ -790,7 +790,7 @@ namespace Tax.DataAccess
         {
             // Lazily built. It has the same parameter list as Section133 and differs only in the
             // stored procedure it calls.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section132")
             {            
                 // Create SqlCommand for inserting into Raw_Section132.
                 this.insertCmd = new SqlCommand();
@@ -879,7 +879,7 @@ namespace Tax.DataAccess
         private SqlCommand GetSection133_InsertCmd()
         {
             // Lazily built, with the same parameters as Section132.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section133")
             {            
                 // Create SqlCommand for inserting into Raw_Section133.
                 this.insertCmd = new SqlCommand();
@@ -966,7 +966,7 @@ namespace Tax.DataAccess
         private SqlCommand GetSection6BRebate_InsertCmd()
         {
             // Lazily built, with the same parameter shape as ShippingLoss and Sch7AAllowance.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_Section6BRebate")
             {            
                 // Create SqlCommand for inserting into Raw_Section6BRebate.
                 this.insertCmd = new SqlCommand();
@@ -1049,7 +1049,7 @@ namespace Tax.DataAccess
         private SqlCommand GetShippingLoss_InsertCmd()
         {
             // Lazily built, using the QItemNo item number.
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_ShippingLoss")
             {            
                 // Create SqlCommand for inserting into Raw_ShippingLoss.
                 this.insertCmd = new SqlCommand();

@@ -18,7 +18,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditCCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Company")
             {
                 updateCmd = new SqlCommand();
                 // The command shares the connection returned by GetConnectionTransferTo. Whoever

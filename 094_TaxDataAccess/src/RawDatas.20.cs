@@ -16,7 +16,7 @@ namespace Tax.DataAccess
         {
             // The command is built once and cached in insertCmd, and later calls return that same
             // instance unchanged.
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_SpecialIncExport")
             {
                 insertCmd = new SqlCommand();
 
@@ -109,7 +109,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetTaxDeductSection110_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_TaxDeductSection110")
             {
                 insertCmd = new SqlCommand();
 
@@ -185,7 +185,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetTaxPaid_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_TaxPaid")
             {
                 insertCmd = new SqlCommand();
 
@@ -260,7 +260,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetTransRelatedCompany_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_TransRelatedCompany")
             {
                 insertCmd = new SqlCommand();
 
@@ -333,7 +333,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetWithHoldTax_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_WithHoldTax")
             {
                 insertCmd = new SqlCommand();
 
@@ -405,7 +405,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBA1_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBA1")
             {
                 insertCmd = new SqlCommand();
 
@@ -486,7 +486,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBA2_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBA2")
             {
                 insertCmd = new SqlCommand();
 
@@ -555,7 +555,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBB_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBB")
             {
                 insertCmd = new SqlCommand();
 
@@ -628,7 +628,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBBE_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBBE")
             {
                 insertCmd = new SqlCommand();
 
@@ -697,7 +697,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBC_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBC")
             {
                 insertCmd = new SqlCommand();
 
@@ -766,7 +766,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBD_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBD")
             {
                 insertCmd = new SqlCommand();
 
@@ -836,7 +836,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEAEmploymentBE_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBE")
             {
                 insertCmd = new SqlCommand();
 

@@ -67,12 +67,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. On later calls it returns whatever
-        /// insertCmd already holds, unchanged.
+        /// The command is built while insertCmd is null or holds another procedure. On later calls
+        /// it returns the command insertCmd already holds, unchanged.
         /// </summary>
         private SqlCommand GetEAEmploymentBEO_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBEO")
             {
                 insertCmd = new SqlCommand();
                 // The command gets a connection of its own, separate from the one opened by the
@@ -149,12 +149,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the existing command is
-        /// returned as it is.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// existing command is returned as it is.
         /// </summary>
         private SqlCommand GetEAEmploymentBF_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentBF")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -223,12 +223,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built on the first call, when insertCmd is null. Later calls return the
-        /// cached command.
+        /// The command is built on the first call, when insertCmd is null or holds another
+        /// procedure. Later calls return the cached command.
         /// </summary>
         private SqlCommand GetEAEmploymentC_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAEmploymentC")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -305,12 +305,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned.
         /// </summary>
         private SqlCommand GetEAPartG_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAPartG")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -386,12 +386,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned.
         /// </summary>
         private SqlCommand GetTPInfo_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_TPInfo")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -469,12 +469,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned.
         /// </summary>
         private SqlCommand GetEAPaySlip_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAPaySlip")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -538,12 +538,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned. Unlike EAPaySlip, this command sends no PersonId or TaxYear.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned. Unlike EAPaySlip, this command sends no PersonId or TaxYear.
         /// </summary>
         private SqlCommand GetEAPaySlipSTDInfo_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAPaySlipSTDInfo")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -610,12 +610,13 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned. It takes the same fields as the STD info command, without BonusAmt.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned. It takes the same fields as the STD info command, without
+        /// BonusAmt.
         /// </summary>
         private SqlCommand GetEAPaySlipCP38Info_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAPaySlipCP38Info")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -680,12 +681,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned.
         /// </summary>
         private SqlCommand GetEAPaySlipBonusInfo_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_EAPaySlipBonusInfo")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -752,12 +753,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned. Rows are keyed by TaxId and QItemNo alone.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned. Rows are keyed by TaxId and QItemNo alone.
         /// </summary>
         private SqlCommand GetQualifyDeductionSch4C_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_QualifyDeductionSch4C")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -820,12 +821,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned.
         /// </summary>
         private SqlCommand GetQualifyExpenditureSch4_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_QualifyExpenditureSch4")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -892,12 +893,13 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// The command is built only while insertCmd is null. Otherwise the cached command is
-        /// returned. This schedule sends no brought-forward balance and no claimed amount.
+        /// The command is built while insertCmd is null or holds another procedure. Otherwise the
+        /// cached command is returned. This schedule sends no brought-forward balance and no
+        /// claimed amount.
         /// </summary>
         private SqlCommand GetQualifyExpenditureSch4A_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_QualifyExpenditureSch4A")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

@@ -69,9 +69,9 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetQualifyExpenditureSch4B_InsertCmd()
 		{
-			// The command is built once and kept in the shared insertCmd field; every later call
-			// returns that same cached instance unchanged, whichever table is being written.
-			if (this.insertCmd == null)
+			// The command is built once and kept in the shared insertCmd field; a later call
+			// returns that same cached instance unchanged while it runs this procedure.
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_QualifyExpenditureSch4B")
 			{
 				this.insertCmd = new SqlCommand();
 				// This connection comes from its own GetConnectionTransferTo call, not from the
@@ -152,12 +152,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Because the field is shared, this body runs only when no insert command has been cached
-		/// yet; otherwise the existing instance is returned.
+		/// Because the field is shared, this body runs when no insert command for this procedure
+		/// has been cached; otherwise the existing instance is returned.
 		/// </summary>
 		private SqlCommand GetReconciliationCA_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_ReconciliationCA")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -231,7 +231,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetReconciliationCADesc1_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_ReconciliationCADesc1")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -301,7 +301,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetReconciliationCADesc2_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_ReconciliationCADesc2")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -369,7 +369,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetOpHeadQuarterLoss_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OpHeadQuarterLoss")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -435,7 +435,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetOriginalAssess_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OriginalAssess")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -498,7 +498,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetOriginalAssessR31_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OriginalAssessR31")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -564,7 +564,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetOtherRateInterest_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OtherRateInterest")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -629,7 +629,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetOtherRateOtherIncome_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OtherRateOtherIncome")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -692,7 +692,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetOtherRateRoyalty_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OtherRateRoyalty")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -755,7 +755,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetOtherRateSection4A_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_OtherRateSection4A")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -822,7 +822,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetPartG_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_PartG")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -887,7 +887,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPartGCompany_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_PartGCompany")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();
@@ -954,7 +954,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPartGDetails_InsertCmd()
 		{
-			if (this.insertCmd == null)
+			if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_PartGDetails")
 			{
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnectionTransferTo();

@@ -10,13 +10,13 @@ namespace Tax.DataAccess
     {
         #region PartICreditBalance
         /// <summary>
-        /// Builds the command only while insertCmd is null; if an earlier call already set
-        /// insertCmd, that command is returned as it stands and none of the settings below are
-        /// applied.
+        /// Builds the command while insertCmd is null or holds another procedure; if an earlier
+        /// call already set insertCmd for this procedure, that command is returned as it stands
+        /// and none of the settings below are applied.
         /// </summary>
         private SqlCommand GetPartICreditBalance_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PartICreditBalance")
             {
                 insertCmd = new SqlCommand();
                 // The command gets its own connection from GetConnectionTransferTo, separate from
@@ -47,11 +47,11 @@ namespace Tax.DataAccess
         #region PartIICreditBalance
         /// <summary>
         /// Same build-once rule as the other insert-command getters: this only configures a command
-        /// while insertCmd is null.
+        /// while insertCmd is null or holds another procedure.
         /// </summary>
         private SqlCommand GetPartIICreditBalance_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PartIICreditBalance")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -137,11 +137,11 @@ namespace Tax.DataAccess
         #region AllowanceBioComp
         /// <summary>
         /// Builds the allowance insert command with the balance brought forward, carried forward
-        /// and claimed columns, but only while insertCmd is null.
+        /// and claimed columns, but while insertCmd is null or holds another procedure.
         /// </summary>
         private SqlCommand GetAllowanceBioComp_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_AllowanceBioComp")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -216,7 +216,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetAppServiceProLoss_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_AppServiceProLoss")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -284,7 +284,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetBusinessZakat_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessZakat")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -351,7 +351,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetExpenditureAllowSec60F_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ExpenditureAllowSec60F")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -419,7 +419,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetGainIncome_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_GainIncome")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -492,7 +492,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetOutMalaysiaIncome_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_OutMalaysiaIncome")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -565,7 +565,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetOutMalaysiaIncome2_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_OutMalaysiaIncome2")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -636,7 +636,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIncAgricultureExport_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_IncAgricultureExport")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -706,7 +706,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIncExportAllowance_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_IncExportAllowance")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -774,7 +774,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIncExportMITC_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_IncExportMITC")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -843,7 +843,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIncExportService_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_IncExportService")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -913,7 +913,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetIndAdjAllowance_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_IndAdjAllowance")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

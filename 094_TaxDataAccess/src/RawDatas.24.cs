@@ -17,7 +17,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessInterestRestrict_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessInterestRestrict")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -116,7 +116,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessNonAllowableLose_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessNonAllowableLose")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -178,7 +178,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessNonTaxableIncome_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessNonTaxableIncome")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -237,7 +237,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessPartnership_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessPartnership")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -297,7 +297,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessPartnershipBenefit_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessPartnershipBenefit")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -354,7 +354,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessPioneerAdjustmentLoss_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessPioneerAdjustmentLoss")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -412,7 +412,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessRecDesc1_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessRecDesc1")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -466,7 +466,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessRecDesc2_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessRecDesc2")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -521,7 +521,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessReconciliation_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessReconciliation")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();
@@ -577,7 +577,7 @@ namespace Tax.DataAccess
 		/// </summary>
 		private SqlCommand GetBusinessTaxableIncome_InsertCmd()
 		{
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_BusinessTaxableIncome")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection  = GetConnectionTransferTo();

@@ -9,16 +9,16 @@ namespace Tax.DataAccess
     {
 
         /// <summary>
-        /// Builds the insert command for the RentalProperty table. It is created only while the
-        /// shared insertCmd field is null. Once that field is set, every call returns the cached
-        /// command unchanged, whichever getter built it.
+        /// Builds the insert command for the RentalProperty table. It is created while the shared
+        /// insertCmd field is null or holds another procedure. Otherwise the call returns the
+        /// cached command unchanged.
         /// </summary>
         private SqlCommand GetRentalProperty_InsertCmd()
         {
             // insertCmd is one field shared by every Get..._InsertCmd method in this class. A
-            // getter adds its parameters only on the call that finds the field null, so the stored
-            // procedure name and parameter list come from whichever getter ran first.
-            if (this.insertCmd == null)
+            // getter adds its parameters on the call that finds the field null or holding another
+            // procedure, so the stored procedure name and parameter list are its own.
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_RentalProperty")
             {
                 this.insertCmd = new SqlCommand();
                 // The command gets its own connection here. At run time each Update method sets
@@ -135,11 +135,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Builds the insert command for the RentalPartnerShip table. As with the other getters,
-        /// the build runs only when insertCmd is null.
+        /// the build runs when insertCmd is null or holds another procedure.
         /// </summary>
         private SqlCommand GetRentalPartnerShip_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_RentalPartnerShip")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -215,12 +215,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the RentalExpenditure table when insertCmd is null.
-        /// Otherwise it returns the cached command.
+        /// Builds the insert command for the RentalExpenditure table when insertCmd is null or
+        /// holds another procedure. Otherwise it returns the cached command.
         /// </summary>
         private SqlCommand GetRentalExpenditure_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_RentalExpenditure")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -296,11 +296,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the RentalRentInfo table only when insertCmd is null.
+        /// Builds the insert command for the RentalRentInfo table when insertCmd is null or holds
+        /// another procedure.
         /// </summary>
         private SqlCommand GetRentalRentInfo_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_RentalRentInfo")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -373,12 +374,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the RentalExpenditureSum table only when insertCmd is
-        /// null.
+        /// Builds the insert command for the RentalExpenditureSum table when insertCmd is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetRentalExpenditureSum_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_RentalExpenditureSum")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -447,12 +448,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the CP204 table only when insertCmd is null. It is the
-        /// longest parameter list in this class.
+        /// Builds the insert command for the CP204 table when insertCmd is null or holds another
+        /// procedure. It is the longest parameter list in this class.
         /// </summary>
         private SqlCommand GetCP204_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_CP204")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -572,11 +573,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the CP204Info table only when insertCmd is null.
+        /// Builds the insert command for the CP204Info table when insertCmd is null or holds
+        /// another procedure.
         /// </summary>
         private SqlCommand GetCP204Info_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_CP204Info")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -643,11 +645,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the FormR50Info table only when insertCmd is null.
+        /// Builds the insert command for the FormR50Info table when insertCmd is null or holds
+        /// another procedure.
         /// </summary>
         private SqlCommand GetFormR50Info_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_FormR50Info")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -720,12 +723,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the GroupReliefCompany table only when insertCmd is null.
-        /// Its parameter list matches GroupReliefSurrender.
+        /// Builds the insert command for the GroupReliefCompany table when insertCmd is null or
+        /// holds another procedure. Its parameter list matches GroupReliefSurrender.
         /// </summary>
         private SqlCommand GetGroupReliefCompany_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_GroupReliefCompany")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();
@@ -805,12 +808,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for the GroupReliefSurrender table only when insertCmd is
-        /// null.
+        /// Builds the insert command for the GroupReliefSurrender table when insertCmd is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetGroupReliefSurrender_InsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Raw_GroupReliefSurrender")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = GetConnectionTransferTo();

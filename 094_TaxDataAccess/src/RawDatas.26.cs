@@ -54,7 +54,7 @@ namespace Tax.DataAccess {
 		/// caches it in insertCmd. Later calls return the cached instance as it is.
 		/// </summary>
 		private SqlCommand GetManualSpouseTaxInfo_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ManualSpouseTaxInfo") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_ManualSpouseTaxInfo";
@@ -115,7 +115,7 @@ namespace Tax.DataAccess {
 		/// sp_add_MasterListCheckList.
 		/// </summary>
 		private SqlCommand GetMasterListCheckList_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_MasterListCheckList") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_MasterListCheckList";
@@ -169,7 +169,7 @@ namespace Tax.DataAccess {
 		/// names must match the procedure's declared parameters.
 		/// </summary>
 		private SqlCommand GetMasterList_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_MasterList") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_MasterList";
@@ -225,7 +225,7 @@ namespace Tax.DataAccess {
 		/// eleven DataTable columns.
 		/// </summary>
 		private SqlCommand GetMasterListC_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_MasterListC") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_MasterListC";
@@ -279,7 +279,7 @@ namespace Tax.DataAccess {
 		/// Builds or returns the cached insert command for sp_add_Raw_MPartnershipStatutoryIncome.
 		/// </summary>
 		private SqlCommand GetMPartnershipStatutoryIncome_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_MPartnershipStatutoryIncome") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_MPartnershipStatutoryIncome";
@@ -348,7 +348,7 @@ namespace Tax.DataAccess {
 		/// carry TaxId but no PersonId or TaxYear.
 		/// </summary>
 		private SqlCommand GetPayrollSetting_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PayrollSetting") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_PayrollSetting";
@@ -396,7 +396,7 @@ namespace Tax.DataAccess {
 		/// Builds or returns the cached insert command for sp_add_Raw_PermitExpense.
 		/// </summary>
 		private SqlCommand GetPermitExpense_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PermitExpense") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_PermitExpense";
@@ -447,7 +447,7 @@ namespace Tax.DataAccess {
 		/// Builds or returns the cached insert command for sp_add_Raw_PermitExpenseDesc1.
 		/// </summary>
 		private SqlCommand GetPermitExpenseDesc1_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PermitExpenseDesc1") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_PermitExpenseDesc1";
@@ -498,7 +498,7 @@ namespace Tax.DataAccess {
 		/// columns are the same as those of PermitExpenseItemB; only the procedure name differs.
 		/// </summary>
 		private SqlCommand GetPermitExpenseItemC_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PermitExpenseItemC") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_PermitExpenseItemC";
@@ -546,7 +546,7 @@ namespace Tax.DataAccess {
 		/// Builds or returns the cached insert command for sp_add_Raw_PermitExpenseItemB.
 		/// </summary>
 		private SqlCommand GetPermitExpenseItemB_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PermitExpenseItemB") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_PermitExpenseItemB";
@@ -595,7 +595,7 @@ namespace Tax.DataAccess {
 		/// are keyed by PersonId, with no TaxId parameter.
 		/// </summary>
 		private SqlCommand GetPrintFormCP55Info_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PrintFormCP55Info") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_PrintFormCP55Info";
@@ -648,7 +648,7 @@ namespace Tax.DataAccess {
 		/// Builds or returns the cached insert command for sp_add_Raw_DeceaseAdmin.
 		/// </summary>
 		private SqlCommand GetDeceaseAdmin_InsertCmd() {
-			if (insertCmd == null) {
+			if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DeceaseAdmin") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
 				insertCmd.CommandText = "sp_add_Raw_DeceaseAdmin";

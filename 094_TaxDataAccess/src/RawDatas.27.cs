@@ -128,7 +128,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_HirePurchasePayment")
 			{
 				// The command gets its own connection here. UpdateHirePurchasePayment then sets
 				// the command's Transaction for the length of its Update call.
@@ -233,7 +233,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(insertCmd == null)
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Raw_Disposal")
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnectionTransferTo();
@@ -320,7 +320,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Dividend")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -374,7 +374,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DividendInterest")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -422,7 +422,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PersonalTableOfContent")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -470,7 +470,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC24")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -518,7 +518,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC25")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -566,7 +566,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC26")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -614,7 +614,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC27")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -662,7 +662,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC28")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -710,7 +710,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC29")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -758,7 +758,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC31")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -806,7 +806,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC32")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -854,7 +854,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC33")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -902,7 +902,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DonationC34")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -950,7 +950,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_InterestA")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -998,7 +998,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DeemInterest")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -1046,7 +1046,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_InterestB")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -1094,7 +1094,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_InstalmentEmployer")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -1142,7 +1142,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_InstalmentOtherPayment")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -1190,7 +1190,7 @@ namespace Tax.DataAccess
 		{
 			// Create if not exists.
 
-			if(deleteCmd == null)
+			if(deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_InstalmentSection107D")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);

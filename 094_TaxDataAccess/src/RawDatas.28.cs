@@ -42,7 +42,7 @@ namespace Tax.DataAccess
         /// instance unchanged, so the connection string is read only once, at first creation.
         /// </summary>
         private SqlCommand GetPNPNC_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_All_PN_DALBEREX") {
                 deleteCmd = new SqlCommand();
 				// The connection is created here but not opened; the public delete methods open
 				// and close it around each execution.
@@ -81,7 +81,7 @@ namespace Tax.DataAccess
         /// Built lazily like GetPNPNC_DeleteCmd; once deleteCmd exists it is handed back as is.
         /// </summary>
         private SqlCommand GetPursuant_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Pursuant") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Pursuant";
@@ -111,10 +111,11 @@ namespace Tax.DataAccess
 			return (int)cmd.Parameters["@Return"].Value == 1;
 		}
         /// <summary>
-        /// Creates the command only while deleteCmd is null; otherwise returns the cached instance.
+        /// Creates the command while deleteCmd is null or holds another procedure; otherwise
+        /// returns the cached instance.
         /// </summary>
         private SqlCommand GetRelief_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_All_Relief") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_All_Relief";
@@ -146,7 +147,7 @@ namespace Tax.DataAccess
         /// Lazy creation; the parameters added here are reused on every later call.
         /// </summary>
         private SqlCommand GetReliefProvisionLoss_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ReliefProvisionLoss") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_ReliefProvisionLoss";
@@ -178,7 +179,7 @@ namespace Tax.DataAccess
         /// First call creates and caches the command; later calls skip the block below.
         /// </summary>
         private SqlCommand GetReduceAssess_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ReduceAssess") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_ReduceAssess";
@@ -211,7 +212,7 @@ namespace Tax.DataAccess
         /// Same lazy pattern; the connection string is captured when deleteCmd is first built.
         /// </summary>
         private SqlCommand GetReduceAssessR31_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ReduceAssessR31") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_ReduceAssessR31";
@@ -243,7 +244,7 @@ namespace Tax.DataAccess
         /// Returns the existing deleteCmd when one is already cached.
         /// </summary>
         private SqlCommand GetRoyaltyF_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_RoyaltyF") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_RoyaltyF";
@@ -277,7 +278,7 @@ namespace Tax.DataAccess
         /// race.
         /// </summary>
         private SqlCommand GetSch7AAllowance_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Sch7AAllowance") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Sch7AAllowance";
@@ -309,7 +310,7 @@ namespace Tax.DataAccess
         /// Lazily initialised; parameters are created only on the first build.
         /// </summary>
         private SqlCommand GetSch7BAllowance_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Sch7BAllowance") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Sch7BAllowance";
@@ -338,10 +339,10 @@ namespace Tax.DataAccess
 			return (int)cmd.Parameters["@Return"].Value == 1;
 		}
         /// <summary>
-        /// Creation happens only while deleteCmd is null.
+        /// Creation happens while deleteCmd is null or holds another procedure.
         /// </summary>
         private SqlCommand GetCompanyStatusOfCompany_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_CompanyStatusOfCompany") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_CompanyStatusOfCompany";
@@ -374,7 +375,7 @@ namespace Tax.DataAccess
         /// Cached after the first build; the later calls reuse the same connection object.
         /// </summary>
         private SqlCommand GetSection108_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section108") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section108";
@@ -403,10 +404,10 @@ namespace Tax.DataAccess
 			return (int)cmd.Parameters["@Return"].Value == 1;
 		}
         /// <summary>
-        /// Same lazy build; nothing below runs once deleteCmd is set.
+        /// Same lazy build; nothing below runs once deleteCmd is set for this procedure.
         /// </summary>
         private SqlCommand GetSection108R31_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section108R31") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section108R31";
@@ -439,7 +440,7 @@ namespace Tax.DataAccess
         /// Returns the cached command when deleteCmd has already been created.
         /// </summary>
         private SqlCommand GetSection108Revise_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section108Revise") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section108Revise";
@@ -471,7 +472,7 @@ namespace Tax.DataAccess
         /// Built on first use only.
         /// </summary>
         private SqlCommand GetSection110B_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section110B") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section110B";
@@ -503,7 +504,7 @@ namespace Tax.DataAccess
         /// Lazy creation into the shared deleteCmd field.
         /// </summary>
         private SqlCommand GetSection132_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section132") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section132";
@@ -533,10 +534,10 @@ namespace Tax.DataAccess
 			return (int)cmd.Parameters["@Return"].Value == 1;
 		}
         /// <summary>
-        /// The block below runs only while deleteCmd is null.
+        /// The block below runs while deleteCmd is null or holds another procedure.
         /// </summary>
         private SqlCommand GetSection133_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section133") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section133";
@@ -568,7 +569,7 @@ namespace Tax.DataAccess
         /// Cached after the first build.
         /// </summary>
         private SqlCommand GetSection6BRebate_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Section6BRebate") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_Section6BRebate";
@@ -600,7 +601,7 @@ namespace Tax.DataAccess
         /// First-use construction; later calls return the same object.
         /// </summary>
         private SqlCommand GetShippingLoss_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ShippingLoss") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_ShippingLoss";
@@ -632,7 +633,7 @@ namespace Tax.DataAccess
         /// Lazily built and kept in deleteCmd.
         /// </summary>
         private SqlCommand GetSpecialIncExport_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_SpecialIncExport") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_SpecialIncExport";
@@ -664,7 +665,7 @@ namespace Tax.DataAccess
         /// Construction happens once per deleteCmd lifetime.
         /// </summary>
         private SqlCommand GetTaxDeductSection110_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_TaxDeductSection110") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_TaxDeductSection110";
@@ -696,7 +697,7 @@ namespace Tax.DataAccess
         /// Returns the existing deleteCmd when set.
         /// </summary>
         private SqlCommand GetTaxPaid_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_TaxPaid") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_TaxPaid";
@@ -728,7 +729,7 @@ namespace Tax.DataAccess
         /// Lazy creation, shared field.
         /// </summary>
         private SqlCommand GetTransRelatedCompany_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_TransRelatedCompany") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_TransRelatedCompany";
@@ -760,7 +761,7 @@ namespace Tax.DataAccess
         /// Built once and reused.
         /// </summary>
         private SqlCommand GetWithHoldTax_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_WithHoldTax") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_WithHoldTax";
@@ -792,7 +793,7 @@ namespace Tax.DataAccess
         /// Cached command; this block runs only on first use.
         /// </summary>
         private SqlCommand GetEAEmploymentBA1_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_EAEmploymentBA1") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_EAEmploymentBA1";
@@ -824,7 +825,7 @@ namespace Tax.DataAccess
         /// Lazily created into deleteCmd.
         /// </summary>
         private SqlCommand GetEAEmploymentBA2_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_EAEmploymentBA2") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_EAEmploymentBA2";
@@ -856,7 +857,7 @@ namespace Tax.DataAccess
         /// Returns the cached command after the first build.
         /// </summary>
         private SqlCommand GetEAEmploymentBB_DeleteCmd() {
-	        if (deleteCmd == null) {
+	        if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_EAEmploymentBB") {
                 deleteCmd = new SqlCommand();
 				deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 				deleteCmd.CommandText = "sp_del_Raw_EAEmploymentBB";

@@ -110,7 +110,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetMobileIsLockInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_IsLock_By_TaxId_PersonId_TaxYear")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection =  GetConnectionTransferTo();
@@ -163,7 +163,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetUpdateIsLockCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Personal_IsLock")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnectionTransferTo();
@@ -206,7 +206,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetVersionCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Version")
             {
                 selectCmd = new SqlCommand();
                 // This command reads from the TransferTo connection string and takes no
@@ -243,7 +243,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetDatabaseIdCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DatabaseID" || selectCmd.Connection.ConnectionString != MyConfiguration.ConnectionString)
             {
                 selectCmd = new SqlCommand();
                 // This uses MyConfiguration.ConnectionString. Get_DatabaseID_TransferTo runs the
@@ -282,7 +282,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetDatabaseIdTransferToCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_DatabaseID" || selectCmd.Connection.ConnectionString != MyConfiguration.TransferToConnectionString)
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -321,7 +321,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetAllTaxYearCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_Personal_TaxId_n_TaxYear")
             {
                 selectCmd = new SqlCommand();
             selectCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -386,7 +386,7 @@ namespace Tax.DataAccess
      
         private SqlCommand GetSelectPerson2Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_Personal_by_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -434,7 +434,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetEditOtherIncomeRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_OtherIncomeRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnectionTransferTo();
@@ -492,7 +492,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetEditTaxCompRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_TaxCompRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnectionTransferTo();
@@ -545,7 +545,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetEditReliefRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_ReliefRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnectionTransferTo();
@@ -597,7 +597,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetEditBusinessIncomeRemarkCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_BusinessIncomeRemark")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnectionTransferTo();

@@ -10,16 +10,16 @@
 #region Dividend Paid R31
 
             /// <summary>
-            /// This getter and every one below build deleteCmd once, then set the procedure name on
-            /// each call. This one points it at sp_del_Raw_DividendPaidR31.
+            /// This getter and every one below build deleteCmd while it is null or holds another
+            /// procedure, then set the procedure name on each call. This one points it at
+            /// sp_del_Raw_DividendPaidR31.
             /// </summary>
             private SqlCommand GetDividendPaidR31_DeleteCmd()
             {
-                // Whichever getter runs first on an instance builds deleteCmd, and every other
-                // getter reuses it as is. So all getters must add the same parameters, @TaxId and
-                // @Return, with the same names and types. A procedure that needs another parameter
-                // cannot use this shared command.
-                if (deleteCmd == null)
+                // deleteCmd is shared by every delete getter of this class, and some of them add
+                // other parameters, so a command left by another getter is built again with this
+                // getter's parameters, @TaxId and @Return.
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DividendPaidR31")
                 {
                     deleteCmd = new SqlCommand();
                     // The connection string is read only when the shared command is first built.
@@ -35,10 +35,8 @@
                     // procedure that ends without an explicit RETURN gives 0.
                     deleteCmd.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
                 }
-                // This assignment sits outside the null check on purpose. deleteCmd is one command
-                // shared by every delete in this class, so each getter must set the procedure name
-                // on every call. Without it, the command would keep running whichever procedure
-                // was set last.
+                // This assignment sits outside the check and sets the procedure name on every
+                // call; the check above has already rebuilt a command of another procedure.
                 deleteCmd.CommandText = "sp_del_Raw_DividendPaidR31";
                 return deleteCmd;
             }
@@ -82,7 +80,7 @@
             /// </summary>
             private SqlCommand GetAuditor_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Auditor")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -124,7 +122,7 @@
 
             private SqlCommand GetBusiness_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Business")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -166,7 +164,7 @@
 
             private SqlCommand GetBusinessAccount_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAccount")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -211,7 +209,7 @@
 
             private SqlCommand GetBusinessAdjustmentLoss_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAdjustmentLoss")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -252,7 +250,7 @@
 
             private SqlCommand GetBusinessAdjustmentLoss_LossBrForward_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAdjustmentLoss_LossBrForward")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -294,7 +292,7 @@
 
             private SqlCommand GetBusinessAdjustmentLoss_AdjustmentA_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAdjustmentLoss_AdjustmentA")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -336,7 +334,7 @@
 
             private SqlCommand GetBusinessAdjustmentLoss_BrForwardWaive_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAdjustmentLoss_BrForwardWaive")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -378,7 +376,7 @@
 
             private SqlCommand GetBusinessAdjustmentLoss_LossCarForward_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAdjustmentLoss_LossCarForward")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -419,7 +417,7 @@
 
             private SqlCommand GetBusinessAllowableExpenses_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAllowableExpenses")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -460,7 +458,7 @@
 
             private SqlCommand GetBusinessFurtherDeduction_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessFurtherDeduction")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -503,7 +501,7 @@
 
             private SqlCommand GetBusinessIncentive_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessIncentive")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -545,7 +543,7 @@
 
             private SqlCommand GetBusinessIncentiveBalanceBrForward_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessIncentive_BalanceBrForward")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -585,7 +583,7 @@
 
             private SqlCommand GetBusinessIncentiveAdjustment_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessIncentive_Adjustment")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -627,7 +625,7 @@
 
             private SqlCommand GetBusinessIncentiveBalanceCarForward_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessIncentive_BalanceCarForward")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -668,7 +666,7 @@
 
             private SqlCommand GetBusinessInterestRestrict_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessInterestRestrict")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -709,7 +707,7 @@
 
             private SqlCommand GetBusinessNonAllowableLose_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessNonAllowableLose")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -751,7 +749,7 @@
 
             private SqlCommand GetBusinessNonTaxableIncome_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessNonTaxableIncome")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -793,7 +791,7 @@
 
             private SqlCommand GetBusinessPartnership_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessPartnership")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -835,7 +833,7 @@
 
             private SqlCommand GetBusinessPartnershipBenefit_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessPartnershipBenefit")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -878,7 +876,7 @@
 
             private SqlCommand GetBusinessPioneerAdjustmentLoss_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessPioneerAdjustmentLoss")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -920,7 +918,7 @@
 
             private SqlCommand GetBusinessRecDesc1_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessRecDesc1")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -960,7 +958,7 @@
 
             private SqlCommand GetBusinessRecDesc2_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessRecDesc2")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -1003,7 +1001,7 @@
 
             private SqlCommand GetBusinessReconciliation_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessReconciliation")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -1046,7 +1044,7 @@
 
             private SqlCommand GetBusinessTaxableIncome_DeleteCmd()
             {
-                if (deleteCmd == null)
+                if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessTaxableIncome")
                 {
                     deleteCmd = new SqlCommand();
                     deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);

@@ -13,7 +13,7 @@ namespace Tax.DataAccess {
         private SqlCommand GetRental_DeleteCmd() {
             // The command is built once and kept in deleteCmd, so later calls reuse its
             // connection, text and parameters instead of rebuilding them.
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Rental") {
                 deleteCmd = new SqlCommand();
 
                 // Raw rows live on the transfer database, so the connection is made from the
@@ -64,7 +64,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetCP204_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_CP204") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -95,7 +95,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetFormR50Info_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_FormR50Info") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -125,7 +125,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetGroupReliefCompany_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_GroupReliefCompany") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -155,7 +155,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetGroupReliefSurrender_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_GroupReliefSurrender") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -185,7 +185,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetManualSpouseTaxInfo_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ManualSpouseTaxInfo") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -215,7 +215,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetMasterList_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_MasterList") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -245,7 +245,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetMasterListC_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_MasterListC") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -275,7 +275,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetMasterListCheckList_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_MasterListCheckList") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -305,7 +305,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetMPartnershipStatutoryIncome_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_MPartnershipStatutoryIncome") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -335,7 +335,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetPayrollSetting_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PayrollSetting") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -365,7 +365,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetPermitExpense_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PermitExpense") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -395,7 +395,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetPermitExpenseDesc1_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PermitExpenseDesc1") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -425,7 +425,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetPermitExpenseItemC_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PermitExpenseItemC") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -455,7 +455,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetPermitExpenseItemB_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PermitExpenseItemB") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -487,7 +487,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetPrintFormCP55Info_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_PrintFormCP55Info") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -517,7 +517,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetDeceaseAdmin_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DeceaseAdmin") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -547,7 +547,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetDeclaration_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Declaration") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -577,7 +577,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetDeclarationE_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DeclarationE") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -607,7 +607,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetDeclarationEA_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_DeclarationEA") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -637,7 +637,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetExemptAccount_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ExemptAccount") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -667,7 +667,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetExemptAccountIncome_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ExemptAccountIncome") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -697,7 +697,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetSchedule6_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_Schedule6") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -727,7 +727,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetClaimIncentiveSec127Detail_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_ClaimIncentiveSec127Detail") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -757,7 +757,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetBusinessAnalysisAccount_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessAnalysisAccount") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 
@@ -787,7 +787,7 @@ namespace Tax.DataAccess {
             return (Int32)cmd.Parameters["@Return"].Value == 1;
         }
         private SqlCommand GetBusinessNonAllowableExpenditure_DeleteCmd() {
-            if (deleteCmd == null) {
+            if (deleteCmd == null || deleteCmd.CommandText != "sp_del_Raw_BusinessNonAllowableExpenditure") {
                 deleteCmd = new SqlCommand();
                 deleteCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
 

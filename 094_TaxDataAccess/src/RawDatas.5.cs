@@ -15,7 +15,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetEditCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal")
             {
                 this.updateCmd = new SqlCommand();
                 // The connection is fixed when the command is first built; if

@@ -128,7 +128,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalBusiness_EditCmd()    //取用編輯用SQLCommand時使用
         {
-            if (this.update_PBusinessCmd == null)
+            if (this.update_PBusinessCmd == null || this.update_PBusinessCmd.CommandText != "sp_upd_PersonalBusiness")
             {
                 this.update_PBusinessCmd = new SqlCommand();
                 this.update_PBusinessCmd.Connection = this.GetConnectionTransferTo();
@@ -196,7 +196,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPersonalBusinessNoStaffInCompany_EditCmd()    //取用編輯用SQLCommand時使用
         {
-            if (this.update_PBusinessCmd == null)
+            if (this.update_PBusinessCmd == null || this.update_PBusinessCmd.CommandText != "sp_upd_PersonalBusiness_NoStaffInCompany")
             {
                 this.update_PBusinessCmd = new SqlCommand();
                 this.update_PBusinessCmd.Connection = this.GetConnectionTransferTo();

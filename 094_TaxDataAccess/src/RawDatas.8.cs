@@ -473,7 +473,7 @@ namespace Tax.DataAccess
 
       // Built once and cached, so the procedure name and parameter list are set only on the first
       // call.
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_all_RawData")
       {
         selectCmd = new SqlCommand();
         // A new connection made from the configured connection string, separate from

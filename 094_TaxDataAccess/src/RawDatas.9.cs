@@ -10,12 +10,12 @@ namespace Tax.DataAccess
     {
         /// <summary>
         /// Returns the stored-procedure insert command for the DALBEREXOtherCurrentAsset rows. The
-        /// command is built only while insertCmd is null; otherwise the existing field is returned
-        /// unchanged.
+        /// command is built while insertCmd is null or holds another procedure; otherwise the
+        /// existing field is returned unchanged.
         /// </summary>
         private SqlCommand GetDALBEREXOtherCurrentAsset_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXOtherCurrentAsset")
             {
                 insertCmd = new SqlCommand();
 
@@ -105,12 +105,13 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_PNOtherExpenditure, only while insertCmd is
-        /// null. Rows are keyed by TaxId, PersonId, TaxYear, BusinessId, BusId and ItemNo.
+        /// Builds the insert command for sp_add_Raw_PNOtherExpenditure, while insertCmd is null or
+        /// holds another procedure. Rows are keyed by TaxId, PersonId, TaxYear, BusinessId, BusId
+        /// and ItemNo.
         /// </summary>
         private SqlCommand GetPNOtherExpenditure_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOtherExpenditure")
             {
                 insertCmd = new SqlCommand();
 
@@ -180,12 +181,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_PNOtherCurrentLiability, only while insertCmd
-        /// is null; otherwise the existing field is returned.
+        /// Builds the insert command for sp_add_Raw_PNOtherCurrentLiability, while insertCmd is
+        /// null or holds another procedure; otherwise the existing field is returned.
         /// </summary>
         private SqlCommand GetPNOtherCurrentLiability_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOtherCurrentLiability")
             {
                 insertCmd = new SqlCommand();
 
@@ -255,11 +256,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_PNOtherFixAsset, only while insertCmd is null.
+        /// Builds the insert command for sp_add_Raw_PNOtherFixAsset, while insertCmd is null or
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetPNOtherFixAsset_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOtherFixAsset")
             {
                 insertCmd = new SqlCommand();
 
@@ -327,12 +329,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_PNOtherCurrentAsset, only while insertCmd is
-        /// null, with the ItemNo-keyed parameter set.
+        /// Builds the insert command for sp_add_Raw_PNOtherCurrentAsset, while insertCmd is null or
+        /// holds another procedure, with the ItemNo-keyed parameter set.
         /// </summary>
         private SqlCommand GetPNOtherCurrentAsset_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_PNOtherCurrentAsset")
             {
                 insertCmd = new SqlCommand();
 
@@ -388,11 +390,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXLoans, only while insertCmd is null.
+        /// Builds the insert command for sp_add_Raw_DALBEREXLoans, while insertCmd is null or holds
+        /// another procedure.
         /// </summary>
         private SqlCommand GetDALBEREXLoans_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXLoans")
             {
                 insertCmd = new SqlCommand();
 
@@ -447,12 +450,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXTradeCreditor, only while insertCmd is null,
-        /// keyed by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXTradeCreditor, while insertCmd is null or
+        /// holds another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXTradeCreditor_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXTradeCreditor")
             {
                 insertCmd = new SqlCommand();
 
@@ -504,12 +507,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXSundryCreditor, only while insertCmd is
-        /// null, keyed by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXSundryCreditor, while insertCmd is null
+        /// or holds another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXSundryCreditor_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXSundryCreditor")
             {
                 insertCmd = new SqlCommand();
 
@@ -562,12 +565,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXLoanFromDirector, only while insertCmd is
-        /// null, keyed by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXLoanFromDirector, while insertCmd is null
+        /// or holds another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXLoanFromDirector_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXLoanFromDirector")
             {
                 insertCmd = new SqlCommand();
 
@@ -620,12 +623,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXLongTermLiability, only while insertCmd is
-        /// null, keyed by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXLongTermLiability, while insertCmd is null
+        /// or holds another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXLongTermLiability_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXLongTermLiability")
             {
                 insertCmd = new SqlCommand();
 
@@ -678,12 +681,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXTradeDebtor, only while insertCmd is null,
-        /// keyed by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXTradeDebtor, while insertCmd is null or
+        /// holds another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXTradeDebtor_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXTradeDebtor")
             {
                 insertCmd = new SqlCommand();
 
@@ -736,12 +739,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXSundryDebtor, only while insertCmd is null,
-        /// keyed by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXSundryDebtor, while insertCmd is null or
+        /// holds another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXSundryDebtor_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXSundryDebtor")
             {
                 insertCmd = new SqlCommand();
 
@@ -793,12 +796,12 @@ namespace Tax.DataAccess
             }
         }
         /// <summary>
-        /// Builds the insert command for sp_add_Raw_DALBEREXStock, only while insertCmd is null, keyed
-        /// by PItemNo.
+        /// Builds the insert command for sp_add_Raw_DALBEREXStock, while insertCmd is null or holds
+        /// another procedure, keyed by PItemNo.
         /// </summary>
         private SqlCommand GetDALBEREXStock_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_DALBEREXStock")
             {
                 insertCmd = new SqlCommand();
 

@@ -17,7 +17,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetPNCommission_InsertCmd()
         {
-            if (insertCmd != null) return insertCmd;
+            if (insertCmd != null && insertCmd.CommandText == "sp_add_Raw_PNCommission") return insertCmd;
             insertCmd = new SqlCommand();
             insertCmd.Connection = GetConnectionTransferTo();
             insertCmd.CommandText = "sp_add_Raw_PNCommission";
@@ -34,11 +34,11 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null, for sp_add_Raw_ReliefD18.
+        /// Built while the field is null or holds another procedure, for sp_add_Raw_ReliefD18.
         /// </summary>
         private SqlCommand GetReliefD18_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_ReliefD18")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -53,11 +53,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null, for sp_add_Raw_SubSection127ThreeA; it sends TaxId.
+        /// Built while the field is null or holds another procedure, for
+        /// sp_add_Raw_SubSection127ThreeA; it sends TaxId.
         /// </summary>
         private SqlCommand GetSubSection127ThreeA_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_SubSection127ThreeA")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();
@@ -69,11 +70,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Built once while the field is null, for sp_add_Raw_Declaration; it sends TaxId.
+        /// Built while the field is null or holds another procedure, for sp_add_Raw_Declaration; it
+        /// sends TaxId.
         /// </summary>
         private SqlCommand GetDeclaration_InsertCmd()
         {
-            if (insertCmd == null)
+            if (insertCmd == null || insertCmd.CommandText != "sp_add_Raw_Declaration")
             {
                 insertCmd = new SqlCommand();
                 insertCmd.Connection = GetConnectionTransferTo();

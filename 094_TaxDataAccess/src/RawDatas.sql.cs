@@ -136,7 +136,7 @@ namespace Tax.DataAccess
 		/// <returns>The statement that selects a <see cref="SqlCommand"/> object.</returns>
 		private SqlCommand GetSelectCompany2Cmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Company_by_TaxId")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -175,7 +175,7 @@ namespace Tax.DataAccess
         /// <returns>The statement that selects a <see cref="SqlCommand"/> object.</returns>
         private SqlCommand GetExemptionICBICmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_ExemptionICBI")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.TransferToConnectionString);
@@ -228,7 +228,7 @@ namespace Tax.DataAccess
 		/// <returns>The statement that updates a <see cref="SqlCommand"/> object.</returns>
 		private SqlCommand GetUpdateCalPenaltyCmd()
 		{
-			if (this.updateCmd == null)
+			if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_CalPenalty")
 			{
 				this.updateCmd = new SqlCommand();
 				this.updateCmd.Connection = this.GetConnectionTransferTo();
@@ -281,7 +281,7 @@ namespace Tax.DataAccess
         /// <returns>The statement that 132&133 a <see cref="SqlCommand"/> object.</returns>
         private SqlCommand GetUpdSection132133Cmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_Section132133")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnectionTransferTo();
@@ -338,7 +338,7 @@ namespace Tax.DataAccess
         /// <returns>The statement that updates a <see cref="SqlCommand"/> object.</returns>
         private SqlCommand GetUpdateTaxRebateSection6DCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_TaxRebateSection6D")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnectionTransferTo();
@@ -387,7 +387,7 @@ namespace Tax.DataAccess
         /// <returns>The statement that updates a <see cref="SqlCommand"/> object.</returns>
         private SqlCommand GetUpdateIsTaxBorneByEmployerCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Personal_IsTaxBorneByEmployer")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnectionTransferTo();
@@ -463,7 +463,7 @@ namespace Tax.DataAccess
         /// <returns>The statement that updates a <see cref="SqlCommand"/> object.</returns>
         private SqlCommand GetExemptionICBI_EditCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_ExemptionICBI")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnectionTransferTo();
