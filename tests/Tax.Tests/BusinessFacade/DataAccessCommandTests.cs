@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
@@ -127,6 +128,32 @@ namespace Tax.Tests.BusinessFacade
             TransferToServers transfer = new TransferToServers();
             transfer.Dispose();
             Assert.Throws<ObjectDisposedException>(() => transfer.Test_Connection());
+        }
+
+        [Fact]
+        public void EachRawScheduleInsertBuiltAfterAnotherBindsItsOwnTable()
+        {
+            DsRawData ds = new DsRawData();
+            using (RawDatas raw = new RawDatas())
+            {
+                AssertBindColumnsOf(ds.DividendInterest, raw, "GetDividendInterest_InsertCmd");
+                AssertBindColumnsOf(ds.Dividend, raw, "GetDividend_InsertCmd");
+                AssertBindColumnsOf(ds.DALBEREXCashInHand, raw, "GetDALBEREXCashInHand_InsertCmd");
+            }
+        }
+
+        [Fact]
+        public void TwoRawDeletesOnOneRawDatasRunTheirOwnProcedures()
+        {
+            int personId = NewKey(), taxId = NewKey();
+            StandInRows.Seed(MyConfiguration.TransferToConnectionString, "Raw_CP204", "PersonId", personId);
+            StandInRows.Seed(MyConfiguration.TransferToConnectionString, "Raw_Auditor", "TaxId", taxId);
+            using (RawDatas raw = new RawDatas())
+            {
+                Assert.True(raw.Delete_CP204(personId));
+                Assert.True(raw.Delete_Auditor(taxId));
+            }
+            Assert.Equal(0, StandInRows.Read(MyConfiguration.TransferToConnectionString, "sp_get_Raw_Auditor", "TaxId", taxId).Rows.Count);
         }
     }
 }

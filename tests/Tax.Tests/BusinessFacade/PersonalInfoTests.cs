@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
@@ -17,6 +18,33 @@ namespace Tax.Tests.BusinessFacade
         public PersonalInfoTests(TaxServerFixture server)
         {
             this.server = server;
+        }
+
+        [Fact]
+        public void EachFlagReadOnOnePersonalsIsReadByItsOwnProcedure()
+        {
+            int taxId = NewKey();
+            StandInRows.Seed(MyConfiguration.ConnectionString, "Personal", "TaxId", taxId, "IsCompany", true, "IsPartnership", false);
+            using (Personals personals = new Personals())
+            {
+                Assert.True(personals.Get_IsCompany(taxId));
+                Assert.False(personals.Get_IsPartnership(taxId));
+            }
+        }
+
+        [Fact]
+        public void TwoCompletionFlagsSetOnOnePersonalsAreBothSaved()
+        {
+            int taxId = NewKey();
+            StandInRows.Seed(MyConfiguration.ConnectionString, "Personal", "TaxId", taxId, "IsCompleted", false, "IsCompletedFormE", false);
+            using (Personals personals = new Personals())
+            {
+                personals.Update_IsCompleted(taxId, true, true);
+                personals.Update_IsCompletedFormE(taxId, true, true);
+            }
+            DataRow row = StandInRows.Read(MyConfiguration.ConnectionString, "sp_get_Personal", "TaxId", taxId).Rows[0];
+            Assert.Equal(true, row["IsCompleted"]);
+            Assert.Equal(true, row["IsCompletedFormE"]);
         }
 
         [Fact]
