@@ -16,8 +16,9 @@ namespace Tax.DataAccess
         private SqlCommand GetEditPCmd()
         {
             // The parameters are added only inside this check, so a second call never adds
-            // duplicate parameters; resetting updateCmd to null is the only way to rebuild it.
-            if (updateCmd == null)
+            // duplicate parameters; the command is rebuilt when updateCmd is null or holds another
+            // procedure.
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Partnership")
             {
                 updateCmd = new SqlCommand();
                 // The connection is bound once at creation; the cached command keeps whatever

@@ -10,12 +10,12 @@ namespace Tax.DataAccess
 
 		/// <summary>
 		/// Builds the stored-procedure command for the company-details update once and caches it in
-		/// updateCmd. Later calls return the same instance with the same parameter set, so any
-		/// change to the parameter list only takes effect when updateCmd is null.
+		/// updateCmd. Later calls return the same instance with the same parameter set until
+		/// updateCmd is null or holds another procedure, when the command is built again.
 		/// </summary>
 		private SqlCommand GetEditCCmd()
 		{
-			if (updateCmd == null)
+			if (updateCmd == null || updateCmd.CommandText != "sp_upd_Company")
 			{
 				this.updateCmd = new SqlCommand();
 				// The connection is only attached here, not opened. The caller, or a DataAdapter

@@ -85,12 +85,12 @@ namespace Tax.DataAccess
         }
         /// <summary>
         /// Returns selectCmd, which every Get*Cmd method on this class shares. The command is built
-        /// only when selectCmd is null; otherwise the existing command is returned unchanged, with
-        /// whatever procedure and parameters it already has.
+        /// only when selectCmd is null or holds another procedure; otherwise the existing command
+        /// is returned unchanged, with the parameters it already has.
         /// </summary>
         private SqlCommand GetPrintFormC2009ReviseCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2009Revise")
             {
                 selectCmd = new SqlCommand();
                 // The command owns a new SqlConnection built from the configured connection
@@ -166,11 +166,11 @@ namespace Tax.DataAccess
         }
         /// <summary>
         /// Shares selectCmd with the other getters. A new command for sp_print_FormM2009 is built
-        /// only when none exists yet.
+        /// only when none for this procedure exists yet.
         /// </summary>
         private SqlCommand GetPrintFormM2009Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2009")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -234,12 +234,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Builds the sp_print_FormM2010 command only when selectCmd is null, with the same five
-        /// parameters as the other Form M commands.
+        /// Builds the sp_print_FormM2010 command only when selectCmd is null or holds another
+        /// procedure, with the same five parameters as the other Form M commands.
         /// </summary>
         private SqlCommand GetPrintFormM2010Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2010")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -300,11 +300,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Builds the sp_print_FormM2018 command only when selectCmd is null.
+        /// Builds the sp_print_FormM2018 command only when selectCmd is null or holds another
+        /// procedure.
         /// </summary>
         private SqlCommand GetPrintFormM2018Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2018")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -365,11 +366,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Builds the sp_print_FormM2019 command only when selectCmd is null.
+        /// Builds the sp_print_FormM2019 command only when selectCmd is null or holds another
+        /// procedure.
         /// </summary>
         private SqlCommand GetPrintFormM2019Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2019")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -443,11 +445,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Builds the sp_print_FormM2020 command only when selectCmd is null.
+        /// Builds the sp_print_FormM2020 command only when selectCmd is null or holds another
+        /// procedure.
         /// </summary>
         private SqlCommand GetPrintFormM2020Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2020")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -516,11 +519,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Builds the sp_print_FormM2021 command only when selectCmd is null.
+        /// Builds the sp_print_FormM2021 command only when selectCmd is null or holds another
+        /// procedure.
         /// </summary>
         private SqlCommand GetPrintFormM2021Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2021")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -588,11 +592,12 @@ namespace Tax.DataAccess
             return ds;
         }
         /// <summary>
-        /// Builds the sp_print_FormM2023 command only when selectCmd is null.
+        /// Builds the sp_print_FormM2023 command only when selectCmd is null or holds another
+        /// procedure.
         /// </summary>
         private SqlCommand GetPrintFormM2023Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormM2023")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);

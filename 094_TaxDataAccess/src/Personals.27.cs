@@ -95,9 +95,10 @@ namespace Tax.DataAccess
 		private SqlCommand GetPrintFormC2022Cmd()
 		{
 			// The command is built once and cached in selectCmd, and every GetPrint...Cmd method
-			// in this class checks the same field. Once it is set, later calls return it
-			// unchanged, with the procedure name, timeout and parameters it was first built with.
-			if (selectCmd == null)
+			// in this class checks the same field. Once it is set for this procedure, later calls
+			// return it unchanged, with the timeout and parameters it was built with; a command
+			// that another getter left there is built again.
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2022")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -200,7 +201,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2023Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2023")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -296,7 +297,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2024Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2024")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -399,7 +400,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormC2025Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormC2025")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -498,7 +499,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormPT2026Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormPT2026")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -593,7 +594,7 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPrintFormPT2025Cmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_FormPT2025")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =

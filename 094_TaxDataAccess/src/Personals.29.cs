@@ -76,13 +76,13 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the stored procedure command only while selectCmd is null; later calls return the
-        /// cached instance unchanged. Parameter names and SQL types here must match the procedure
-        /// signature.
+        /// Builds the stored procedure command only while selectCmd is null or holds another
+        /// procedure; later calls return the cached instance unchanged. Parameter names and SQL
+        /// types here must match the procedure signature.
         /// </summary>
         private SqlCommand GetPrintFormP2007Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2007")
             {
                 selectCmd = new SqlCommand();
                 // The connection string is read once, when the command is first built. A
@@ -152,12 +152,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only when selectCmd is null; otherwise the existing instance is
-        /// returned as is.
+        /// Builds the command only when selectCmd is null or holds another procedure; otherwise the
+        /// existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormP2006Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2006")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -217,12 +217,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only when selectCmd is null; otherwise the existing instance is
-        /// returned as is.
+        /// Builds the command only when selectCmd is null or holds another procedure; otherwise the
+        /// existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormP2005Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormP2005")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -258,7 +258,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintFormB2004Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2004")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -313,12 +313,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only when selectCmd is null; otherwise the existing instance is
-        /// returned as is.
+        /// Builds the command only when selectCmd is null or holds another procedure; otherwise the
+        /// existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2005Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2005")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -374,12 +374,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only when selectCmd is null; otherwise the existing instance is
-        /// returned as is.
+        /// Builds the command only when selectCmd is null or holds another procedure; otherwise the
+        /// existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2006Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2006")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -439,12 +439,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only when selectCmd is null; otherwise the existing instance is
-        /// returned as is.
+        /// Builds the command only when selectCmd is null or holds another procedure; otherwise the
+        /// existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2007Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2007")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -505,12 +505,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command with five parameters when selectCmd is null; otherwise the existing
-        /// instance is returned as is.
+        /// Builds the command with five parameters when selectCmd is null or holds another
+        /// procedure; otherwise the existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2008Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2008")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -571,12 +571,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command with five parameters when selectCmd is null; otherwise the existing
-        /// instance is returned as is.
+        /// Builds the command with five parameters when selectCmd is null or holds another
+        /// procedure; otherwise the existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2008ReviseCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2008Revise")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -637,12 +637,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command with five parameters when selectCmd is null; otherwise the existing
-        /// instance is returned as is.
+        /// Builds the command with five parameters when selectCmd is null or holds another
+        /// procedure; otherwise the existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2009Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2009")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -703,12 +703,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Builds the command with five parameters when selectCmd is null; otherwise the existing
-        /// instance is returned as is.
+        /// Builds the command with five parameters when selectCmd is null or holds another
+        /// procedure; otherwise the existing instance is returned as is.
         /// </summary>
         private SqlCommand GetPrintFormB2010Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2010")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);

@@ -88,11 +88,11 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Builds the stored procedure command on first use and keeps it in selectCmd. While
-        /// selectCmd is not null, the existing command is returned unchanged.
+        /// selectCmd holds this procedure, the existing command is returned unchanged.
         /// </summary>
         private SqlCommand GetPrintFormB2020Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2020")
             {
                 selectCmd = new SqlCommand();
                 // The connection is created here but not opened, so it is only used when the
@@ -174,12 +174,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the 2021 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the 2021 command only when selectCmd is null or holds another procedure.
+        /// Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormB2021Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2021")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -265,12 +265,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the 2022 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the 2022 command only when selectCmd is null or holds another procedure.
+        /// Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormB2022Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2022")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -349,12 +349,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the 2023 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the 2023 command only when selectCmd is null or holds another procedure.
+        /// Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormB2023Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2023")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -439,12 +439,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the 2024 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the 2024 command only when selectCmd is null or holds another procedure.
+        /// Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormB2024Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2024")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -526,12 +526,12 @@ namespace Tax.DataAccess
         }
 
         /// <summary>
-        /// Creates the 2025 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the 2025 command only when selectCmd is null or holds another procedure.
+        /// Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormB2025Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormB2025")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -592,12 +592,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Creates the BE 2012 command with four parameters only when selectCmd is null. Otherwise
-        /// it returns the stored command as it is.
+        /// Creates the BE 2012 command with four parameters only when selectCmd is null or holds
+        /// another procedure. Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2012Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2012")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -653,12 +653,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Creates the BE 2013 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the BE 2013 command only when selectCmd is null or holds another
+        /// procedure. Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2013Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2013")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -714,12 +714,12 @@ namespace Tax.DataAccess
 
         }
         /// <summary>
-        /// Creates the BE 2014 command only when selectCmd is null. Otherwise it returns the stored
-        /// command as it is.
+        /// Creates the BE 2014 command only when selectCmd is null or holds another
+        /// procedure. Otherwise it returns the stored command as it is.
         /// </summary>
         private SqlCommand GetPrintFormBE2014Cmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_FormBE2014")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);

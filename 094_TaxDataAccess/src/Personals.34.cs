@@ -76,10 +76,10 @@ namespace Tax.DataAccess
 
 		private SqlCommand GetPartnership_AllBenefit_AccountCmd()
 		{
-			// selectCmd is one field shared by this getter and the three print getters. Only the
-			// first getter called on an instance builds it. Later calls to any of these getters
-			// return that same command with its procedure name and parameter list unchanged.
-			if(selectCmd == null)
+			// selectCmd is one field shared by this getter and the three print getters. Each of
+			// them builds it again when it holds another procedure, and otherwise returns that same
+			// command with its parameter list unchanged.
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_BusinessPartnership_Benefit_Allocate3")
 			{
 				selectCmd = new SqlCommand();
 				// This command takes its connection string straight from configuration. The other
@@ -122,10 +122,10 @@ namespace Tax.DataAccess
 		}
 		private SqlCommand GetPrintHKOCmd()
 		{
-			// This reuses the shared selectCmd. If another getter built it first, this returns
-			// that command, and the @ShowAll lookup in PrintHKO depends on that command having
-			// such a parameter.
-			if (selectCmd == null)
+			// This reuses the shared selectCmd, and builds it again when another getter left a
+			// command for its own procedure there, so the @ShowAll lookup in PrintHKO finds the
+			// parameter.
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_HK_O")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -161,9 +161,9 @@ namespace Tax.DataAccess
 		}
 		private SqlCommand GetPrintBOCmd()
 		{
-			// This also reuses the shared selectCmd and only builds it when nothing has created it
-			// yet.
-			if (selectCmd == null)
+			// This also reuses the shared selectCmd and only builds it when it is empty or holds
+			// another procedure.
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_CompanyBO")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -197,9 +197,9 @@ namespace Tax.DataAccess
 		}
 		private SqlCommand GetPrintHKPCmd()
 		{
-			// This also reuses the shared selectCmd and only builds it when nothing has created it
-			// yet.
-			if (selectCmd == null)
+			// This also reuses the shared selectCmd and only builds it when it is empty or holds
+			// another procedure.
+			if (selectCmd == null || selectCmd.CommandText != "sp_print_HK_P")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = GetConnection();
@@ -566,7 +566,7 @@ namespace Tax.DataAccess
 		/// <returns>A SqlCommand ready for use.</returns>
 		private SqlCommand GetPersonalBusiness_InsertCmd()
 		{
-			if(insert_PBusinessCmd == null)
+			if(insert_PBusinessCmd == null || insert_PBusinessCmd.CommandText != "sp_add_PersonalBusiness")
 			{
 				insert_PBusinessCmd = new SqlCommand();
 				insert_PBusinessCmd.Connection = GetConnection();

@@ -66,7 +66,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetBusinessStaff_InsertCmd()
         {
-            if (insert_BStaffCmd == null)
+            if (insert_BStaffCmd == null || insert_BStaffCmd.CommandText != "sp_add_BusinessStaff")
             {
                 insert_BStaffCmd = new SqlCommand();
                 // The connection is bound only when the cached command is first built.
@@ -213,7 +213,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetBusinessStaff_EditCmd()
         {
-            if (update_BStaffCmd == null)
+            if (update_BStaffCmd == null || update_BStaffCmd.CommandText != "sp_upd_BusinessStaff")
             {
                 update_BStaffCmd = new SqlCommand();
                 // The connection is bound only when the cached command is first built.

@@ -47,9 +47,10 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectCDByPersonIdNameCmd()
         {
-            // The command is built only when selectCmd is null. Otherwise the existing selectCmd
-            // instance is returned unchanged, and the caller sets its parameter values afterwards.
-            if (selectCmd == null)
+            // The command is built only when selectCmd is null or holds another procedure.
+            // Otherwise the existing selectCmd instance is returned unchanged, and the caller sets
+            // its parameter values afterwards.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_ByPersonId_n_Name")
             {
                 selectCmd = new SqlCommand();
                 // Each new command gets its own SqlConnection from the configured connection
@@ -95,9 +96,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectCDIsAuthorizePCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_IsAuthorize")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -136,9 +137,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllPIDsCCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_AuthorizeCompany_IDs")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -174,9 +175,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllAddCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_address")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -211,9 +212,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllAddPCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_address_by_PersonId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -247,9 +248,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllPBCodesCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PersonalBusinessCodes_By_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -287,9 +288,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllBStaffCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_BusinessStaff_By_TaxId_BusinessId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -325,9 +326,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllPBCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PersonalBusiness_By_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -372,9 +373,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllPMPCodesCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PersonalMPartnershipCodes_By_TaxId")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -409,9 +410,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectAllManualMemberCmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PartnershipMember_ManualMember")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -464,9 +465,9 @@ namespace Tax.DataAccess
         /// <returns>SqlCommand</returns>
         private SqlCommand GetSelectLLP22Cmd()
         {
-            // The build happens only when selectCmd is null, the same rule as the other command
-            // getters.
-            if (selectCmd == null)
+            // The build happens only when selectCmd is null or holds another procedure, the same
+            // rule as the other command getters.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_LLPs2")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);

@@ -66,9 +66,9 @@ namespace Tax.DataAccess
         private SqlCommand GetSelect2Cmd()
         {
             // Every command getter in this class stores its result in the same selectCmd field.
-            // Once a command exists, this getter returns it as it is and builds nothing, whatever
-            // procedure it was made for.
-            if (this.selectCmd == null)
+            // This getter builds its own command when the field is empty or holds another
+            // procedure, and otherwise returns it as it is.
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personals_by_IsMale_n_TaxYear")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -85,7 +85,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personals")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -119,7 +119,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelect22Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personals2")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -148,7 +148,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectDistinctCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personals_By_Distinct_PersonId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -173,7 +173,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectCompany22Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Companies2")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -197,7 +197,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectCompanyCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Companies")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -218,7 +218,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectCompanyDistrictCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Companies_By_Distinct_PersonId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -323,7 +323,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectPerson2Cmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_by_TaxId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -339,7 +339,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectPersonCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Personal_By_PersonId_n_TaxYear")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -435,7 +435,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectPartnership2Cmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Partnership_by_TaxId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -451,7 +451,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectPartnershipCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Partnership_By_PersonId_n_TaxYear")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -652,9 +652,9 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectCompany2Cmd()
         {
-            // Because the field is shared, a command already cached by an earlier call is returned
-            // here unchanged.
-            if(this.selectCmd == null)
+            // Because the field is shared, a command cached there for another procedure is built
+            // again here.
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Company_by_TaxId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
@@ -670,7 +670,7 @@ namespace Tax.DataAccess
         // </summary>
         private SqlCommand GetSelectCompany3Cmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Company_By_PersonId_n_TaxYear")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
