@@ -137,5 +137,48 @@ namespace Tax.Tests.BusinessFacade
             Assert.True(rows.Rows.Count > 0, name + " was not saved");
             return Convert.ToInt32(rows.Rows[0]["TaxId"]);
         }
+
+        [Fact]
+        public void TheListingForAUsersPrivilegeRunsItsOwnProcedureAfterTheFullListing()
+        {
+            using (Personals personals = new Personals())
+            {
+                personals.Print_MasterListing(0, 0, null, true, false, 0, 2024, 0, 0, 0, 1, false, 0m);
+                personals.Print_MasterListing_For_UserPrivilage(0, 0, null, true, false, 0, 2024, 0, 0, 0, 1, false, 0m);
+
+                Assert.Equal("sp_print_MasterList_ForUserPrivilage", Adapter(personals).SelectCommand.CommandText);
+            }
+        }
+
+        [Fact]
+        public void AFileNumberEditedInASaveThatFailedIsSavedByTheRetry()
+        {
+            DsPersonal added = NewPersonal("Aminah binti Yusof " + NewKey());
+            using (Personals personals = new Personals())
+                personals.AddPersonal(added);
+            DsPersonal ds;
+            using (Personals personals = new Personals())
+                ds = personals.GetPersonal((int)added.Personal[0]["TaxId"]);
+            foreach (DataColumn column in ds.Personal.Columns)
+                if (ds.Personal[0].IsNull(column))
+                    ds.Personal[0][column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? new DateTime(2024, 1, 1) : Convert.ChangeType(0, column.DataType);
+            int personId = NewKey();
+            StandInRows.Seed(MyConfiguration.ConnectionString, "TaxFileNo", "PersonId", personId, "FileNo", "F1");
+            DataRow fileNo = AddRow(ds.TaxFileNo, "PersonId", personId, "FileNo", "F1");
+            fileNo.AcceptChanges();
+            fileNo["FileNo"] = "F2";
+            // A contact edited here that the database does not hold: its update touches no row.
+            DataRow contact = StandInRows.AddSampleRow(ds.ContactInfo, NewKey());
+            contact.AcceptChanges();
+            contact.SetModified();
+            using (Personals personals = new Personals())
+                Assert.Throws<DBConcurrencyException>(() => personals.EditPersonal(ds));
+
+            contact.AcceptChanges();
+            using (Personals personals = new Personals())
+                personals.EditPersonal(ds);
+
+            Assert.Equal("F2", Assert.Single(StandInRows.Read(MyConfiguration.ConnectionString, "sp_get_TaxFileNo", "PersonId", personId).Select())["FileNo"]);
+        }
     }
 }
