@@ -655,7 +655,7 @@ namespace Reports
         
         public void Text268__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "(RptFormBE2005.TotalE2b2)";
+            e.Value = "(RptFormBE2005.TotalE2b3)";
         }
         
         /// <summary>

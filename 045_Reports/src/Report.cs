@@ -701,9 +701,7 @@ namespace Reports
 
         public void Text266__GetExcelValue(object sender, StiGetExcelValueEventArgs e)
         {
-            // The Excel text names TotalE2b2, while the on-screen value below uses
-            // OutMalaysiaIncome2.
-            e.Value = ("(RptFormBE2005.TotalE2b2)");
+            e.Value = ("(RptFormBE2005.OutMalaysiaIncome2)");
         }
 
         public void Text266__GetValue(object sender, StiGetValueEventArgs e)
