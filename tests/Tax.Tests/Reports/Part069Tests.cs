@@ -46,5 +46,29 @@ namespace Tax.Tests.Reports
             Assert.Contains("Text199: Provisional", switched);
             Assert.Contains("Text201: TAN CHARTERED", switched);
         }
+
+        [Fact]
+        public void TaxCompM_HidesTheSection110DeductionRowInTheSameAssessmentCasesAsItsSiblings()
+        {
+            DataSet data = ReportRunner.ReadData("TaxCompM.xml");
+            DataTable form = data.Tables["RptFormM2009"];
+            foreach (string column in new[] { "D6", "D7", "D9", "AssessmentOf", "IsMale", "TypeOfAssessment" })
+                form.Columns.Add(column);
+            DataRow row = form.Rows[0];
+            row["D6"] = "500";
+            row["D7"] = "300";
+            row["D9"] = "800";
+            row["AssessmentOf"] = "1";
+            row["IsMale"] = "false";
+
+            row["TypeOfAssessment"] = "1";
+            string hidden = ReportRunner.Render("069_Reports", data);
+            row["TypeOfAssessment"] = "2";
+            string shown = ReportRunner.Render("069_Reports", data);
+
+            Assert.DoesNotContain("Text179:", hidden);
+            Assert.DoesNotContain("Text181:", hidden);
+            Assert.Matches("Text179: -500\\s+Text180: Section 110 tax deduction \\(others\\)\\s+Text181: -300\\s", shown);
+        }
     }
 }
