@@ -1,3 +1,4 @@
+using System.Data;
 using System.Text.RegularExpressions;
 using Stimulsoft.Report;
 using Xunit;
@@ -35,6 +36,19 @@ namespace Tax.Tests.Reports
             Assert.DoesNotContain("Text167:", ReportRunner.Render("070_Reports", ReportRunner.ReadData("PartnersInfo.xml")));
             StiReport report = ReportRunner.Load("070_Reports").With("IncludeCertifiedBy", true, "CertifiedByName", "TAN CHARTERED");
             Assert.Contains("Text167: TAN CHARTERED", ReportRunner.Render(report, ReportRunner.ReadData("PartnersInfo.xml")));
+        }
+
+        [Fact]
+        public void PartnersInfo_PrintsNoDateForAResignedPartnerWithoutOne()
+        {
+            DataSet data = ReportRunner.ReadData("PartnersInfo.xml");
+            DataTable partners = data.Tables["CompanyDirector"];
+            partners.Columns.Add("ResignedDateIsNull");
+            partners.Rows[1]["ResignedDateIsNull"] = "true";
+            string text = ReportRunner.Render("070_Reports", data);
+
+            Assert.Contains("Text37: (Resigned)", text);
+            Assert.DoesNotContain("Text38:", text);
         }
     }
 }
