@@ -48,5 +48,19 @@ namespace Tax.Tests.Reports
             Assert.Contains("TextContentNumber: 5", text);
             Assert.Contains("Text171: TAN & CO", text);
         }
+
+        [Fact]
+        public void FormCComputation_DeductsTheOtherExpensesTotalLikeItsLines()
+        {
+            DataSet data = ReportRunner.ReadData("FormCComputation.xml");
+            DataTable form = data.Tables["RptFormC"];
+            form.Columns.Add("ProSch4");
+            form.Columns.Add("QuaSch4B");
+            form.Rows[0]["ProSch4"] = "1000";
+            form.Rows[0]["QuaSch4B"] = "250";
+            string text = Render(data);
+
+            Assert.Matches("Text51: Less: Other Expenses\\s+Text64: -1250\\s", text);
+        }
     }
 }
