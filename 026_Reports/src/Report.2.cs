@@ -13,10 +13,10 @@ namespace Reports
         private void Text65_Conditions(object sender, System.EventArgs e)
         {
 
-            // The difference cell is hidden when PreviousFigure is the sentinel -99999999, because
-            // the subtraction would otherwise print a figure built from the sentinel. Only
-            // PreviousFigure is tested here; a sentinel in CurrentFigure leaves this cell enabled.
-            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999)
+            // The difference cell is hidden when PreviousFigure or CurrentFigure is the sentinel
+            // -99999999, because the subtraction would otherwise print a figure built from the
+            // sentinel.
+            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999 || (decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -99999999)
             {
 
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
@@ -129,9 +129,9 @@ namespace Reports
         private void Text14_Conditions(object sender, System.EventArgs e)
         {
 
-            // Like the other difference cells, this one is hidden only when PreviousFigure is the
-            // sentinel.
-            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999)
+            // Like the other difference cells, this one is hidden when PreviousFigure or
+            // CurrentFigure is the sentinel.
+            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999 || (decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -99999999)
             {
 
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
@@ -225,8 +225,8 @@ namespace Reports
         {
 
             // The difference cell in the CompareID 500 band is hidden on a sentinel PreviousFigure
-            // only.
-            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999)
+            // or CurrentFigure.
+            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999 || (decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -99999999)
             {
 
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
@@ -320,8 +320,9 @@ namespace Reports
         private void Text19_Conditions(object sender, System.EventArgs e)
         {
 
-            // The difference cell in the 50/135 band is hidden on a sentinel PreviousFigure only.
-            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999)
+            // The difference cell in the 50/135 band is hidden on a sentinel PreviousFigure or
+            // CurrentFigure.
+            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999 || (decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -99999999)
             {
 
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
@@ -414,8 +415,8 @@ namespace Reports
         {
 
             // The difference cell in the CompareID 410 band is hidden on a sentinel PreviousFigure
-            // only.
-            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999)
+            // or CurrentFigure.
+            if ((decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -99999999 || (decimal)Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -99999999)
             {
 
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);

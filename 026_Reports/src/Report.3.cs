@@ -12,11 +12,11 @@ namespace Reports
 		
 		private void Text24_Conditions(object sender, System.EventArgs e)
 		{
-			// The value -99999999 marks a missing previous-year figure. ChangeType turns the field
-			// into a decimal first, so the test is an exact decimal comparison. On a match the
-			// cell gets red text, an 8 pt Arial font and a transparent background, loses its
-			// border, and is then disabled.
-			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999))
+			// The value -99999999 marks a missing figure, previous-year or current-year; either
+			// disables this difference cell. ChangeType turns each field into a decimal first, so
+			// the test is an exact decimal comparison. On a match the cell gets red text, an 8 pt
+			// Arial font and a transparent background, loses its border, and is then disabled.
+			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999) || ((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -1 * (decimal)99999999))
 			{
 				((IStiTextBrush) sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
 				((IStiBrush) sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
@@ -31,8 +31,8 @@ namespace Reports
 		public void Text24__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			// This is the year-on-year difference. Example: current 500 and previous 300 give 200,
-			// while 300 and 300 give a dash. If the previous figure is the -99999999 marker, the
-			// result would be current + 99999999; Text24_Conditions disables the cell in that
+			// while 300 and 300 give a dash. If either figure is the -99999999 marker, the
+			// result would be built from it; Text24_Conditions disables the cell in that
 			// case.
 			e.Value = Text24.TextFormat.Format(CheckExcelValue(sender, IIF(BusIncomeComparative.CurrentFigure - BusIncomeComparative.PreviousFigure == 0, "-", BusIncomeComparative.CurrentFigure - BusIncomeComparative.PreviousFigure)));
 		}
@@ -60,7 +60,7 @@ namespace Reports
 		
 		private void Text26_Conditions(object sender, System.EventArgs e)
 		{
-			// Same missing-value test as Text24_Conditions, but on the current-year figure,
+			// Same missing-value test as Text27_Conditions, but on the current-year figure,
 			// because this cell shows the current amount.
 			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -1 * (decimal)99999999))
 			{
@@ -105,9 +105,9 @@ namespace Reports
 		
 		private void Text28_Conditions(object sender, System.EventArgs e)
 		{
-			// The difference cell is tested only on the previous-year figure. A current-year
-			// marker does not disable it.
-			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999))
+			// The difference cell is tested on both the previous-year and the current-year
+			// figure; a marker in either disables it.
+			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999) || ((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -1 * (decimal)99999999))
 			{
 				((IStiTextBrush) sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
 				((IStiBrush) sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
@@ -194,9 +194,9 @@ namespace Reports
 		
 		private void Text33_Conditions(object sender, System.EventArgs e)
 		{
-			// Like the other difference cells, this one checks only the previous figure for the
-			// -99999999 marker.
-			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999))
+			// Like the other difference cells, this one checks both figures for the -99999999
+			// marker.
+			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999) || ((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -1 * (decimal)99999999))
 			{
 				((IStiTextBrush) sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
 				((IStiBrush) sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
@@ -313,8 +313,8 @@ namespace Reports
 		
 		private void Text172_Conditions(object sender, System.EventArgs e)
 		{
-			// This tests only the previous figure, as with every difference cell.
-			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999))
+			// This tests both figures, as with every difference cell.
+			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999) || ((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -1 * (decimal)99999999))
 			{
 				((IStiTextBrush) sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
 				((IStiBrush) sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
@@ -404,8 +404,8 @@ namespace Reports
 		
 		private void Text176_Conditions(object sender, System.EventArgs e)
 		{
-			// This tests only the previous figure for the -99999999 marker.
-			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999))
+			// This tests both figures for the -99999999 marker.
+			if (((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == -1 * (decimal)99999999) || ((decimal) (object) Stimulsoft.Report.StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == -1 * (decimal)99999999))
 			{
 				((IStiTextBrush) sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
 				((IStiBrush) sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);

@@ -105,7 +105,7 @@ namespace Reports
 
         private void Text108_Conditions(object sender, System.EventArgs e)
         {
-                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999)
+                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999 || (decimal)StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == (decimal)-99999999)
                 {
                     ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                     ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
@@ -204,7 +204,7 @@ namespace Reports
 
         private void Text45_Conditions(object sender, System.EventArgs e)
         {
-                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999)
+                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999 || (decimal)StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == (decimal)-99999999)
                 {
                     ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                     ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
@@ -299,7 +299,7 @@ namespace Reports
 
         private void Text55_Conditions(object sender, System.EventArgs e)
         {
-                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999)
+                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999 || (decimal)StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == (decimal)-99999999)
                 {
                     ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                     ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
@@ -405,7 +405,7 @@ namespace Reports
 
         private void Text60_Conditions(object sender, System.EventArgs e)
         {
-                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999)
+                if ((decimal)StiReport.ChangeType(BusIncomeComparative.PreviousFigure, typeof(decimal), true) == (decimal)-99999999 || (decimal)StiReport.ChangeType(BusIncomeComparative.CurrentFigure, typeof(decimal), true) == (decimal)-99999999)
                 {
                     ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                     ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
