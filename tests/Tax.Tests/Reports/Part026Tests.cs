@@ -12,6 +12,18 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
+        public void PartnershipComparative026_PrintsNoDifferenceForAnAdjustmentLineWithoutACurrentFigure()
+        {
+            System.Data.DataSet data = ReportRunner.ReadData("PartnershipComparative.xml");
+            data.Tables["BusIncomeComparative"].Rows[2]["CompareID"] = "160";
+            data.Tables["BusIncomeComparative"].Rows[2]["CurrentFigure"] = "-99999999";
+
+            string text = ReportRunner.Render(ReportRunner.Load("026_Reports"), data);
+
+            Assert.Matches("Text1502: RETAIL \\(BRANCH\\)\\s+Text62: Sales\\s+Text64: 5000\\s+Text66: Adjustment:", text);
+        }
+
+        [Fact]
         public void PartnershipComparative026_ListsEachBusinessWithItsOwnFiguresAndTheirDifference()
         {
             string text = Render();
