@@ -36,7 +36,7 @@ namespace Reports
         /// </summary>
         public void Text118__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "(-RptFormBE2005.TotalC13abc)";
+            e.Value = "(-RptFormBE2005.TotalC13abcd)";
         }
         
         /// <summary>
@@ -73,7 +73,7 @@ namespace Reports
         public void Text119__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             e.Value = "{(-(RptFormBE2005.TotalC24 + RptFormBE2005.TotalC25 + RptFormBE2005.TotalC26 + RptFormBE2005.Total" +
-                "C27 + RptFormBE2005.TotalC28 + RptFormBE2005.TotalC29 + RptFormBE2005.TotalC13abc))";
+                "C27 + RptFormBE2005.TotalC28 + RptFormBE2005.TotalC29 + RptFormBE2005.TotalC13abcd))";
         }
         
         /// <summary>
@@ -181,11 +181,7 @@ namespace Reports
         
         public void Text240__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "(IIF((RptFormBE2005.PersonalStatus == 2 && RptFormBE2005.TypeOfAssessment == 1 && RptFormBE2005.I" +
-                "sMale && RptFormBE2005.AssessmentOf == 1) || (RptFormBE2005.PersonalStatus == 2 && RptF" +
-                "ormBE2005.TypeOfAssessment == 1 && RptFormBE2005.IsMale == false && RptFormBE2005.Asse" +
-                "ssmentOf == 2),RptFormBE2005.TotalC32.ToString(\"#,###;(#,###);-\"),RptFormBE2005.TotalC" +
-                "34.ToString(\"#,###;(#,###);-\")))";
+            e.Value = "(RptFormBE2005.TotalDividendHusWife)";
         }
         
         /// <summary>
@@ -217,7 +213,7 @@ namespace Reports
         
         public void Text125__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "(RptFormBE2005.TotalC33)";
+            e.Value = "(RptFormBE2005.TotalC33 - RptFormBE2005.TotalDividendHusWife)";
         }
         
         /// <summary>
@@ -479,7 +475,7 @@ namespace Reports
         
         public void Text183__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D20";
+            e.Value = "RptFormBE2005.OutMalaysiaIncome";
         }
         
         /// <summary>
@@ -587,7 +583,7 @@ namespace Reports
         
         public void Text287__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D20";
+            e.Value = "(RptFormBE2005.TotalE2a2 + RptFormBE2005.TotalE2b2)";
         }
         
         /// <summary>
@@ -602,7 +598,7 @@ namespace Reports
         
         public void Text288__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D20";
+            e.Value = "RptFormBE2005.ChargeableIncomeDividend";
         }
         
         /// <summary>

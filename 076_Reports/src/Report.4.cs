@@ -165,7 +165,7 @@ namespace Reports
         
         public void Text204__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "RptFormBE2005.D9";
+            e.Value = "RptFormBE2005.LifeStyleSport";
         }
         
         /// <summary>
