@@ -78,8 +78,6 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(1234.50m, info.GetBalanceProfitLossAct(taxId, 7, 2024, 1, 1));
         }
 
-        // Issue 30, data-access mends of Business (helper H4)
-
         [Fact]
         public void AnAnalysisAccountSaveThatFailsLeavesTheEditsItSentPendingForARetry()
         {

@@ -70,8 +70,6 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(2, partN.Get_PNSales_LastPItemNo(taxId, 1, 1));
         }
 
-        // Issue 30, data-access mends of PartNs (helper H4)
-
         [Fact]
         public void EachLastItemLookupOnOneInstanceGivesTheNumberOfItsOwnLines()
         {

@@ -90,10 +90,7 @@ namespace Tax.Tests.BusinessFacade
             personal.AddPersonal(NewPersonal(name));
             int taxId = TaxIdOf(name);
             DsPersonal ds = personal.GetPersonal(taxId);
-            // The edit reads every column of the row, as a filled-in form holds them.
-            foreach (DataColumn column in ds.Personal.Columns)
-                if (ds.Personal[0].IsNull(column))
-                    ds.Personal[0][column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? new DateTime(2024, 1, 1) : Convert.ChangeType(0, column.DataType);
+            FillEveryColumn(ds);
             ds.Personal[0]["Name"] = name + " Edited";
             ds.Personal[0]["Email"] = "ali@example.my";
 
@@ -131,6 +128,14 @@ namespace Tax.Tests.BusinessFacade
             return ds;
         }
 
+        /// <summary>Gives every empty column of the Personal row a value, as a filled-in form holds them.</summary>
+        private static void FillEveryColumn(DsPersonal ds)
+        {
+            foreach (DataColumn column in ds.Personal.Columns)
+                if (ds.Personal[0].IsNull(column))
+                    ds.Personal[0][column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? new DateTime(2024, 1, 1) : Convert.ChangeType(0, column.DataType);
+        }
+
         private int TaxIdOf(string name)
         {
             DataTable rows = StandInRows.Read(server.ConnectionString, "sp_get_Personal", "Name", name);
@@ -159,9 +164,7 @@ namespace Tax.Tests.BusinessFacade
             DsPersonal ds;
             using (Personals personals = new Personals())
                 ds = personals.GetPersonal((int)added.Personal[0]["TaxId"]);
-            foreach (DataColumn column in ds.Personal.Columns)
-                if (ds.Personal[0].IsNull(column))
-                    ds.Personal[0][column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? new DateTime(2024, 1, 1) : Convert.ChangeType(0, column.DataType);
+            FillEveryColumn(ds);
             int personId = NewKey();
             StandInRows.Seed(MyConfiguration.ConnectionString, "TaxFileNo", "PersonId", personId, "FileNo", "F1");
             DataRow fileNo = AddRow(ds.TaxFileNo, "PersonId", personId, "FileNo", "F1");

@@ -14,7 +14,7 @@ namespace Tax.Tests.Reports
         [Fact]
         public void PartnershipComparative026_PrintsNoDifferenceForAnAdjustmentLineWithoutACurrentFigure()
         {
-            System.Data.DataSet data = ReportRunner.ReadData("PartnershipComparative.xml");
+            DataSet data = ReportRunner.ReadData("PartnershipComparative.xml");
             data.Tables["BusIncomeComparative"].Rows[2]["CompareID"] = "160";
             data.Tables["BusIncomeComparative"].Rows[2]["CurrentFigure"] = "-99999999";
 
