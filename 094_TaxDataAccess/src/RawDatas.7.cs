@@ -325,9 +325,9 @@ namespace Tax.DataAccess
                 update_BStaffCmd.Parameters.Add("@TaxYear", SqlDbType.Int).SourceColumn = "TaxYear";
                 update_BStaffCmd.Parameters.Add("@BusinessId", SqlDbType.Int).SourceColumn = "BusinessId";
                 update_BStaffCmd.Parameters.Add("@EmployeeId", SqlDbType.Int).SourceColumn = "EmployeeId";
-                // In this command Name is capped at 56 characters, so a longer name is sent as its
-                // first 56 characters on update.
-                update_BStaffCmd.Parameters.Add("@Name", SqlDbType.VarChar, 56).SourceColumn = "Name";
+                // In this command Name is capped at 200 characters, so a longer name is sent as its
+                // first 200 characters on update.
+                update_BStaffCmd.Parameters.Add("@Name", SqlDbType.VarChar, 200).SourceColumn = "Name";
                 update_BStaffCmd.Parameters.Add("@TaxType", SqlDbType.Int).SourceColumn = "TaxType";
                 update_BStaffCmd.Parameters.Add("@TaxRefNo0", SqlDbType.VarChar, 11).SourceColumn = "TaxRefNo0";
                 update_BStaffCmd.Parameters.Add("@TaxRefNo1", SqlDbType.VarChar, 2).SourceColumn = "TaxRefNo1";
@@ -359,8 +359,8 @@ namespace Tax.DataAccess
                 update_BStaffCmd.Parameters.Add("@MealAllowance", SqlDbType.Decimal).SourceColumn = "MealAllowance";
                 update_BStaffCmd.Parameters.Add("@EmpOwnService", SqlDbType.Decimal).SourceColumn = "EmpOwnService";
                 update_BStaffCmd.Parameters.Add("@Telephone", SqlDbType.Decimal).SourceColumn = "Telephone";
-                // This command has no PTPTN parameter. Whatever value the procedure uses for PTPTN
-                // on update does not come from the row.
+                // PTPTN is sent from the row, as in the insert command.
+                update_BStaffCmd.Parameters.Add("@PTPTN", SqlDbType.Decimal).SourceColumn = "PTPTN";
                 update_BStaffCmd.Parameters.Add("@MonthBroadBand", SqlDbType.Decimal).SourceColumn = "MonthBroadBand";
                 update_BStaffCmd.Parameters.Add("@UseAnnual", SqlDbType.Bit).SourceColumn = "UseAnnual";
                 update_BStaffCmd.Parameters.Add("@PaymentDetail", SqlDbType.VarChar, 20).SourceColumn = "PaymentDetail";
