@@ -27,6 +27,7 @@ namespace Tax.DataAccess
                 // throws InvalidOperationException.
                 using (SqlTransaction trans = conn.BeginTransaction())
                 {
+                    bool? acceptDuringUpdate = null;
                     try
                     {
                         // Personal
@@ -225,6 +226,8 @@ namespace Tax.DataAccess
                             if (da == null)
                                 throw new ObjectDisposedException(typeof(RawDatas).FullName);
                         }
+                        acceptDuringUpdate = da.AcceptChangesDuringUpdate;
+                        da.AcceptChangesDuringUpdate = false;
                         // TaxFilePassword 
                         try
                         {
@@ -240,9 +243,9 @@ namespace Tax.DataAccess
                             da.DeleteCommand = GetTaxFilePassword_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
                             // Update throws InvalidOperationException if dspersonal has no table
-                            // by this name. Once a table succeeds, its rows have their changes
-                            // accepted, so after a later rollback those rows no longer show as
-                            // pending even though the database kept nothing.
+                            // by this name. Row changes are accepted only after the whole
+                            // transaction commits, so after a rollback the rows still show as
+                            // pending.
                             da.Update(dspersonal, "TaxFilePassword");
                         }
                         finally
@@ -570,6 +573,13 @@ namespace Tax.DataAccess
                         // its original stack trace.
                         trans.Rollback(); throw;
                     }
+                    finally
+                    {
+                        if (acceptDuringUpdate.HasValue)
+                            da.AcceptChangesDuringUpdate = acceptDuringUpdate.Value;
+                    }
+                    foreach (string tableName in new string[] { "TaxFilePassword", "TaxFileNo", "TaxFileRemark", "ContactInfo", "PersonalIRB", "PersonalBusinessCode", "PersonalIncentive", "PersonalMPartnership", "PersonalMPartnershipCode", "BusinessStaff", "PersonalSTDInfo", "PersonalCP38Info", "CompanyDirector", "CompanyShareHolder", "CompanyBO", "CompanyRelationship", "CompanySHolderSubsection39OneR", "CompanyDirectorSubsection39OneR", "CompanyCbCRDetail" })
+                        dspersonal.Tables[tableName].AcceptChanges();
                 }
             }
         }
