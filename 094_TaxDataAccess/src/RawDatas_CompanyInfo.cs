@@ -59,10 +59,9 @@ namespace Tax.DataAccess
             update_CompanyDirectorCmd.Parameters.Add("@TaxRefNo0", SqlDbType.VarChar, 11).SourceColumn = "TaxRefNo0";
             update_CompanyDirectorCmd.Parameters.Add("@TaxRefNo1", SqlDbType.VarChar, 2).SourceColumn = "TaxRefNo1";
             update_CompanyDirectorCmd.Parameters.Add("@TaxRefNo2", SqlDbType.VarChar, 1).SourceColumn = "TaxRefNo2";
-            // Here CardNo is limited to 12 characters. The shareholder and beneficial owner
-            // commands allow 20. A card number of 13 to 20 characters is therefore stored in full
-            // for those, but cut to 12 when a director row is updated.
-            update_CompanyDirectorCmd.Parameters.Add("@CardNo", SqlDbType.VarChar, 12).SourceColumn = "CardNo";
+            // Here CardNo is limited to 20 characters, the same as the shareholder and beneficial
+            // owner commands.
+            update_CompanyDirectorCmd.Parameters.Add("@CardNo", SqlDbType.VarChar, 20).SourceColumn = "CardNo";
             update_CompanyDirectorCmd.Parameters.Add("@UseCard", SqlDbType.Int).SourceColumn = "UseCard";
             update_CompanyDirectorCmd.Parameters.Add("@TelPhoneCodeCountryId", SqlDbType.Int).SourceColumn = "TelPhoneCodeCountryId";
             update_CompanyDirectorCmd.Parameters.Add("@TelNo0", SqlDbType.VarChar, 3).SourceColumn = "TelNo0";
@@ -164,7 +163,7 @@ namespace Tax.DataAccess
             insert_CompanyShareHolderCmd.Parameters.Add("@TaxRefNo2", SqlDbType.VarChar, 1).SourceColumn = "TaxRefNo2";
             insert_CompanyShareHolderCmd.Parameters.Add("@ShareId", SqlDbType.Int).SourceColumn = "ShareId";
             insert_CompanyShareHolderCmd.Parameters.Add("@RelationId", SqlDbType.Int).SourceColumn = "RelationId";
-            // Shareholder card numbers are limited to 20 characters, not the 12 used for director
+            // Shareholder card numbers are limited to 20 characters, the same as director
             // updates.
             insert_CompanyShareHolderCmd.Parameters.Add("@CardNo", SqlDbType.VarChar, 20).SourceColumn = "CardNo";
             insert_CompanyShareHolderCmd.Parameters.Add("@UseCard", SqlDbType.Int).SourceColumn = "UseCard";
