@@ -114,8 +114,9 @@ namespace Tax.DataAccess
 
         private SqlCommand GetLastItemNoReliefD2bDetailCmd()
         {
-            // The command is built once and then reused. Later calls only set @TaxId again.
-            if (selectCmd == null)
+            // The command is built once and reused while selectCmd holds this procedure. Later
+            // calls only set @TaxId again.
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ReliefD2bDetail_Last_ItemNo")
             {
                 selectCmd = new SqlCommand();
                 // This command builds its own connection from the configured connection string
