@@ -36,10 +36,12 @@ public partial class Reliefs:System.IDisposable {
 						// DataAdapter.Update sends each row by its state: Added rows go to the
 						// insert command, Modified rows to the edit command and Deleted rows to
 						// the delete command. Unchanged rows send nothing. The first failing row
-						// throws, and rows sent before it have already had their changes accepted
-						// in the DataSet.
+						// throws, and rows sent before it keep their state in the DataSet until
+						// the commit succeeds.
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefSocso");
 					}finally{
+						da.AcceptChangesDuringUpdate = true;
 						// Clearing the transaction in finally keeps the cached commands from
 						// holding a finished transaction. Without it, the next call would reuse
 						// commands still bound to a disposed transaction if it skipped
@@ -51,6 +53,7 @@ public partial class Reliefs:System.IDisposable {
 					// Commit runs only after Update returns without throwing. Each table's save is
 					// its own transaction, so saving two categories is not atomic across them.
 					trans.Commit();
+					dsRel.ReliefSocso.AcceptChanges();
 				}catch{
 					// Rollback undoes every row written for this table in this call. The bare
 					// throw rethrows the original exception and keeps its stack.
