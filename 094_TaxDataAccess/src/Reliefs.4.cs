@@ -109,9 +109,9 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand.Transaction = trans;
                             // The adapter runs the insert, update or delete command for each
                             // changed row according to its RowState, and stops at the first
-                            // failing row. Rows already sent before that row have had
-                            // AcceptChanges applied in dsRel. After the rollback, those rows show
-                            // as unchanged while the database no longer holds their changes.
+                            // failing row. Changes are accepted in dsRel only after the commit,
+                            // so after a rollback every row keeps its pending state.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD5B");
                         }
                         finally
@@ -122,10 +122,12 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         // Commit is reached only when every row of the table was written without
                         // an exception.
                         trans.Commit();
+                        dsRel.ReliefD5B.AcceptChanges();
                     }
                     catch
                     {
