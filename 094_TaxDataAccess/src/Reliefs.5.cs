@@ -91,11 +91,13 @@ namespace Tax.DataAccess {
               da.DeleteCommand.Transaction = tx;
               // The table name must match the DataSet table. Rows are sent one at a time, and each
               // parameter takes its value from the column named in its SourceColumn.
+              da.AcceptChangesDuringUpdate = false;
               da.Update(dsRel, "ReliefD8A");
             }
             finally {
               // This runs on success and on failure, so the cached commands never keep a
               // transaction that has already been committed or rolled back.
+              da.AcceptChangesDuringUpdate = true;
               da.InsertCommand.Transaction = null;
               da.UpdateCommand.Transaction = null;
               da.DeleteCommand.Transaction = null;
@@ -103,6 +105,7 @@ namespace Tax.DataAccess {
             // The commit comes only after the finally block has detached the transaction from the
             // commands. Any exception before this point leads to the rollback.
             tx.Commit();
+            dsRel.ReliefD8A.AcceptChanges();
           }
           catch { tx.Rollback(); throw; }
         }
