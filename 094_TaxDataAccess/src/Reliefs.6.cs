@@ -40,9 +40,10 @@ namespace Tax.DataAccess
                             this.da.DeleteCommand = this.GetReliefD11_DeleteCmd();
                             this.da.DeleteCommand.Transaction = sqlTxn;
                             // The adapter sends each changed row to the insert, edit or delete
-                            // procedure that matches its row state, in row order. On success it
-                            // accepts each row's changes, so after a later failure and rollback
-                            // the rows already sent no longer show as pending.
+                            // procedure that matches its row state, in row order. Row changes are
+                            // accepted only after the commit, so after a failure and rollback
+                            // every row still shows as pending.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update((DsRelief)dsRel, "ReliefD11");
                         }
                         finally {
@@ -52,9 +53,11 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         // Commit is reached only when every row was sent without an exception.
                         sqlTxn.Commit();
+                        dsRel.ReliefD11.AcceptChanges();
                     }
                     catch {
                         // The bare catch also covers exceptions from the argument check and the
