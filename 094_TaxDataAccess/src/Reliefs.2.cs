@@ -196,7 +196,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetSelectCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = GetConnection();
@@ -262,7 +262,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetSelectFor2009Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2009")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -335,7 +335,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2025Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2025")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -406,7 +406,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2024Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2024")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -479,7 +479,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2023Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2023")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -551,7 +551,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2022Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2022")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -620,7 +620,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2021Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2021")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -685,7 +685,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2020Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2020")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -745,7 +745,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2019Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2019")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = GetConnection();
@@ -807,7 +807,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetSelectFor2016Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2016")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();

@@ -54,7 +54,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetSelectFor2010Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2010")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -110,7 +110,7 @@ namespace Tax.DataAccess
         /// </summary>
         private SqlCommand GetSelectFor2012Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Reliefs_2012")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -270,7 +270,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetReliefD14abcCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ReliefD14abc")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -301,7 +301,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintReliefHK14Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ReliefHK14")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -332,7 +332,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintReliefHK14_2010Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ReliefHK14_2010")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -363,7 +363,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintReliefHK14_2016Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ReliefHK14_2016")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -394,7 +394,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintReliefHK14_2019Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ReliefHK14_2019")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -425,7 +425,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintReliefHK13Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ReliefHK13")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
@@ -458,7 +458,7 @@ namespace Tax.DataAccess
 
         private SqlCommand GetPrintReliefHK15Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_ReliefHK15")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = GetConnection();
