@@ -159,15 +159,18 @@ public partial class Reliefs:System.IDisposable {
 						da.DeleteCommand.Transaction = trans;
 						// The table name must match the typed table that was checked for rows
 						// above.
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefVacine");
 					}finally{
 						// Reset so the cached commands do not keep this transaction after it ends.
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					// Commit is reached only if every row of ReliefVacine was written.
 					trans.Commit();
+					dsRel.ReliefVacine.AcceptChanges();
 				}catch{
 					trans.Rollback();
 					throw;
@@ -256,14 +259,17 @@ public partial class Reliefs:System.IDisposable {
 						da.UpdateCommand.Transaction = trans;
 						da.DeleteCommand = GetReliefDental_DeleteCmd();
 						da.DeleteCommand.Transaction = trans;
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefDental");
 					}finally{
 						// Reset so the cached commands do not keep this transaction after it ends.
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					trans.Commit();
+					dsRel.ReliefDental.AcceptChanges();
 				}catch{
 					trans.Rollback();
 					throw;
@@ -351,14 +357,17 @@ public partial class Reliefs:System.IDisposable {
 						da.UpdateCommand.Transaction = trans;
 						da.DeleteCommand = GetReliefParentDental_DeleteCmd();
 						da.DeleteCommand.Transaction = trans;
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefParentDental");
 					}finally{
 						// Reset so the cached commands do not keep this transaction after it ends.
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					trans.Commit();
+					dsRel.ReliefParentDental.AcceptChanges();
 				}catch{
 					trans.Rollback();
 					throw;
@@ -446,14 +455,17 @@ public partial class Reliefs:System.IDisposable {
 						da.UpdateCommand.Transaction = trans;
 						da.DeleteCommand = GetReliefTreatmentDisable_DeleteCmd();
 						da.DeleteCommand.Transaction = trans;
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefTreatmentDisable");
 					}finally{
 						// Reset so the cached commands do not keep this transaction after it ends.
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					trans.Commit();
+					dsRel.ReliefTreatmentDisable.AcceptChanges();
 				}catch{
 					trans.Rollback();
 					throw;
@@ -541,14 +553,17 @@ public partial class Reliefs:System.IDisposable {
 						da.UpdateCommand.Transaction = trans;
 						da.DeleteCommand = GetReliefLifeStyleSport_DeleteCmd();
 						da.DeleteCommand.Transaction = trans;
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefLifeStyleSport");
 					}finally{
 						// Reset so the cached commands do not keep this transaction after it ends.
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					trans.Commit();
+					dsRel.ReliefLifeStyleSport.AcceptChanges();
 				}catch{
 					trans.Rollback();
 					throw;
@@ -637,15 +652,18 @@ public partial class Reliefs:System.IDisposable {
 						da.UpdateCommand.Transaction = trans;
 						da.DeleteCommand = GetReliefSelfEnhance_DeleteCmd();
 						da.DeleteCommand.Transaction = trans;
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefSelfEnhance");
 					}finally{
 						// Reset so the cached commands do not keep this transaction after it ends.
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					// Commit is reached only if every row of ReliefSelfEnhance was written.
 					trans.Commit();
+					dsRel.ReliefSelfEnhance.AcceptChanges();
 				}catch{
 					trans.Rollback();
 					throw;

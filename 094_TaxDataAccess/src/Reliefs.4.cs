@@ -235,6 +235,7 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = trans;
                             this.da.DeleteCommand = GetReliefD6B_DeleteCmd();
                             this.da.DeleteCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD6B");
                         }
                         finally
@@ -244,8 +245,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD6B.AcceptChanges();
                     }
                     catch
                     {
@@ -342,6 +345,7 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = trans;
                             this.da.DeleteCommand = GetReliefD19_DeleteCmd();
                             this.da.DeleteCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD19");
                         }
                         finally
@@ -351,8 +355,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD19.AcceptChanges();
                     }
                     catch
                     {
@@ -445,6 +451,7 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = trans;
                             this.da.DeleteCommand = GetReliefD5_DeleteCmd();
                             this.da.DeleteCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD5");
                         }
                         finally
@@ -454,8 +461,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD5.AcceptChanges();
                     }
                     catch
                     {
@@ -551,6 +560,7 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = trans;
                             this.da.DeleteCommand = GetReliefD6_DeleteCmd();
                             this.da.DeleteCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD6");
                         }
                         finally
@@ -560,8 +570,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD6.AcceptChanges();
                     }
                     catch
                     {
@@ -654,6 +666,7 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = trans;
                             this.da.DeleteCommand = GetReliefD7_DeleteCmd();
                             this.da.DeleteCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD7");
                         }
                         finally
@@ -663,8 +676,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD7.AcceptChanges();
                     }
                     catch
                     {
@@ -760,6 +775,7 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = trans;
                             this.da.DeleteCommand = GetReliefD8_DeleteCmd();
                             this.da.DeleteCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRel, "ReliefD8");
                         }
                         finally
@@ -769,8 +785,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD8.AcceptChanges();
                     }
                     catch
                     {

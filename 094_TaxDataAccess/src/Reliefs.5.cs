@@ -200,6 +200,7 @@ namespace Tax.DataAccess {
               da.DeleteCommand.Transaction = tx;
               // Rows are sent one by one, and a failure on any row rolls back the rows already
               // sent in this call.
+              da.AcceptChangesDuringUpdate = false;
               da.Update(dsRel, "ReliefD8B");
             }
             finally {
@@ -208,8 +209,10 @@ namespace Tax.DataAccess {
               da.InsertCommand.Transaction = null;
               da.UpdateCommand.Transaction = null;
               da.DeleteCommand.Transaction = null;
+              da.AcceptChangesDuringUpdate = true;
             }
             tx.Commit();
+            dsRel.ReliefD8B.AcceptChanges();
           }
           catch { tx.Rollback(); throw; }
         }
@@ -290,6 +293,7 @@ namespace Tax.DataAccess {
               da.UpdateCommand.Transaction = tx;
               da.DeleteCommand = GetReliefD8C_DeleteCmd();
               da.DeleteCommand.Transaction = tx;
+              da.AcceptChangesDuringUpdate = false;
               da.Update(dsRel, "ReliefD8C");
             }
             finally {
@@ -297,8 +301,10 @@ namespace Tax.DataAccess {
               da.InsertCommand.Transaction = null;
               da.UpdateCommand.Transaction = null;
               da.DeleteCommand.Transaction = null;
+              da.AcceptChangesDuringUpdate = true;
             }
             tx.Commit();
+            dsRel.ReliefD8C.AcceptChanges();
           }
           catch { tx.Rollback(); throw; }
         }
@@ -380,6 +386,7 @@ namespace Tax.DataAccess {
               da.UpdateCommand.Transaction = tx;
               da.DeleteCommand = GetReliefD9_DeleteCmd();
               da.DeleteCommand.Transaction = tx;
+              da.AcceptChangesDuringUpdate = false;
               da.Update(dsRel, "ReliefD9");
             }
             finally {
@@ -387,8 +394,10 @@ namespace Tax.DataAccess {
               da.InsertCommand.Transaction = null;
               da.UpdateCommand.Transaction = null;
               da.DeleteCommand.Transaction = null;
+              da.AcceptChangesDuringUpdate = true;
             }
             tx.Commit();
+            dsRel.ReliefD9.AcceptChanges();
           }
           catch { tx.Rollback(); throw; }
         }
@@ -469,6 +478,7 @@ namespace Tax.DataAccess {
               da.UpdateCommand.Transaction = tx;
               da.DeleteCommand = GetReliefD9A_DeleteCmd();
               da.DeleteCommand.Transaction = tx;
+              da.AcceptChangesDuringUpdate = false;
               da.Update(dsRel, "ReliefD9A");
             }
             finally {
@@ -476,8 +486,10 @@ namespace Tax.DataAccess {
               da.InsertCommand.Transaction = null;
               da.UpdateCommand.Transaction = null;
               da.DeleteCommand.Transaction = null;
+              da.AcceptChangesDuringUpdate = true;
             }
             tx.Commit();
+            dsRel.ReliefD9A.AcceptChanges();
           }
           catch { tx.Rollback(); throw; }
         }
@@ -558,6 +570,7 @@ namespace Tax.DataAccess {
               da.UpdateCommand.Transaction = tx;
               da.DeleteCommand = GetReliefD10_DeleteCmd();
               da.DeleteCommand.Transaction = tx;
+              da.AcceptChangesDuringUpdate = false;
               da.Update(dsRel, "ReliefD10");
             }
             finally {
@@ -565,8 +578,10 @@ namespace Tax.DataAccess {
               da.InsertCommand.Transaction = null;
               da.UpdateCommand.Transaction = null;
               da.DeleteCommand.Transaction = null;
+              da.AcceptChangesDuringUpdate = true;
             }
             tx.Commit();
+            dsRel.ReliefD10.AcceptChanges();
           }
           catch { tx.Rollback(); throw; }
         }

@@ -157,8 +157,9 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = sqlTxn;
                             this.da.DeleteCommand = this.GetReliefD12_DeleteCmd();
                             this.da.DeleteCommand.Transaction = sqlTxn;
-                            // Rows already sent have their changes accepted, so after a rollback
-                            // they no longer appear as pending.
+                            // Row changes are accepted only after the commit, so after a rollback
+                            // every row still appears as pending.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update((DsRelief)dsRel, "ReliefD12");
                         }
                         finally {
@@ -167,8 +168,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         sqlTxn.Commit();
+                        dsRel.ReliefD12.AcceptChanges();
                     }
                     catch {
                         // Any failure, including a failure to build a command, undoes every row of
@@ -251,8 +254,9 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = sqlTxn;
                             this.da.DeleteCommand = this.GetReliefD15_DeleteCmd();
                             this.da.DeleteCommand.Transaction = sqlTxn;
-                            // Rows already sent are accepted as they go, so a rollback after a
-                            // partial run leaves them no longer marked as pending.
+                            // Row changes are accepted only after the commit, so a rollback after a
+                            // partial run leaves every row still marked as pending.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update((DsRelief)dsRel, "ReliefD15");
                         }
                         finally {
@@ -261,8 +265,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         sqlTxn.Commit();
+                        dsRel.ReliefD15.AcceptChanges();
                     }
                     catch {
                         sqlTxn.Rollback();
@@ -348,8 +354,9 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = sqlTxn;
                             this.da.DeleteCommand = this.GetReliefInsurance_DeleteCmd();
                             this.da.DeleteCommand.Transaction = sqlTxn;
-                            // The table name must match a table in DsRelief. Rows already sent are
-                            // accepted even if the transaction later rolls back.
+                            // The table name must match a table in DsRelief. Rows are accepted only
+                            // after the transaction commits.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update((DsRelief)dsRel, "ReliefInsurance");
                         }
                         finally {
@@ -358,8 +365,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         sqlTxn.Commit();
+                        dsRel.ReliefInsurance.AcceptChanges();
                     }
                     catch {
                         sqlTxn.Rollback();
@@ -453,9 +462,9 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = sqlTxn;
                             this.da.DeleteCommand = this.GetReliefD16_DeleteCmd();
                             this.da.DeleteCommand.Transaction = sqlTxn;
-                            // Rows already sent have their changes accepted as they go, so a
-                            // rollback after a partial run leaves them no longer marked as
-                            // pending.
+                            // Row changes are accepted only after the commit, so a rollback after
+                            // a partial run leaves every row still marked as pending.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update((DsRelief)dsRel, "ReliefD16");
                         }
                         finally {
@@ -464,8 +473,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         sqlTxn.Commit();
+                        dsRel.ReliefD16.AcceptChanges();
                     }
                     catch {
                         sqlTxn.Rollback();
@@ -550,8 +561,9 @@ namespace Tax.DataAccess
                             this.da.UpdateCommand.Transaction = sqlTxn;
                             this.da.DeleteCommand = this.GetReliefD17_DeleteCmd();
                             this.da.DeleteCommand.Transaction = sqlTxn;
-                            // Rows already sent are accepted as they go, so after a rollback they
-                            // no longer show as pending.
+                            // Row changes are accepted only after the commit, so after a rollback
+                            // every row still shows as pending.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update((DsRelief)dsRel, "ReliefD17");
                         }
                         finally {
@@ -560,8 +572,10 @@ namespace Tax.DataAccess
                             this.da.InsertCommand.Transaction = null;
                             this.da.UpdateCommand.Transaction = null;
                             this.da.DeleteCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         sqlTxn.Commit();
+                        dsRel.ReliefD17.AcceptChanges();
                     }
                     catch {
                         sqlTxn.Rollback();

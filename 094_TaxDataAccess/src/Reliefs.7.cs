@@ -37,16 +37,19 @@ public partial class Reliefs : IDisposable
 						// according to its RowState. Unchanged rows send nothing. The first row
 						// that fails throws, and the outer catch rolls back every row already
 						// written in this call.
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefD18");
 					}
 					finally {
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					// Commit runs only after every changed ReliefD18 row has been sent without
 					// error. Nothing from this call is kept otherwise.
 					tran.Commit();
+					dsRel.ReliefD18.AcceptChanges();
 				}
 				catch {
 					// Rolls back, then rethrows the original exception unchanged.
@@ -129,6 +132,7 @@ public partial class Reliefs : IDisposable
 						// procedure back into each row. Constraints are off while this runs, so
 						// those write-backs are not checked row by row during the save.
 						dsRel.EnforceConstraints = false;
+						da.AcceptChangesDuringUpdate = false;
 						da.Update(dsRel, "ReliefD14");
 					}
 					finally {
@@ -139,8 +143,10 @@ public partial class Reliefs : IDisposable
 						da.InsertCommand.Transaction = null;
 						da.UpdateCommand.Transaction = null;
 						da.DeleteCommand.Transaction = null;
+						da.AcceptChangesDuringUpdate = true;
 					}
 					tran.Commit();
+					dsRel.ReliefD14.AcceptChanges();
 				}
 				catch {
 					tran.Rollback();	// undo changes

@@ -495,6 +495,7 @@ namespace Tax.DataAccess
                             da.UpdateCommand.Transaction = trans;
                             da.DeleteCommand = GetReliefD2_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRel, "ReliefD2");
                         }
                         finally
@@ -502,8 +503,10 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD2.AcceptChanges();
                     }
                     catch
                     {
@@ -588,6 +591,7 @@ namespace Tax.DataAccess
                             da.UpdateCommand.Transaction = trans;
                             da.DeleteCommand = GetReliefD2b_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRel, "ReliefD2b");
                         }
                         finally
@@ -595,8 +599,10 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD2b.AcceptChanges();
                     }
                     catch
                     {
@@ -694,6 +700,7 @@ namespace Tax.DataAccess
                             da.UpdateCommand.Transaction = trans;
                             da.DeleteCommand = GetReliefD3_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRel, "ReliefD3");
                         }
                         finally
@@ -701,8 +708,10 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefD3.AcceptChanges();
                     }
                     catch
                     {
@@ -787,6 +796,7 @@ namespace Tax.DataAccess
                             da.UpdateCommand.Transaction = trans;
                             da.DeleteCommand = GetReliefEVehicle_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRel, "ReliefEVehicle");
                         }
                         finally
@@ -794,8 +804,10 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         trans.Commit();
+                        dsRel.ReliefEVehicle.AcceptChanges();
                     }
                     catch
                     {

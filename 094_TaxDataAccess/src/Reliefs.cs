@@ -707,6 +707,7 @@ namespace Tax.DataAccess {
 							
 							// The adapter picks the insert, update or delete command per row from
 							// that row's RowState. Unchanged rows are skipped.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(ds, "ReliefD2bDetail");
 						} finally {
 							// Each command is detached from the transaction once the save ends,
@@ -716,10 +717,12 @@ namespace Tax.DataAccess {
 							da.InsertCommand.Transaction = null;
 							da.UpdateCommand.Transaction = null;
 							da.DeleteCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						// Commit is reached only after Update has processed every row without
 						// throwing. A failure on any row leaves the earlier rows uncommitted.
 						tran.Commit();
+						ds.ReliefD2bDetail.AcceptChanges();
 					} catch {
 						// Rollback runs before the using block disposes the transaction. The bare
 						// throw keeps the original exception and its stack trace for the caller.
