@@ -76,10 +76,10 @@ namespace Tax.DataAccess
 							// The command has to carry tn so that its inserts belong to this
 							// transaction and commit or roll back with it.
 							da.InsertCommand.Transaction = tn;
-							// Update runs InsertCommand only for rows whose state is Added. By
-							// default each row is accepted as it is sent, so a second call does
-							// not send it again. After a rollback, rows sent before the failure
-							// are no longer marked Added.
+							// Update runs InsertCommand only for rows whose state is Added. Rows
+							// are not accepted as they are sent; they are accepted only after the
+							// commit, so after a rollback they are still marked Added.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNClosingStock");
 						}
 						finally
@@ -88,9 +88,11 @@ namespace Tax.DataAccess
 							// block, so the cached command does not keep pointing at it for the
 							// next call.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						// Commit runs only after every row has been sent.
 						tn.Commit();
+						dsRaw.PNClosingStock.AcceptChanges();
 					}
 					catch
 					{
@@ -155,6 +157,7 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNOtherBusIncome_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNOtherBusIncome");
 						}
 						finally
@@ -162,8 +165,10 @@ namespace Tax.DataAccess
 							// Keeps the cached command from holding a transaction that is disposed
 							// once this method ends.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNOtherBusIncome.AcceptChanges();
 					}
 					catch
 					{
@@ -225,6 +230,7 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNDividend_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNDividend");
 						}
 						finally
@@ -232,8 +238,10 @@ namespace Tax.DataAccess
 							// Cleared even when Update throws, so the cached command never keeps a
 							// finished transaction.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNDividend.AcceptChanges();
 					}
 					catch
 					{
@@ -296,13 +304,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNInterest_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNInterest");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNInterest.AcceptChanges();
 					}
 					catch
 					{
@@ -363,13 +374,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNRent_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNRent");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNRent.AcceptChanges();
 					}
 					catch
 					{
@@ -429,13 +443,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNOtherIncome_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNOtherIncome");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNOtherIncome.AcceptChanges();
 					}
 					catch
 					{
@@ -495,13 +512,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNLand_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNLand");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNLand.AcceptChanges();
 					}
 					catch
 					{
@@ -561,13 +581,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNPlant_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNPlant");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNPlant.AcceptChanges();
 					}
 					catch
 					{
@@ -627,13 +650,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNVehicle_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNVehicle");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNVehicle.AcceptChanges();
 					}
 					catch
 					{
@@ -693,13 +719,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNLoans_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNLoans");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNLoans.AcceptChanges();
 					}
 					catch
 					{
@@ -759,13 +788,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNTradeCreditor_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNTradeCreditor");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNTradeCreditor.AcceptChanges();
 					}
 					catch
 					{
@@ -825,13 +857,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNStock_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNStock");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNStock.AcceptChanges();
 					}
 					catch
 					{
@@ -891,13 +926,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetPNTradeDebtor_InsertCmd();
 							da.InsertCommand.Transaction = tn;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNTradeDebtor");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tn.Commit();
+						dsRaw.PNTradeDebtor.AcceptChanges();
 					}
 					catch
 					{
