@@ -47,8 +47,10 @@ namespace Tax.DataAccess
 						    
 							// Update sends only rows in the Added state, one stored procedure call
 							// per row. Updated and deleted rows need commands that are not set
-							// here. Rows that are written are accepted, so a second call with the
-							// same data set sends nothing again.
+							// here. Rows are accepted only after the commit, so a second call with
+							// the same data set sends nothing again, and after a rollback they are
+							// still marked Added.
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNOtherDebtor");
 
 						} finally {
@@ -56,11 +58,13 @@ namespace Tax.DataAccess
 							// here, even on failure, keeps it from pointing at a transaction that
 							// is about to be disposed.
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit happens only after every row has been sent. Any exception before
 						// this point goes to the rollback below.
 						tran.Commit();
+						dsRaw.PNOtherDebtor.AcceptChanges();
 					} 
 					catch 
 					{
@@ -138,13 +142,16 @@ namespace Tax.DataAccess
 							// finally block below detaches it again.
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNCashInHand");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.PNCashInHand.AcceptChanges();
 					} 
 					catch 
 					{
@@ -211,15 +218,18 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetPNCashAtBank_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNCashAtBank");
 
 						} finally {
 							// This keeps the shared command from holding a transaction that is
 							// about to be disposed.
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.PNCashAtBank.AcceptChanges();
 					} 
 					catch 
 					{
@@ -284,13 +294,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetPNBalanceBroughtForward_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNBalanceBroughtForward");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.PNBalanceBroughtForward.AcceptChanges();
 					} 
 					catch 
 					{
@@ -356,13 +369,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetPNAdvance_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNAdvance");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.PNAdvance.AcceptChanges();
 					} 
 					catch 
 					{
@@ -427,13 +443,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetPNDrawing_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNDrawing");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.PNDrawing.AcceptChanges();
 					} 
 					catch 
 					{
@@ -498,13 +517,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXDirectorFee_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXDirectorFee");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXDirectorFee.AcceptChanges();
 					} 
 					catch 
 					{
@@ -541,13 +563,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXContract_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXContract");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXContract.AcceptChanges();
 					} 
 					catch 
 					{
@@ -637,13 +662,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXCostOfProduction_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXCostOfProduction");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXCostOfProduction.AcceptChanges();
 					} 
 					catch 
 					{
@@ -709,13 +737,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXPurchases_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXPurchases");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXPurchases.AcceptChanges();
 					} 
 					catch 
 					{
@@ -780,13 +811,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXClosingStock_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXClosingStock");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXClosingStock.AcceptChanges();
 					} 
 					catch 
 					{
@@ -851,13 +885,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXInterest_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXInterest");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXInterest.AcceptChanges();
 					} 
 					catch 
 					{
@@ -922,13 +959,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetDALBEREXMaintenance_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DALBEREXMaintenance");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.DALBEREXMaintenance.AcceptChanges();
 					} 
 					catch 
 					{
@@ -993,13 +1033,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand = GetPNCommission_InsertCmd();
 							this.da.InsertCommand.Transaction=tran;
 						    
+							this.da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PNCommission");
 
 						} finally {
 							this.da.InsertCommand.Transaction=null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 
 						tran.Commit();
+						dsRaw.PNCommission.AcceptChanges();
 					} 
 					catch 
 					{

@@ -45,13 +45,13 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
-                            // Update runs InsertCommand once for each row whose state is Added. By
-                            // default each row is accepted (set to Unchanged) as soon as its
-                            // insert succeeds. If a later row fails, the database work is rolled
-                            // back, but the rows inserted before it stay accepted in dsRaw, so
-                            // passing the same DataSet again does not resend them. Rows in
-                            // Modified or Deleted state need an update or delete command on the
-                            // adapter.
+                            // Update runs InsertCommand once for each row whose state is Added. Rows
+                            // are accepted (set to Unchanged) only after the commit. If a later row
+                            // fails, the database work is rolled back and the rows inserted before
+                            // it are still marked Added in dsRaw, so passing the same DataSet again
+                            // resends them. Rows in Modified or Deleted state need an update or
+                            // delete command on the adapter.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNPromotion");
                         }
                         finally
@@ -60,11 +60,13 @@ namespace Tax.DataAccess
                             // command from keeping a transaction that is disposed when this method
                             // returns.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit is reached only when every row of the table was inserted, so the
                         // table is saved whole or not at all.
                         trans.Commit();
+                        dsRaw.PNPromotion.AcceptChanges();
                     }
                     catch
                     {
@@ -144,14 +146,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNInputTaxNotClaim");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.PNInputTaxNotClaim.AcceptChanges();
                     }
                     catch
                     {
@@ -219,16 +224,20 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
-                            // Only rows in Added state go through the insert command. After
-                            // success they are accepted and are not sent again.
+                            // Only rows in Added state go through the insert command. They are
+                            // accepted only after the commit and are then not sent again; after a
+                            // rollback they are still marked Added.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNRental");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.PNRental.AcceptChanges();
                     }
                     catch
                     {
@@ -295,14 +304,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNSalary");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.PNSalary.AcceptChanges();
                     }
                     catch
                     {
@@ -369,14 +381,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNTravel");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.PNTravel.AcceptChanges();
                     }
                     catch
                     {
@@ -443,14 +458,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Pursuant");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.Pursuant.AcceptChanges();
                     }
                     catch
                     {
@@ -515,14 +533,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "AssetGroup");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.AssetGroup.AcceptChanges();
                     }
                     catch
                     {
@@ -581,14 +602,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD10");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD10.AcceptChanges();
                     }
                     catch
                     {
@@ -648,14 +672,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD11");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD11.AcceptChanges();
                     }
                     catch
                     {
@@ -715,14 +742,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD12");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD12.AcceptChanges();
                     }
                     catch
                     {
@@ -782,14 +812,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD14");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD14.AcceptChanges();
                     }
                     catch
                     {
@@ -867,14 +900,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD15");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD15.AcceptChanges();
                     }
                     catch
                     {
@@ -936,14 +972,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD16");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD16.AcceptChanges();
                     }
                     catch
                     {
@@ -1005,14 +1044,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD17");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD17.AcceptChanges();
                     }
                     catch
                     {
@@ -1074,14 +1116,17 @@ namespace Tax.DataAccess
                             //use transaction
                             da.InsertCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD18");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD18.AcceptChanges();
                     }
                     catch
                     {

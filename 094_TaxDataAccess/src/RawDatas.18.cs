@@ -44,9 +44,10 @@ namespace Tax.DataAccess
                             // Every insert of this Update call runs under the transaction opened
                             // above.
                             da.InsertCommand.Transaction = trans;
-                            // On success the adapter accepts the changes, so the rows become
-                            // Unchanged and a second call with the same data set sends them no
-                            // more.
+                            // Rows are accepted only after the commit, so after a rollback they
+                            // are still marked Added; once committed they become Unchanged and a
+                            // second call with the same data set sends them no more.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefTreatmentDisable");
                         }
                         finally
@@ -55,11 +56,13 @@ namespace Tax.DataAccess
                             // is detached here. Otherwise the command would keep a reference to a
                             // transaction that is disposed when the using block ends.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit comes only after Update has returned for every row, which makes
                         // the whole table land at once.
                         trans.Commit();
+                        dsRaw.ReliefTreatmentDisable.AcceptChanges();
                     }
                     catch
                     {
@@ -133,7 +136,8 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetReliefLifeStyleSport_InsertCmd();
                             da.InsertCommand.Transaction = trans;
                             // Only rows in the Added state are sent, and they become Unchanged
-                            // once Update succeeds.
+                            // only after the commit, so after a rollback they are still Added.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefLifeStyleSport");
                         }
                         finally
@@ -141,9 +145,11 @@ namespace Tax.DataAccess
                             // The transaction is detached in finally so the shared command holds
                             // no reference once the transaction is disposed.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefLifeStyleSport.AcceptChanges();
                     }
                     catch
                     {
@@ -204,15 +210,18 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = trans;
                             // The string names the data-set table, so it must match the table read
                             // in the Count check above.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefSelfEnhance");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit follows a successful Update for every row of this table.
                         trans.Commit();
+                        dsRaw.ReliefSelfEnhance.AcceptChanges();
                     }
                     catch
                     {
@@ -269,15 +278,18 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = trans;
                             // Each Added row causes one execution of the insert procedure within
                             // the open transaction.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD5");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // The table is committed as one unit.
                         trans.Commit();
+                        dsRaw.ReliefD5.AcceptChanges();
                     }
                     catch
                     {
@@ -336,14 +348,17 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = trans;
                             // Rows already accepted earlier are Unchanged and are not inserted
                             // again.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD6");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD6.AcceptChanges();
                     }
                     catch
                     {
@@ -400,14 +415,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD6B_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD6B");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD6B.AcceptChanges();
                     }
                     catch
                     {
@@ -463,14 +481,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD7_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD7");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD7.AcceptChanges();
                     }
                     catch
                     {
@@ -526,14 +547,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD8_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD8");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD8.AcceptChanges();
                     }
                     catch
                     {
@@ -589,14 +613,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD8A_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD8A");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD8A.AcceptChanges();
                     }
                     catch
                     {
@@ -653,14 +680,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD8B_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD8B");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD8B.AcceptChanges();
                     }
                     catch
                     {
@@ -716,14 +746,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD8C_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD8C");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD8C.AcceptChanges();
                     }
                     catch
                     {
@@ -779,14 +812,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD9_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD9");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD9.AcceptChanges();
                     }
                     catch
                     {
@@ -842,14 +878,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefD9A_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefD9A");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefD9A.AcceptChanges();
                     }
                     catch
                     {
@@ -905,14 +944,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefInsurance_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefInsurance");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefInsurance.AcceptChanges();
                     }
                     catch
                     {
@@ -977,14 +1019,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReliefProvisionLoss_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReliefProvisionLoss");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReliefProvisionLoss.AcceptChanges();
                     }
                     catch
                     {
@@ -1043,14 +1088,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetReduceAssess_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReduceAssess");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReduceAssess.AcceptChanges();
                     }
                     catch
                     {
@@ -1111,14 +1159,17 @@ namespace Tax.DataAccess
                             // the same way as for the other categories.
                             da.InsertCommand = this.GetReduceAssessR31_InsertCmd();
                             da.InsertCommand.Transaction = trans;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ReduceAssessR31");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.ReduceAssessR31.AcceptChanges();
                     }
                     catch
                     {

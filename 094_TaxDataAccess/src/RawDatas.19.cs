@@ -100,8 +100,9 @@ namespace Tax.DataAccess
                             // covered by the commit or rollback below.
                             da.InsertCommand.Transaction = t;
                             // Each added row is sent in table order through one stored procedure
-                            // call per row. Once a row has been sent, the adapter accepts its
-                            // changes.
+                            // call per row. Rows are accepted only after the commit, so after a
+                            // rollback they are still marked Added.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "RoyaltyF");
                         }
                         finally
@@ -110,11 +111,13 @@ namespace Tax.DataAccess
                             // reference to a transaction that is disposed when this method
                             // returns.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit is reached only after every row has been inserted. An exception
                         // from any row skips this line and goes to the rollback.
                         t.Commit();
+                        dsRaw.RoyaltyF.AcceptChanges();
                     }
                     catch
                     {
@@ -201,6 +204,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSch7AAllowance_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Only rows in the Added state reach the insert command.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Sch7AAllowance");
                         }
                         finally
@@ -208,10 +212,12 @@ namespace Tax.DataAccess
                             // Runs on both success and failure, so the shared command never keeps
                             // this method's transaction.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Reached only if no row insert threw.
                         t.Commit();
+                        dsRaw.Sch7AAllowance.AcceptChanges();
                     }
                     catch
                     {
@@ -292,6 +298,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSch7BAllowance_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row through the stored procedure.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Sch7BAllowance");
                         }
                         finally
@@ -299,10 +306,12 @@ namespace Tax.DataAccess
                             // Detaches the transaction whatever the result, before the transaction
                             // itself is disposed.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Makes all of this schedule's inserts permanent together.
                         t.Commit();
+                        dsRaw.Sch7BAllowance.AcceptChanges();
                     }
                     catch
                     {
@@ -382,16 +391,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection108_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Only Added rows are inserted.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section108");
                         }
                         finally
                         {
                             // Clears the transaction reference from the shared command.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Committed only after every row succeeded.
                         t.Commit();
+                        dsRaw.Section108.AcceptChanges();
                     }
                     catch
                     {
@@ -480,16 +492,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection108R31_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row in turn.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section108R31");
                         }
                         finally
                         {
                             // Always detaches the transaction from the shared command.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Reached only when every row was inserted.
                         t.Commit();
+                        dsRaw.Section108R31.AcceptChanges();
                     }
                     catch
                     {
@@ -573,16 +588,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection108Revise_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Only Added rows reach the insert command.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section108Revise");
                         }
                         finally
                         {
                             // Detaches the transaction whether the update succeeded or threw.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Committed only after every row is inserted.
                         t.Commit();
+                        dsRaw.Section108Revise.AcceptChanges();
                     }
                     catch
                     {
@@ -675,16 +693,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection110B_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section110B");
                         }
                         finally
                         {
                             // Always detaches the transaction from the shared command.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Reached only if all inserts succeed.
                         t.Commit();
+                        dsRaw.Section110B.AcceptChanges();
                     }
                     catch
                     {
@@ -757,16 +778,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection132_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section132");
                         }
                         finally
                         {
                             // Clears the transaction whatever the result.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Committed only after every row succeeded.
                         t.Commit();
+                        dsRaw.Section132.AcceptChanges();
                     }
                     catch
                     {
@@ -847,16 +871,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection133_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section133");
                         }
                         finally
                         {
                             // Always detaches the transaction.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Committed only once all rows are in.
                         t.Commit();
+                        dsRaw.Section133.AcceptChanges();
                     }
                     catch
                     {
@@ -934,16 +961,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetSection6BRebate_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Section6BRebate");
                         }
                         finally
                         {
                             // Clears the transaction whatever the result.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Reached only when every insert succeeded.
                         t.Commit();
+                        dsRaw.Section6BRebate.AcceptChanges();
                     }
                     catch
                     {
@@ -1017,16 +1047,19 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetShippingLoss_InsertCmd();
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ShippingLoss");
                         }
                         finally
                         {
                             // Always detaches the transaction.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Committed only if no row failed.
                         t.Commit();
+                        dsRaw.ShippingLoss.AcceptChanges();
                     }
                     catch
                     {
@@ -1101,16 +1134,19 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = t;
                             // Inserts each Added row through the insert command from
                             // GetSpecialIncExport_InsertCmd.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "SpecialIncExport");
                         }
                         finally
                         {
                             // Clears the transaction whatever the result.
                             da.InsertCommand.Transaction = null;                            
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Committed only after every row is inserted.
                         t.Commit();
+                        dsRaw.SpecialIncExport.AcceptChanges();
                     }
                     catch
                     {

@@ -79,6 +79,7 @@ namespace Tax.DataAccess
                             // Modified or Deleted row in this table makes Update throw, because no
                             // UpdateCommand or DeleteCommand is set, and the whole section is
                             // rolled back.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "TaxDeductSection110");
                         }
                         finally
@@ -87,11 +88,13 @@ namespace Tax.DataAccess
                             // from pointing at this transaction once the using block disposes it,
                             // whether or not Update succeeded.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit runs only after every added row in the table has been inserted,
                         // so the section is written all or nothing.
                         transTransferTo.Commit();
+                        dsRaw.TaxDeductSection110.AcceptChanges();
                     }
                     catch
                     {
@@ -163,14 +166,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetTaxPaid_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "TaxPaid");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.TaxPaid.AcceptChanges();
                     }
                     catch
                     {
@@ -237,14 +243,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetTransRelatedCompany_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "TransRelatedCompany");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.TransRelatedCompany.AcceptChanges();
                     }
                     catch
                     {
@@ -311,14 +320,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetWithHoldTax_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "WithHoldTax");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.WithHoldTax.AcceptChanges();
                     }
                     catch
                     {
@@ -382,14 +394,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBA1_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBA1");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBA1.AcceptChanges();
                     }
                     catch
                     {
@@ -464,14 +479,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBA2_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBA2");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBA2.AcceptChanges();
                     }
                     catch
                     {
@@ -533,14 +551,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBB_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBB");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBB.AcceptChanges();
                     }
                     catch
                     {
@@ -605,14 +626,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBBE_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBBE");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBBE.AcceptChanges();
                     }
                     catch
                     {
@@ -675,14 +699,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBC_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBC");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBC.AcceptChanges();
                     }
                     catch
                     {
@@ -744,14 +771,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBD_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBD");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBD.AcceptChanges();
                     }
                     catch
                     {
@@ -813,14 +843,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = this.GetEAEmploymentBE_InsertCmd();
                             da.InsertCommand.Transaction = transTransferTo;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBE");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         transTransferTo.Commit();
+                        dsRaw.EAEmploymentBE.AcceptChanges();
                     }
                     catch
                     {
