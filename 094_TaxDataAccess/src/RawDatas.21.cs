@@ -43,6 +43,7 @@ namespace Tax.DataAccess
                             // The transaction is attached to the shared command only for this one
                             // Update call.
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBEO");
                         }
                         finally
@@ -51,9 +52,11 @@ namespace Tax.DataAccess
                             // command never keeps a reference to a transaction that has been
                             // disposed.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         // Commit runs only after every row was sent without an exception.
                         tra.Commit();
+                        dsRaw.EAEmploymentBEO.AcceptChanges();
                     }
                     catch
                     {
@@ -127,6 +130,7 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetEAEmploymentBF_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentBF");
                         }
                         finally
@@ -134,8 +138,10 @@ namespace Tax.DataAccess
                             // The transaction is detached in the finally block so the cached
                             // command is left without one whether Update succeeds or fails.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAEmploymentBF.AcceptChanges();
                     }
                     catch
                     {
@@ -204,14 +210,17 @@ namespace Tax.DataAccess
                             // update or delete command is set.
                             da.InsertCommand = GetEAEmploymentC_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAEmploymentC");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAEmploymentC.AcceptChanges();
                     }
                     catch
                     {
@@ -285,6 +294,7 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetEAPartG_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAPartG");
                         }
                         finally
@@ -292,8 +302,10 @@ namespace Tax.DataAccess
                             // The shared command must not keep this transaction after the
                             // connection is disposed.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAPartG.AcceptChanges();
                     }
                     catch
                     {
@@ -366,6 +378,7 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetTPInfo_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "TPInfo");
                         }
                         finally
@@ -373,8 +386,10 @@ namespace Tax.DataAccess
                             // The transaction is detached even on failure, so the next Update call
                             // starts with a clean command.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.TPInfo.AcceptChanges();
                     }
                     catch
                     {
@@ -449,6 +464,7 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetEAPaySlip_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAPaySlip");
                         }
                         finally
@@ -456,8 +472,10 @@ namespace Tax.DataAccess
                             // The transaction is detached in the finally block whether Update
                             // succeeds or fails.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAPaySlip.AcceptChanges();
                     }
                     catch
                     {
@@ -519,14 +537,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetEAPaySlipSTDInfo_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAPaySlipSTDInfo");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAPaySlipSTDInfo.AcceptChanges();
                     }
                     catch
                     {
@@ -591,14 +612,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetEAPaySlipCP38Info_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAPaySlipCP38Info");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAPaySlipCP38Info.AcceptChanges();
                     }
                     catch
                     {
@@ -662,14 +686,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetEAPaySlipBonusInfo_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EAPaySlipBonusInfo");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.EAPaySlipBonusInfo.AcceptChanges();
                     }
                     catch
                     {
@@ -734,14 +761,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetQualifyDeductionSch4C_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "QualifyDeductionSch4C");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.QualifyDeductionSch4C.AcceptChanges();
                     }
                     catch
                     {
@@ -802,14 +832,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetQualifyExpenditureSch4_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "QualifyExpenditureSch4");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.QualifyExpenditureSch4.AcceptChanges();
                     }
                     catch
                     {
@@ -874,14 +907,17 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand = GetQualifyExpenditureSch4A_InsertCmd();
                             da.InsertCommand.Transaction = tra;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "QualifyExpenditureSch4A");
                         }
                         finally
                         {
                             // The transaction is detached whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         tra.Commit();
+                        dsRaw.QualifyExpenditureSch4A.AcceptChanges();
                     }
                     catch
                     {

@@ -44,16 +44,19 @@ namespace Tax.DataAccess
 							// Only InsertCommand is set, so the adapter sends only rows in the
 							// Added state. Rows that are Modified or Deleted need an update or
 							// delete command, which this adapter has not been given.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "QualifyExpenditureSch4B");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.QualifyExpenditureSch4B.AcceptChanges();
 					}
 					catch
 					{
@@ -129,16 +132,19 @@ namespace Tax.DataAccess
 							// The table name passed to Update must match the DsRawData table name
 							// exactly; an unknown name makes the adapter throw before any row is
 							// sent.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "ReconciliationCA");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.ReconciliationCA.AcceptChanges();
 					}
 					catch
 					{
@@ -205,16 +211,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetReconciliationCADesc1_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "ReconciliationCADesc1");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.ReconciliationCADesc1.AcceptChanges();
 					}
 					catch
 					{
@@ -275,16 +284,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetReconciliationCADesc2_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "ReconciliationCADesc2");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.ReconciliationCADesc2.AcceptChanges();
 					}
 					catch
 					{
@@ -343,16 +355,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOpHeadQuarterLoss_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OpHeadQuarterLoss");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OpHeadQuarterLoss.AcceptChanges();
 					}
 					catch
 					{
@@ -409,16 +424,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOriginalAssess_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OriginalAssess");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OriginalAssess.AcceptChanges();
 					}
 					catch
 					{
@@ -476,16 +494,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOriginalAssessR31_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OriginalAssessR31");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OriginalAssessR31.AcceptChanges();
 					}
 					catch
 					{
@@ -538,16 +559,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOtherRateInterest_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OtherRateInterest");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OtherRateInterest.AcceptChanges();
 					}
 					catch
 					{
@@ -607,16 +631,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOtherRateOtherIncome_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OtherRateOtherIncome");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OtherRateOtherIncome.AcceptChanges();
 					}
 					catch
 					{
@@ -670,16 +697,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOtherRateRoyalty_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OtherRateRoyalty");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OtherRateRoyalty.AcceptChanges();
 					}
 					catch
 					{
@@ -733,16 +763,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetOtherRateSection4A_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "OtherRateSection4A");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.OtherRateSection4A.AcceptChanges();
 					}
 					catch
 					{
@@ -796,16 +829,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetPartG_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PartG");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.PartG.AcceptChanges();
 					}
 					catch
 					{
@@ -865,16 +901,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetPartGCompany_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PartGCompany");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.PartGCompany.AcceptChanges();
 					}
 					catch
 					{
@@ -932,16 +971,19 @@ namespace Tax.DataAccess
 							// table insert cmd
 							da.InsertCommand = GetPartGDetails_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PartGDetails");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.PartGDetails.AcceptChanges();
 					}
 					catch
 					{
@@ -1001,16 +1043,19 @@ namespace Tax.DataAccess
 							// A PartICreditBalance insert command must already exist in the shared
 							// insertCmd field, because the call above is resolved elsewhere in the
 							// partial class.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PartICreditBalance");
 						}
 						finally
 						{
 							// clear
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// --- done!
 						trans.Commit();
+						dsRaw.PartICreditBalance.AcceptChanges();
 					}
 					catch
 					{

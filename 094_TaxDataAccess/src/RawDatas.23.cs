@@ -103,9 +103,9 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = trn;
 
                             // DataAdapter.Update sends only rows whose RowState is Added through
-                            // InsertCommand. Unchanged rows are skipped, and after a successful
-                            // row the adapter by default accepts its changes, so a second call
-                            // does not insert it again.
+                            // InsertCommand. Unchanged rows are skipped. Rows are accepted only
+                            // after the commit, so after a rollback they are still marked Added.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PartIICreditBalance");
 
                         }
@@ -115,11 +115,13 @@ namespace Tax.DataAccess
                             // pointing at a transaction that is disposed when this method leaves,
                             // whether Update succeeded or threw.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit comes only after Update has run every row; any exception before
                         // this point skips it and falls through to the rollback.
                         trn.Commit();
+                        dsRaw.PartIICreditBalance.AcceptChanges();
                     }
                     catch
                     {
@@ -188,15 +190,18 @@ namespace Tax.DataAccess
 
                             // The table name passed to Update must match the DsRawData table name,
                             // or the adapter has no rows to map.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "AllowanceBioComp");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.AllowanceBioComp.AcceptChanges();
                     }
                     catch
                     {
@@ -257,15 +262,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetAppServiceProLoss_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "AppServiceProLoss");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.AppServiceProLoss.AcceptChanges();
                     }
                     catch
                     {
@@ -324,15 +332,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetBusinessZakat_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "BusinessZakat");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.BusinessZakat.AcceptChanges();
                     }
                     catch
                     {
@@ -391,15 +402,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetExpenditureAllowSec60F_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "ExpenditureAllowSec60F");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.ExpenditureAllowSec60F.AcceptChanges();
                     }
                     catch
                     {
@@ -464,15 +478,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetGainIncome_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "GainIncome");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.GainIncome.AcceptChanges();
                     }
                     catch
                     {
@@ -538,15 +555,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetOutMalaysiaIncome_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "OutMalaysiaIncome");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.OutMalaysiaIncome.AcceptChanges();
                     }
                     catch
                     {
@@ -609,15 +629,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetOutMalaysiaIncome2_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "OutMalaysiaIncome2");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.OutMalaysiaIncome2.AcceptChanges();
                     }
                     catch
                     {
@@ -679,15 +702,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetIncAgricultureExport_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "IncAgricultureExport");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.IncAgricultureExport.AcceptChanges();
                     }
                     catch
                     {
@@ -747,15 +773,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetIncExportAllowance_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "IncExportAllowance");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.IncExportAllowance.AcceptChanges();
                     }
                     catch
                     {
@@ -816,15 +845,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetIncExportMITC_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "IncExportMITC");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.IncExportMITC.AcceptChanges();
                     }
                     catch
                     {
@@ -886,15 +918,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetIncExportService_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "IncExportService");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.IncExportService.AcceptChanges();
                     }
                     catch
                     {
@@ -956,15 +991,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetIndAdjAllowance_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "IndAdjAllowance");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.IndAdjAllowance.AcceptChanges();
                     }
                     catch
                     {
@@ -1005,15 +1043,18 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetSubSection127ThreeA_InsertCmd();
                             da.InsertCommand.Transaction = trn;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "SubSection127ThreeA");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         trn.Commit();
+                        dsRaw.SubSection127ThreeA.AcceptChanges();
                     }
                     catch
                     {

@@ -93,6 +93,7 @@ namespace Tax.DataAccess
 							// DataAdapter.Update runs InsertCommand once for each row in the Added
 							// state. Rows in other states are passed to commands that are not set
 							// here.
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessNonAllowableLose");
 						}
 						finally
@@ -101,10 +102,12 @@ namespace Tax.DataAccess
 							// shared command does not keep a transaction that is about to be
 							// committed or rolled back.
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						// Commit runs only after every row has been sent. A failure on any row
 						// goes to the catch and undoes the rows inserted before it.
 						transaction.Commit();
+						dsRaw.BusinessNonAllowableLose.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -160,13 +163,16 @@ namespace Tax.DataAccess
 							this.da.InsertCommand.Transaction = transaction;
 							// Inserts only rows in the Added state. Any row that fails aborts the
 							// whole batch through the catch below.
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessNonTaxableIncome");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessNonTaxableIncome.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -219,13 +225,16 @@ namespace Tax.DataAccess
 							// previous Update method may have left a different one.
 							this.da.InsertCommand = this.GetBusinessPartnership_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessPartnership");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessPartnership.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -279,13 +288,16 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetBusinessPartnershipBenefit_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessPartnershipBenefit");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessPartnershipBenefit.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -336,13 +348,16 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetBusinessPioneerAdjustmentLoss_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessPioneerAdjustmentLoss");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessPioneerAdjustmentLoss.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -394,13 +409,16 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetBusinessRecDesc1_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessRecDesc1");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessRecDesc1.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -449,13 +467,16 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetBusinessRecDesc2_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessRecDesc2");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessRecDesc2.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -503,13 +524,16 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetBusinessReconciliation_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessReconciliation");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessReconciliation.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -559,13 +583,16 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetBusinessTaxableIncome_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "BusinessTaxableIncome");
 						}
 						finally
 						{
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.BusinessTaxableIncome.AcceptChanges();
 					}
 					catch{transaction.Rollback();throw;}
 				}
@@ -620,6 +647,7 @@ namespace Tax.DataAccess
 						{
 							this.da.InsertCommand = this.GetRentalProperty_InsertCmd();
 							this.da.InsertCommand.Transaction = transaction;
+							this.da.AcceptChangesDuringUpdate = false;
 							this.da.Update(dsRaw, "RentalProperty");
 						}
 						finally
@@ -627,8 +655,10 @@ namespace Tax.DataAccess
 							// Runs even if Update fails, so the shared command never holds a
 							// finished transaction.
 							this.da.InsertCommand.Transaction = null;
+							this.da.AcceptChangesDuringUpdate = true;
 						}
 						transaction.Commit();
+						dsRaw.RentalProperty.AcceptChanges();
 					}
 					catch { transaction.Rollback(); throw; }
 				}

@@ -103,8 +103,9 @@ namespace Tax.DataAccess
 
 
 
-                            // With ADO.NET defaults, each row that is written has AcceptChanges
-                            // applied. A repeat call therefore does not send the same rows again.
+                            // Rows are accepted only after the commit, so after a rollback they
+                            // are still marked Added.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "RentalPartnerShip");
                         }
                         finally
@@ -113,11 +114,13 @@ namespace Tax.DataAccess
                             // transaction that is about to be committed or disposed. It runs on
                             // success and on failure.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Commit is reached only after every row has been sent without an
                         // exception.
                         trans.Commit();
+                        dsRaw.RentalPartnerShip.AcceptChanges();
                     }
                     catch
                     {
@@ -192,6 +195,7 @@ namespace Tax.DataAccess
 
 
                             // Only rows in the Added state are sent, through the insert command.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "RentalExpenditure");
                         }
                         finally
@@ -199,9 +203,11 @@ namespace Tax.DataAccess
                             // Unbinds the shared command from this transaction whether Update
                             // succeeded or threw.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.RentalExpenditure.AcceptChanges();
                     }
                     catch
                     {
@@ -273,6 +279,7 @@ namespace Tax.DataAccess
 
 
                             // Each Added row becomes one call to the insert procedure.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "RentalRentInfo");
                         }
                         finally
@@ -280,9 +287,11 @@ namespace Tax.DataAccess
                             // Runs on both paths so the shared command never keeps this
                             // transaction.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.RentalRentInfo.AcceptChanges();
                     }
                     catch
                     {
@@ -352,6 +361,7 @@ namespace Tax.DataAccess
 
 
                             // Only Added rows are sent.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "RentalExpenditureSum");
                         }
                         finally
@@ -359,9 +369,11 @@ namespace Tax.DataAccess
                             // Clears the transaction from the shared command whether or not Update
                             // threw.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.RentalExpenditureSum.AcceptChanges();
                     }
                     catch
                     {
@@ -427,15 +439,18 @@ namespace Tax.DataAccess
 
 
                             // Each Added CP204 row becomes one call to the insert procedure.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "CP204");
                         }
                         finally
                         {
                             // Clears the shared command's transaction on success and on failure.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.CP204.AcceptChanges();
                     }
                     catch
                     {
@@ -552,15 +567,18 @@ namespace Tax.DataAccess
 
 
                             // Only Added rows are sent.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "CP204Info");
                         }
                         finally
                         {
                             // Always unbinds the shared command from this transaction.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.CP204Info.AcceptChanges();
                     }
                     catch
                     {
@@ -624,15 +642,18 @@ namespace Tax.DataAccess
 
 
                             // Only Added rows are sent.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "FormR50Info");
                         }
                         finally
                         {
                             // Always unbinds the shared command from this transaction.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.FormR50Info.AcceptChanges();
                     }
                     catch
                     {
@@ -702,15 +723,18 @@ namespace Tax.DataAccess
 
 
                             // Only Added rows are sent.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "GroupReliefCompany");
                         }
                         finally
                         {
                             // Always unbinds the shared command from this transaction.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.GroupReliefCompany.AcceptChanges();
                     }
                     catch
                     {
@@ -787,15 +811,18 @@ namespace Tax.DataAccess
 
 
                             // Only Added rows are sent.
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(dsRaw, "GroupReliefSurrender");
                         }
                         finally
                         {
                             // Always unbinds the shared command from this transaction.
                             this.da.InsertCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
 
                         trans.Commit();
+                        dsRaw.GroupReliefSurrender.AcceptChanges();
                     }
                     catch
                     {

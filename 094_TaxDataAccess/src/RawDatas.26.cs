@@ -30,15 +30,18 @@ namespace Tax.DataAccess {
 							da.InsertCommand.Transaction = tran;
 							// Update sends each row of the named table through InsertCommand only
 							// when the row is in the Added state, mapping every parameter from its
-							// SourceColumn. When it succeeds, the adapter accepts the changes, so
-							// calling again with the same data sends nothing.
+							// SourceColumn. Rows are accepted only after the commit, so after a
+							// rollback they are still marked Added.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "ManualSpouseTaxInfo");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						// Commit comes only after every row has been written. If it is moved ahead
 						// of Update, a partial batch could stay in the database.
 						tran.Commit();
+						dsRaw.ManualSpouseTaxInfo.AcceptChanges();
 					} catch {
 						// The bare throw rethrows the original exception with its stack intact
 						// once the rollback has run.
@@ -93,15 +96,18 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetMasterListCheckList_InsertCmd();
 							da.InsertCommand.Transaction = tran;
-							// Only rows in the Added state are sent, and on success they are
-							// marked Unchanged.
+							// Only rows in the Added state are sent. They are marked Unchanged only
+							// after the commit, so after a rollback they are still marked Added.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "MasterListCheckList");
 						} finally {
 							// Detaches the transaction even when Update fails, so the cached
 							// command never holds a disposed one.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.MasterListCheckList.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -151,11 +157,14 @@ namespace Tax.DataAccess {
 							da.InsertCommand.Transaction = tran;
 							// Only Added rows reach the stored procedure. Rows in any other state
 							// need their own adapter command, which this method does not set.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "MasterList");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.MasterList.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -207,11 +216,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetMasterListC_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "MasterListC");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.MasterListC.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -262,11 +274,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetMPartnershipStatutoryIncome_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "MPartnershipStatutoryIncome");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.MPartnershipStatutoryIncome.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -330,11 +345,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetPayrollSetting_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PayrollSetting");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.PayrollSetting.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -379,11 +397,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetPermitExpense_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PermitExpense");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.PermitExpense.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -430,11 +451,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetPermitExpenseDesc1_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PermitExpenseDesc1");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.PermitExpenseDesc1.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -480,11 +504,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetPermitExpenseItemC_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PermitExpenseItemC");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.PermitExpenseItemC.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -529,11 +556,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetPermitExpenseItemB_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PermitExpenseItemB");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.PermitExpenseItemB.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -577,11 +607,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetPrintFormCP55Info_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "PrintFormCP55Info");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.PrintFormCP55Info.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -631,11 +664,14 @@ namespace Tax.DataAccess {
 						try {
 							da.InsertCommand = this.GetDeceaseAdmin_InsertCmd();
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "DeceaseAdmin");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.DeceaseAdmin.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;
@@ -687,11 +723,14 @@ namespace Tax.DataAccess {
 							da.InsertCommand.Transaction = tran;
 							// Only Added rows in Declaration are sent. A failure rolls back every
 							// row of this call.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "Declaration");
 						} finally {
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						tran.Commit();
+						dsRaw.Declaration.AcceptChanges();
 					} catch {
 						tran.Rollback();
 						throw;

@@ -95,6 +95,7 @@ namespace Tax.DataAccess
 							da.InsertCommand.Transaction = transaction;
 							// Update runs InsertCommand once for each added row. If any row fails,
 							// it throws, and the catch below rolls back the rows already inserted.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "HirePurchasePayment");
 						}
 						finally
@@ -103,10 +104,12 @@ namespace Tax.DataAccess
 							// reference to a transaction that is committed or disposed once this
 							// method returns. A later call attaches its own transaction.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						//  Commit the transaction
 						transaction.Commit();
+						dsRaw.HirePurchasePayment.AcceptChanges();
 					}
 					catch
 					{
@@ -201,6 +204,7 @@ namespace Tax.DataAccess
 							da.InsertCommand.Transaction = transaction;
 							// One insert runs for each added Disposal row. The first failure stops
 							// the batch and causes a rollback of the whole transaction.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "Disposal");
 						}
 						finally
@@ -208,10 +212,12 @@ namespace Tax.DataAccess
 							// The transaction is cleared even when Update throws, so the cached
 							// command never carries a finished transaction into a later call.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						//  Commit the transaction
 						transaction.Commit();
+						dsRaw.Disposal.AcceptChanges();
 					}
 					catch
 					{

@@ -431,6 +431,7 @@ namespace Tax.DataAccess
                             // The command is enlisted in the transaction only for the time of this
                             // Update call.
                             this.da.UpdateCommand.Transaction = trans;
+                            this.da.AcceptChangesDuringUpdate = false;
                             this.da.Update(ds, "ExemptionICBI");
                         }
                         finally
@@ -439,11 +440,13 @@ namespace Tax.DataAccess
                             // keeps a later caller from running it against a transaction that is
                             // already committed or disposed.
                             this.da.UpdateCommand.Transaction = null;
+                            this.da.AcceptChangesDuringUpdate = true;
                         }
                         // Commit only after every modified row has gone through. A failure part
                         // way through falls to the catch, and the rollback undoes any rows already
                         // written.
                         trans.Commit();
+                        ds.Tables["ExemptionICBI"].AcceptChanges();
                         return;
                     }
                     catch
