@@ -84,6 +84,7 @@ namespace Tax.DataAccess
 							// would need an Update or Delete command, and none is set here. For
 							// example, a table with three new rows runs the stored procedure three
 							// times inside the one transaction.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXCashInHand");
 						}
 						finally
@@ -92,11 +93,13 @@ namespace Tax.DataAccess
 							// carrying a transaction that is disposed when the using block ends.
 							// The finally block clears it whether the update succeeded or threw.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						// Commit is reached only after every row was inserted. If any row fails,
 						// Update throws, and the catch below rolls back every row already sent in
 						// this call.
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXCashInHand.AcceptChanges();
 					}
 					catch
 					{
@@ -162,6 +165,7 @@ namespace Tax.DataAccess
 							// As with every schedule, enlisting the command in the transaction is
 							// what lets the rollback undo the rows already inserted.
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXProfitLossApp");
 						}
 						finally
@@ -169,8 +173,10 @@ namespace Tax.DataAccess
 							// The transaction is detached here for the same reason as in the other
 							// schedules: it is disposed when the using block ends.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXProfitLossApp.AcceptChanges();
 					}
 					catch
 					{
@@ -226,13 +232,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXReserveAccount_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXReserveAccount");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXReserveAccount.AcceptChanges();
 					}
 					catch
 					{
@@ -288,13 +297,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXOpeningStock_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXOpeningStock");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXOpeningStock.AcceptChanges();
 					}
 					catch
 					{
@@ -350,13 +362,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXPlant_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXPlant");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXPlant.AcceptChanges();
 					}
 					catch
 					{
@@ -412,13 +427,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXVehicle_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXVehicle");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXVehicle.AcceptChanges();
 					}
 					catch
 					{
@@ -474,13 +492,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXSales_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXSales");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXSales.AcceptChanges();
 					}
 					catch
 					{
@@ -536,13 +557,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXLand_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXLand");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXLand.AcceptChanges();
 					}
 					catch
 					{
@@ -598,13 +622,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXInvestment_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXInvestment");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXInvestment.AcceptChanges();
 					}
 					catch
 					{
@@ -660,13 +687,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXForeignCurExGain_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXForeignCurExGain");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXForeignCurExGain.AcceptChanges();
 					}
 					catch
 					{
@@ -699,13 +729,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXForeignCurExLoss_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXForeignCurExLoss");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXForeignCurExLoss.AcceptChanges();
 					}
 					catch
 					{
@@ -738,13 +771,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXInputTaxNotClaim_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXInputTaxNotClaim");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXInputTaxNotClaim.AcceptChanges();
 					}
 					catch
 					{
@@ -777,13 +813,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXNonTaxableProfit_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXNonTaxableProfit");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXNonTaxableProfit.AcceptChanges();
 					}
 					catch
 					{
@@ -839,13 +878,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXOtherIncome_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXOtherIncome");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXOtherIncome.AcceptChanges();
 					}
 					catch
 					{
@@ -901,13 +943,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = GetDALBEREXOtherBusIncome_InsertCmd();
 							da.InsertCommand.Transaction = transFmPrimary;								
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw,"DALBEREXOtherBusIncome");
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						transFmPrimary.Commit();
+						dsRaw.DALBEREXOtherBusIncome.AcceptChanges();
 					}
 					catch
 					{

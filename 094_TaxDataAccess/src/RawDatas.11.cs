@@ -168,9 +168,10 @@ namespace Tax.DataAccess
 							// method points it at its own insert command before calling Update.
 							da.InsertCommand = this.GetDividendInterest_InsertCmd();
 							da.InsertCommand.Transaction = trans;
-							// Update runs InsertCommand only for rows in the Added state. Rows the
-							// adapter processes successfully are accepted by default, so a second
-							// call does not insert them again.
+							// Update runs InsertCommand only for rows in the Added state. Rows are
+							// accepted only after the commit, so after a rollback they are still
+							// marked Added; once committed, a second call does not insert them again.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DividendInterest.TableName);
 						}
 						finally
@@ -180,11 +181,13 @@ namespace Tax.DataAccess
 							// succeeds or throws, and the command never keeps a reference to a
 							// transaction that is about to be committed, rolled back or disposed.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						// The commit comes only after every added row of the table has gone
 						// through the insert procedure. Either all rows of this table are stored,
 						// or, through the catch below, none are.
 						trans.Commit();
+						dsRaw.DividendInterest.AcceptChanges();
 					}
 					catch
 					{
@@ -252,13 +255,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDividend_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.Dividend.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.Dividend.AcceptChanges();
 					}
 					catch
 					{
@@ -337,13 +343,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetCompanyStatusOfCompany_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.CompanyStatusOfCompany.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.CompanyStatusOfCompany.AcceptChanges();
 					}
 					catch
 					{
@@ -396,13 +405,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetPersonalTableOfContent_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.PersonalTableOfContent.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.PersonalTableOfContent.AcceptChanges();
 					}
 					catch
 					{
@@ -462,13 +474,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC24_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC24.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC24.AcceptChanges();
 					}
 					catch
 					{
@@ -521,13 +536,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC25_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC25.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC25.AcceptChanges();
 					}
 					catch
 					{
@@ -576,13 +594,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC26_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC26.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC26.AcceptChanges();
 					}
 					catch
 					{
@@ -631,13 +652,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC27_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC27.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC27.AcceptChanges();
 					}
 					catch
 					{
@@ -686,13 +710,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC28_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC28.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC28.AcceptChanges();
 					}
 					catch
 					{
@@ -741,13 +768,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC29_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC29.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC29.AcceptChanges();
 					}
 					catch
 					{
@@ -796,13 +826,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC31_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC31.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC31.AcceptChanges();
 					}
 					catch
 					{
@@ -851,13 +884,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC32_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC32.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC32.AcceptChanges();
 					}
 					catch
 					{
@@ -912,13 +948,16 @@ namespace Tax.DataAccess
 						{
 							da.InsertCommand = this.GetDonationC33_InsertCmd();
 							da.InsertCommand.Transaction = trans;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, dsRaw.DonationC33.TableName);
 						}
 						finally
 						{
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 						trans.Commit();
+						dsRaw.DonationC33.AcceptChanges();
 					}
 					catch
 					{

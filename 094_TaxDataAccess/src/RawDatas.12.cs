@@ -68,8 +68,8 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Writes the added rows of DonationC34 in one transaction, so they are either all stored
-        /// or none are. Rows are sent according to their RowState. After a successful update the
-        /// adapter accepts the changes, so calling this again does not send the same rows twice.
+        /// or none are. Rows are sent according to their RowState. After a successful commit the
+        /// changes are accepted, so calling this again does not send the same rows twice.
         /// </summary>
         public void UpdateDonationC34(DsRawData dsRaw)
         {
@@ -95,6 +95,7 @@ namespace Tax.DataAccess
                                 // The command has to carry the open transaction, or its inserts
                                 // would not be part of it.
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.DonationC34.TableName);
                             }
                             finally
@@ -103,9 +104,11 @@ namespace Tax.DataAccess
                                 // reference to this transaction after it is disposed. The finally
                                 // makes this happen on failure as well.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             // Commit is reached only if every row was sent without an exception.
                             tran.Commit();
+                            dsRaw.DonationC34.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -177,6 +180,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetDeemInterest_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.DeemInterest.TableName);
                             }
                             finally
@@ -184,8 +188,10 @@ namespace Tax.DataAccess
                                 // Detaches the transaction from the reused command whether or not
                                 // the update succeeded.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.DeemInterest.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -259,6 +265,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInterestA_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InterestA.TableName);
                             }
                             finally
@@ -266,8 +273,10 @@ namespace Tax.DataAccess
                                 // Keeps the shared command from holding on to a finished
                                 // transaction.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InterestA.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -340,6 +349,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInterestB_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InterestB.TableName);
                             }
                             finally
@@ -347,8 +357,10 @@ namespace Tax.DataAccess
                                 // Clears the transaction from the command on both the success and
                                 // failure paths.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InterestB.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -420,6 +432,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInstalmentEmployer_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InstalmentEmployer.TableName);
                             }
                             finally
@@ -427,8 +440,10 @@ namespace Tax.DataAccess
                                 // Detaches the transaction so the reused command does not point at
                                 // a disposed one.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InstalmentEmployer.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -496,6 +511,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInstalmentOtherPayment_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InstalmentOtherPayment.TableName);
                             }
                             finally
@@ -503,8 +519,10 @@ namespace Tax.DataAccess
                                 // Always clears the transaction from the command, even if Update
                                 // threw.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InstalmentOtherPayment.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -573,6 +591,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInstalmentSection107D_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InstalmentSection107D.TableName);
                             }
                             finally
@@ -580,8 +599,10 @@ namespace Tax.DataAccess
                                 // The finally drops the transaction reference whether the update
                                 // succeeded or not.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InstalmentSection107D.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -656,6 +677,7 @@ namespace Tax.DataAccess
                                 da.UpdateCommand = GetOther_EditCmd();
                                 da.UpdateCommand.Transaction = tran;
 
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.Personal_OtherInfo.TableName);
                             }
                             finally
@@ -663,8 +685,10 @@ namespace Tax.DataAccess
                                 // Clears the transaction from the cached update command so a later
                                 // call starts clean.
                                 da.UpdateCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.Personal_OtherInfo.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -730,6 +754,7 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInstalmentPreYear_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InstalmentPreYear.TableName);
                             }
                             finally
@@ -737,8 +762,10 @@ namespace Tax.DataAccess
                                 // The transaction is removed from the command on every path out of
                                 // the update.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InstalmentPreYear.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -805,14 +832,17 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetInstalmentSelf_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.InstalmentSelf.TableName);
                             }
                             finally
                             {
                                 // Keeps the reused command from holding the finished transaction.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.InstalmentSelf.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -878,14 +908,17 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetLevy_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.Levy.TableName);
                             }
                             finally
                             {
                                 // Clears the transaction even when the update threw.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.Levy.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -951,6 +984,7 @@ namespace Tax.DataAccess
                                 {
                                     da.InsertCommand = this.GetPersonalComputer_InsertCmd();
                                     da.InsertCommand.Transaction = tran;
+                                    da.AcceptChangesDuringUpdate = false;
                                     da.Update(dsRaw, dsRaw.PersonalComputer.TableName);
                                 }
                                 finally
@@ -958,8 +992,10 @@ namespace Tax.DataAccess
                                     // Detaches the transaction from the command on both success
                                     // and failure.
                                     da.InsertCommand.Transaction = null;
+                                    da.AcceptChangesDuringUpdate = true;
                                 }
                                 tran.Commit();
+                                dsRaw.PersonalComputer.AcceptChanges();
                             }
                             else
                                 throw new ObjectDisposedException(typeof(RawDatas).FullName);
@@ -1041,14 +1077,17 @@ namespace Tax.DataAccess
                             {
                                 da.InsertCommand = this.GetEmploymentA1_InsertCmd();
                                 da.InsertCommand.Transaction = tran;
+                                da.AcceptChangesDuringUpdate = false;
                                 da.Update(dsRaw, dsRaw.EmploymentA1.TableName);
                             }
                             finally
                             {
                                 // Always removes the transaction from the reused command.
                                 da.InsertCommand.Transaction = null;
+                                da.AcceptChangesDuringUpdate = true;
                             }
                             tran.Commit();
+                            dsRaw.EmploymentA1.AcceptChanges();
                         }
                         else
                             throw new ObjectDisposedException(typeof(RawDatas).FullName);

@@ -49,8 +49,9 @@ namespace Tax.DataAccess
 							da.InsertCommand.Transaction = tran;
 							// The adapter runs InsertCommand once for each row in the Added state.
 							// With the default settings, it stops at the first failing row by
-							// throwing, and it calls AcceptChanges on rows that succeed, so those
-							// rows are not sent again by a later call.
+							// throwing. Rows are accepted only after the commit, so after a
+							// rollback they are still marked Added.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentA2");
 						}
 						finally
@@ -59,10 +60,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentA2.AcceptChanges();
 
 						// Success!
 						return;
@@ -154,8 +157,9 @@ namespace Tax.DataAccess
 							// This puts each row insert inside tran so that one failing row rolls
 							// back the whole group.
 							da.InsertCommand.Transaction = tran;
-							// Only rows in the Added state are sent. Rows that succeed are
-							// accepted in the DataSet as they go.
+							// Only rows in the Added state are sent. Rows are accepted only after
+							// the commit, so after a rollback they are still marked Added.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentA2Comp");
 						}
 						finally
@@ -164,10 +168,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentA2Comp.AcceptChanges();
 
 						// Success!
 						return;
@@ -249,6 +255,7 @@ namespace Tax.DataAccess
 							// Each row insert joins tran, so a failing row undoes the rows
 							// inserted before it.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentA3");
 						}
 						finally
@@ -257,10 +264,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentA3.AcceptChanges();
 
 						// Success!
 						return;
@@ -336,6 +345,7 @@ namespace Tax.DataAccess
 							// Each row insert must run under tran for the rollback in the catch to
 							// cover it.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBA1");
 						}
 						finally
@@ -344,10 +354,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBA1.AcceptChanges();
 
 						// Success!
 						return;
@@ -429,6 +441,7 @@ namespace Tax.DataAccess
 							// This enlists each row insert in tran so that a failure reverts the
 							// whole group.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBA2");
 						}
 						finally
@@ -437,10 +450,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBA2.AcceptChanges();
 
 						// Success!
 						return;
@@ -514,6 +529,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentBB_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBB");
 						}
 						finally
@@ -522,10 +538,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBB.AcceptChanges();
 
 						// Success!
 						return;
@@ -602,6 +620,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentBC_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBC");
 						}
 						finally
@@ -610,10 +629,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBC.AcceptChanges();
 
 						// Success!
 						return;
@@ -685,6 +706,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentBD_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBD");
 						}
 						finally
@@ -693,10 +715,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBD.AcceptChanges();
 
 						// Success!
 						return;
@@ -768,6 +792,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentBE_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBE");
 						}
 						finally
@@ -776,10 +801,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBE.AcceptChanges();
 
 						// Success!
 						return;
@@ -851,6 +878,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentBF_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentBF");
 						}
 						finally
@@ -859,10 +887,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentBF.AcceptChanges();
 
 						// Success!
 						return;
@@ -934,6 +964,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentC_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentC");
 						}
 						finally
@@ -942,10 +973,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentC.AcceptChanges();
 
 						// Success!
 						return;
@@ -1026,6 +1059,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentD_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentD");
 						}
 						finally
@@ -1034,10 +1068,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentD.AcceptChanges();
 
 						// Success!
 						return;
@@ -1108,6 +1144,7 @@ namespace Tax.DataAccess
 							da.InsertCommand = GetEmploymentE_InsertCmd();
 							// Each row insert runs inside tran.
 							da.InsertCommand.Transaction = tran;
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentE");
 						}
 						finally
@@ -1116,10 +1153,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentE.AcceptChanges();
 
 						// Success!
 						return;
@@ -1199,8 +1238,9 @@ namespace Tax.DataAccess
 							// Each row insert joins tran so that a failing row rolls back the
 							// group.
 							da.InsertCommand.Transaction = tran;
-							// Only Added rows of EmploymentG are inserted. Rows that succeed are
-							// accepted in the DataSet.
+							// Only Added rows of EmploymentG are inserted. Rows are accepted only
+							// after the commit, so after a rollback they are still marked Added.
+							da.AcceptChangesDuringUpdate = false;
 							da.Update(dsRaw, "EmploymentG");
 						}
 						finally
@@ -1209,10 +1249,12 @@ namespace Tax.DataAccess
 							// the shared adapter object so that it can be
 							// shared by multiple transactions later in other threads.
 							da.InsertCommand.Transaction = null;
+							da.AcceptChangesDuringUpdate = true;
 						}
 
 						// Commit the transaction.
 						tran.Commit();
+						dsRaw.EmploymentG.AcceptChanges();
 
 						// Success!
 						return;

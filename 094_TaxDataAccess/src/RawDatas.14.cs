@@ -72,6 +72,7 @@ namespace Tax.DataAccess
                             // Update runs the insert command once for each row in the Added state
                             // and fills its parameters from the row's columns through
                             // SourceColumn. Rows in any other state get no insert here.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EmploymentH");
                         }
                         finally
@@ -79,11 +80,13 @@ namespace Tax.DataAccess
                             // The cached command outlives this transaction, so the reference is
                             // cleared for the next call. This runs whether or not Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
-                        // Commit is reached only after every row has been sent. Update accepts
-                        // each row's changes as it goes, so a later rollback still leaves those
-                        // rows marked unchanged in the data set.
+                        // Commit is reached only after every row has been sent. Rows are accepted
+                        // only after the commit, so after a rollback they are still marked Added
+                        // in the data set.
                         myTransaction.Commit();
+                        dsRaw.EmploymentH.AcceptChanges();
                     }
                     catch
                     {
@@ -154,6 +157,7 @@ namespace Tax.DataAccess
                             // The transaction must be set before Update so the inserts take part
                             // in it.
                             da.InsertCommand.Transaction = myTransaction;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EmploymentJ");
                         }
                         finally
@@ -161,8 +165,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.EmploymentJ.AcceptChanges();
                     }
                     catch
                     {
@@ -228,6 +234,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetEmploymentK_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in EmploymentK.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "EmploymentK");
                         }
                         finally
@@ -235,8 +242,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared so the cached command holds no reference
                             // to it after this call.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.EmploymentK.AcceptChanges();
                     }
                     catch
                     {
@@ -300,6 +309,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetPartN_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in PartN.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PartN");
                         }
                         finally
@@ -307,8 +317,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.PartN.AcceptChanges();
                     }
                     catch
                     {
@@ -422,6 +434,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetPartNC_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in PartNC.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PartNC");
                         }
                         finally
@@ -429,8 +442,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.PartNC.AcceptChanges();
                     }
                     catch
                     {
@@ -551,6 +566,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetPension_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in Pension.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "Pension");
                         }
                         finally
@@ -558,8 +574,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.Pension.AcceptChanges();
                     }
                     catch
                     {
@@ -622,6 +640,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetPNBadDebt_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in PNBadDebt.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNBadDebt");
                         }
                         finally
@@ -629,8 +648,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.PNBadDebt.AcceptChanges();
                     }
                     catch
                     {
@@ -697,6 +718,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetPNSales_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in PNSales.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNSales");
                         }
                         finally
@@ -704,8 +726,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.PNSales.AcceptChanges();
                     }
                     catch
                     {
@@ -771,6 +795,7 @@ namespace Tax.DataAccess
                             da.InsertCommand = GetPNOpeningStock_InsertCmd();
                             da.InsertCommand.Transaction = myTransaction;
                             // One insert is run for each Added row in PNOpeningStock.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNOpeningStock");
                         }
                         finally
@@ -778,8 +803,10 @@ namespace Tax.DataAccess
                             // The transaction is cleared from the cached command whether or not
                             // Update throws.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         myTransaction.Commit();
+                        dsRaw.PNOpeningStock.AcceptChanges();
                     }
                     catch
                     {

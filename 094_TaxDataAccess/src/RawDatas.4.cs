@@ -321,10 +321,10 @@ namespace Tax.DataAccess
                             // matches each row's state in this table. Rows with no changes are
                             // skipped, and an empty or unchanged table sends nothing to the
                             // database. If a command affects no rows, the adapter throws
-                            // DBConcurrencyException, which rolls back the whole save. Rows the
-                            // adapter has already written have AcceptChanges applied. They stay
-                            // marked unchanged even if a later step causes a rollback, so the
-                            // DataSet no longer shows which edits failed to persist.
+                            // DBConcurrencyException, which rolls back the whole save. Rows are
+                            // accepted only after the commit, so after a rollback they still show
+                            // their pending changes and a retry sends them again.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "TaxFilePassword");
                         }
                         finally
@@ -336,6 +336,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -351,6 +352,7 @@ namespace Tax.DataAccess
 
                             // Filing-year rows are saved after the password rows. The same rule
                             // applies here: only rows whose state has changed reach the database.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "TaxFileNo");
                         }
                         finally
@@ -358,6 +360,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -371,6 +374,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetTaxFileRemark_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "TaxFileRemark");
                         }
                         finally
@@ -378,6 +382,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -391,6 +396,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetContactInfo_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "ContactInfo");
                         }
                         finally
@@ -398,6 +404,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -411,6 +418,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalIRB_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalIRB");
                         }
                         finally
@@ -418,6 +426,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -431,6 +440,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalEmployer_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalEmployer");
                         }
                         finally
@@ -438,6 +448,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -454,6 +465,7 @@ namespace Tax.DataAccess
                             // Business rows are saved before their industry-code rows in the next
                             // block, and partnership rows before their code rows. Inserts and
                             // deletes for each table all run inside that table's own Update call.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalBusiness");
                         }
                         finally
@@ -461,6 +473,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -474,6 +487,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalBusinessCode_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalBusinessCode");
                         }
                         finally
@@ -481,6 +495,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -494,6 +509,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalIncentive_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalIncentive");
                         }
                         finally
@@ -501,6 +517,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -514,6 +531,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalMPartnership_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalMPartnership");
                         }
                         finally
@@ -521,6 +539,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -534,6 +553,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalMPartnershipCode_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalMPartnershipCode");
                         }
                         finally
@@ -541,6 +561,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -554,11 +575,13 @@ namespace Tax.DataAccess
                             da.UpdateCommand = this.GetPersonalPartnership_EditCmd();
                             da.UpdateCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalPartnership");
                         }
                         finally
                         {
                             da.UpdateCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -572,6 +595,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetBusinessStaff_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "BusinessStaff");
                         }
                         finally
@@ -579,6 +603,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -592,6 +617,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalSTDInfo_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalSTDInfo");
                         }
                         finally
@@ -599,6 +625,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -613,6 +640,7 @@ namespace Tax.DataAccess
                             da.DeleteCommand.Transaction = trans;
                             // This is the last table saved. Only when it succeeds does the commit
                             // below run.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalCP38Info");
                         }
                         finally
@@ -620,6 +648,7 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -627,6 +656,21 @@ namespace Tax.DataAccess
                         // exception. Until this point, none of the changes are visible outside the
                         // transaction.
                         trans.Commit();
+                        dspersonal.TaxFilePassword.AcceptChanges();
+                        dspersonal.TaxFileNo.AcceptChanges();
+                        dspersonal.TaxFileRemark.AcceptChanges();
+                        dspersonal.ContactInfo.AcceptChanges();
+                        dspersonal.PersonalIRB.AcceptChanges();
+                        dspersonal.PersonalEmployer.AcceptChanges();
+                        dspersonal.PersonalBusiness.AcceptChanges();
+                        dspersonal.PersonalBusinessCode.AcceptChanges();
+                        dspersonal.PersonalIncentive.AcceptChanges();
+                        dspersonal.PersonalMPartnership.AcceptChanges();
+                        dspersonal.PersonalMPartnershipCode.AcceptChanges();
+                        dspersonal.Tables["PersonalPartnership"].AcceptChanges();
+                        dspersonal.BusinessStaff.AcceptChanges();
+                        dspersonal.PersonalSTDInfo.AcceptChanges();
+                        dspersonal.PersonalCP38Info.AcceptChanges();
                     }
                     catch
                     {

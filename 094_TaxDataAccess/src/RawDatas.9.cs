@@ -80,6 +80,7 @@ namespace Tax.DataAccess
                             // Enlisting the command in tr puts the insert for every row under the
                             // single commit or rollback below.
                             da.InsertCommand.Transaction = tr;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNOtherExpenditure");
                         }
                         finally
@@ -88,11 +89,13 @@ namespace Tax.DataAccess
                             // tr after it is committed or rolled back and disposed, whether Update
                             // succeeded or threw.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         // Reached only when every row was inserted. An exception from Commit
                         // itself is also caught and leads to the rollback.
                         tr.Commit();
+                        dsRaw.PNOtherExpenditure.AcceptChanges();
                     }
                     catch
                     {
@@ -161,6 +164,7 @@ namespace Tax.DataAccess
                             // Every row's insert runs under tr, so one failing row undoes the rows
                             // already sent in this call.
                             da.InsertCommand.Transaction = tr;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNOtherCurrentLiability");
                         }
                         finally
@@ -168,9 +172,11 @@ namespace Tax.DataAccess
                             // Runs on success and on failure, so the command never keeps a
                             // finished transaction.
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         tr.Commit();
+                        dsRaw.PNOtherCurrentLiability.AcceptChanges();
                     }
                     catch
                     {
@@ -236,15 +242,18 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // The table name passed here must match the DsRawData table that was
                             // checked for rows above.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNOtherFixAsset");
 
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         tr.Commit();
+                        dsRaw.PNOtherFixAsset.AcceptChanges();
                     }
                     catch
                     {
@@ -311,14 +320,17 @@ namespace Tax.DataAccess
                             // returns insertCmd unchanged when it is already set.
                             da.InsertCommand = this.GetPNOtherCurrentAsset_InsertCmd();
                             da.InsertCommand.Transaction = tr;
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "PNOtherCurrentAsset");
                         }
                         finally
                         {
                             da.InsertCommand.Transaction = null;
+                            da.AcceptChangesDuringUpdate = true;
                         }
 
                         tr.Commit();
+                        dsRaw.PNOtherCurrentAsset.AcceptChanges();
                     }
                     catch
                     {
@@ -379,11 +391,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // Only rows whose state needs InsertCommand can be written here; other
                             // row states make Update throw and the group rolls back.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXLoans");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXLoans.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -439,11 +453,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // If any row fails, the catch below rolls back every row already
                             // inserted in this call.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXTradeCreditor");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXTradeCreditor.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -496,11 +512,13 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetDALBEREXSundryCreditor_InsertCmd();
                             da.InsertCommand.Transaction = tr;
                             // Runs inside tr, so the commit below covers all rows or none.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXSundryCreditor");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXSundryCreditor.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -554,11 +572,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // A failure here skips the commit and falls through to the rollback
                             // and rethrow.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXLoanFromDirector");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXLoanFromDirector.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -612,11 +632,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // Each added row supplies the parameter values through its
                             // SourceColumn mappings.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXLongTermLiability");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXLongTermLiability.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -670,11 +692,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // All inserts share tr, so a failed row leaves nothing from this group
                             // committed.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXTradeDebtor");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXTradeDebtor.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -728,11 +752,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // Any exception from the row inserts reaches the outer catch, which
                             // rolls back.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXSundryDebtor");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXSundryDebtor.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -785,11 +811,13 @@ namespace Tax.DataAccess
                             da.InsertCommand = this.GetDALBEREXStock_InsertCmd();
                             da.InsertCommand.Transaction = tr;
                             // Committed only after every row has been inserted under tr.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXStock");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXStock.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
@@ -844,11 +872,13 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = tr;
                             // The table name must match the DALBEREXLoanToDirector table checked for
                             // rows above.
+                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dsRaw, "DALBEREXLoanToDirector");
                         }
-                        finally { da.InsertCommand.Transaction = null; }
+                        finally { da.InsertCommand.Transaction = null; da.AcceptChangesDuringUpdate = true; }
 
                         tr.Commit();
+                        dsRaw.DALBEREXLoanToDirector.AcceptChanges();
                     }
                     catch { tr.Rollback(); throw; }
                 }
