@@ -155,5 +155,39 @@ namespace Tax.Tests.BusinessFacade
             }
             Assert.Equal(0, StandInRows.Read(MyConfiguration.TransferToConnectionString, "sp_get_Raw_Auditor", "TaxId", taxId).Rows.Count);
         }
+
+        // Issue 32, data-access mends of RawDatas
+
+        [Fact]
+        public void ACompanyEditThatFailsOnALaterTableLeavesTheStaffEditPendingAndTheRetryStoresEveryCharacter()
+        {
+            int taxId = NewKey();
+            string staffTrack = Guid.NewGuid().ToString(), directorTrack = Guid.NewGuid().ToString();
+            string transferTo = MyConfiguration.TransferToConnectionString;
+            StandInRows.Seed(transferTo, "Raw_BusinessStaff", "TaxId", taxId, "TrackId", staffTrack, "Name", "Lim", "PTPTN", 0m);
+            DsPersonal ds = new DsPersonal();
+            StandInRows.AddSampleRow(ds.Personal, taxId);
+            DataRow staff = StandInRows.AddSampleRow(ds.BusinessStaff, taxId);
+            DataRow director = StandInRows.AddSampleRow(ds.CompanyDirector, taxId);
+            staff["TrackId"] = staffTrack;
+            director["TrackId"] = directorTrack;
+            ds.AcceptChanges();
+            staff["Name"] = new string('N', 60);
+            staff["PTPTN"] = 250m;
+            director["CardNo"] = "A12345678901234";
+
+            // the director is not stored yet, so the save fails after the staff row was sent
+            using (RawDatas raw = new RawDatas())
+                Assert.Throws<DBConcurrencyException>(() => raw.EditCompany(ds, false));
+            Assert.Equal(DataRowState.Modified, staff.RowState);
+
+            StandInRows.Seed(transferTo, "CompanyDirector", "TaxId", taxId, "TrackId", directorTrack);
+            using (RawDatas raw = new RawDatas())
+                raw.EditCompany(ds, false);
+            DataRow stored = Assert.Single(StandInRows.Read(transferTo, "sp_get_Raw_BusinessStaff", "TaxId", taxId).Select());
+            Assert.Equal(new string('N', 60), stored["Name"]);
+            Assert.Equal(250m, stored["PTPTN"]);
+            Assert.Equal("A12345678901234", Assert.Single(StandInRows.Read(transferTo, "sp_get_CompanyDirector", "TaxId", taxId).Select())["CardNo"]);
+        }
     }
 }

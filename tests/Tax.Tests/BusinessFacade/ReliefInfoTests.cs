@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using Tax.BusinessFacade;
 using Tax.Common;
+using Tax.Common.Configuration;
 using Tax.DataAccess;
 using Xunit;
 using static Tax.Tests.BusinessFacade.DataAccessProbe;
@@ -65,6 +67,47 @@ namespace Tax.Tests.BusinessFacade
             relief.UpdateReliefD2bDetail(ds);
 
             Assert.Equal(2, relief.Get_ReliefD2bDetail_LastItemNo(taxId));
+        }
+
+        // Issue 32, data-access mends of Reliefs
+
+        [Fact]
+        public void AReliefSaveThatFailsLeavesTheEditsItSentPendingForARetry()
+        {
+            int taxId = NewKey();
+            DsRelief ds = new DsRelief();
+            DataRow socso = AddRow(ds.ReliefSocso, "TaxId", taxId, "ItemNo", 1, "Description", "SOCSO", "Amount", 100m);
+            using (Reliefs reliefs = new Reliefs())
+                reliefs.UpdateReliefSocso(ds);
+            DataRow gone = AddRow(ds.ReliefSocso, "TaxId", taxId, "ItemNo", 2, "Description", "EIS", "Amount", 50m, "TrackId", Guid.NewGuid().ToString());
+            gone.AcceptChanges();
+            socso["Amount"] = 120m;
+            // the second edit is of a row the database does not hold, so the save fails after the first was sent
+            gone["Amount"] = 60m;
+
+            using (Reliefs reliefs = new Reliefs())
+                Assert.Throws<DBConcurrencyException>(() => reliefs.UpdateReliefSocso(ds));
+            Assert.Equal(DataRowState.Modified, socso.RowState);
+
+            gone.AcceptChanges();
+            using (Reliefs reliefs = new Reliefs())
+                reliefs.UpdateReliefSocso(ds);
+            Assert.Equal(DataRowState.Unchanged, socso.RowState);
+            Assert.Equal(120m, Assert.Single(StandInRows.Read(MyConfiguration.ConnectionString, "sp_get_ReliefSocso", "TaxId", taxId).Select())["Amount"]);
+        }
+
+        [Fact]
+        public void TheLastChildNumberIsReadAfterTheReliefsWereLoadedOnOneInstance()
+        {
+            int taxId = NewKey();
+            StandInRows.Seed(MyConfiguration.ConnectionString, "ReliefD2bDetail", "TaxId", taxId, "ItemNo", 3);
+            using (Reliefs reliefs = new Reliefs())
+            {
+                reliefs.GetAll(null, taxId);
+                Assert.Equal(3, reliefs.Get_ReliefD2bDetail_LastItemNo(taxId));
+                reliefs.GetAll_For2009(null, taxId);
+                Assert.Equal("sp_get_Reliefs_2009", Adapter(reliefs).SelectCommand.CommandText);
+            }
         }
     }
 }
