@@ -303,6 +303,7 @@ namespace Tax.DataAccess
                         }
                         #endregion
 
+                        da.AcceptChangesDuringUpdate = false;
                         #region 10.表TaxFilePassword註銷密碼檔
                         try
                         {
@@ -324,7 +325,6 @@ namespace Tax.DataAccess
                             // DBConcurrencyException, which rolls back the whole save. Rows are
                             // accepted only after the commit, so after a rollback they still show
                             // their pending changes and a retry sends them again.
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "TaxFilePassword");
                         }
                         finally
@@ -336,7 +336,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -352,7 +351,6 @@ namespace Tax.DataAccess
 
                             // Filing-year rows are saved after the password rows. The same rule
                             // applies here: only rows whose state has changed reach the database.
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "TaxFileNo");
                         }
                         finally
@@ -360,7 +358,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -374,7 +371,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetTaxFileRemark_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "TaxFileRemark");
                         }
                         finally
@@ -382,7 +378,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -396,7 +391,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetContactInfo_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "ContactInfo");
                         }
                         finally
@@ -404,7 +398,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -418,7 +411,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalIRB_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalIRB");
                         }
                         finally
@@ -426,7 +418,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -440,7 +431,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalEmployer_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalEmployer");
                         }
                         finally
@@ -448,7 +438,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -465,7 +454,6 @@ namespace Tax.DataAccess
                             // Business rows are saved before their industry-code rows in the next
                             // block, and partnership rows before their code rows. Inserts and
                             // deletes for each table all run inside that table's own Update call.
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalBusiness");
                         }
                         finally
@@ -473,7 +461,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -487,7 +474,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalBusinessCode_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalBusinessCode");
                         }
                         finally
@@ -495,7 +481,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -509,7 +494,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalIncentive_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalIncentive");
                         }
                         finally
@@ -517,7 +501,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -531,7 +514,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalMPartnership_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalMPartnership");
                         }
                         finally
@@ -539,7 +521,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -553,7 +534,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalMPartnershipCode_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalMPartnershipCode");
                         }
                         finally
@@ -561,7 +541,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -575,13 +554,11 @@ namespace Tax.DataAccess
                             da.UpdateCommand = this.GetPersonalPartnership_EditCmd();
                             da.UpdateCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalPartnership");
                         }
                         finally
                         {
                             da.UpdateCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -595,7 +572,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetBusinessStaff_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "BusinessStaff");
                         }
                         finally
@@ -603,7 +579,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -617,7 +592,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand = this.GetPersonalSTDInfo_DeleteCmd();
                             da.DeleteCommand.Transaction = trans;
 
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalSTDInfo");
                         }
                         finally
@@ -625,7 +599,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -640,7 +613,6 @@ namespace Tax.DataAccess
                             da.DeleteCommand.Transaction = trans;
                             // This is the last table saved. Only when it succeeds does the commit
                             // below run.
-                            da.AcceptChangesDuringUpdate = false;
                             da.Update(dspersonal, "PersonalCP38Info");
                         }
                         finally
@@ -648,7 +620,6 @@ namespace Tax.DataAccess
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
                             da.DeleteCommand.Transaction = null;
-                            da.AcceptChangesDuringUpdate = true;
                         }
                         #endregion
 
@@ -656,6 +627,7 @@ namespace Tax.DataAccess
                         // exception. Until this point, none of the changes are visible outside the
                         // transaction.
                         trans.Commit();
+                        da.AcceptChangesDuringUpdate = true;
                         dspersonal.TaxFilePassword.AcceptChanges();
                         dspersonal.TaxFileNo.AcceptChanges();
                         dspersonal.TaxFileRemark.AcceptChanges();
@@ -676,6 +648,7 @@ namespace Tax.DataAccess
                     {
                         // The rollback undoes the Personal edit and every table update. The bare
                         // throw then passes the original exception on with its stack trace.
+                        if (da != null) da.AcceptChangesDuringUpdate = true;
                         trans.Rollback();
                         throw;
                     }

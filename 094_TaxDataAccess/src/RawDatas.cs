@@ -27,7 +27,6 @@ namespace Tax.DataAccess
                 // throws InvalidOperationException.
                 using (SqlTransaction trans = conn.BeginTransaction())
                 {
-                    bool? acceptDuringUpdate = null;
                     try
                     {
                         // Personal
@@ -226,7 +225,6 @@ namespace Tax.DataAccess
                             if (da == null)
                                 throw new ObjectDisposedException(typeof(RawDatas).FullName);
                         }
-                        acceptDuringUpdate = da.AcceptChangesDuringUpdate;
                         da.AcceptChangesDuringUpdate = false;
                         // TaxFilePassword 
                         try
@@ -564,6 +562,9 @@ namespace Tax.DataAccess
                         // Commit runs only after every table has been written without an
                         // exception.
                         trans.Commit();
+                        da.AcceptChangesDuringUpdate = true;
+                        foreach (string tableName in new string[] { "TaxFilePassword", "TaxFileNo", "TaxFileRemark", "ContactInfo", "PersonalIRB", "PersonalBusinessCode", "PersonalIncentive", "PersonalMPartnership", "PersonalMPartnershipCode", "BusinessStaff", "PersonalSTDInfo", "PersonalCP38Info", "CompanyDirector", "CompanyShareHolder", "CompanyBO", "CompanyRelationship", "CompanySHolderSubsection39OneR", "CompanyDirectorSubsection39OneR", "CompanyCbCRDetail" })
+                            dspersonal.Tables[tableName].AcceptChanges();
                     }
                     catch
                     {
@@ -571,15 +572,9 @@ namespace Tax.DataAccess
                         // Any exception, including DBConcurrencyException, a bad TrackId or a
                         // failed Update, rolls back all tables. The bare throw rethrows it with
                         // its original stack trace.
+                        if (da != null) da.AcceptChangesDuringUpdate = true;
                         trans.Rollback(); throw;
                     }
-                    finally
-                    {
-                        if (acceptDuringUpdate.HasValue)
-                            da.AcceptChangesDuringUpdate = acceptDuringUpdate.Value;
-                    }
-                    foreach (string tableName in new string[] { "TaxFilePassword", "TaxFileNo", "TaxFileRemark", "ContactInfo", "PersonalIRB", "PersonalBusinessCode", "PersonalIncentive", "PersonalMPartnership", "PersonalMPartnershipCode", "BusinessStaff", "PersonalSTDInfo", "PersonalCP38Info", "CompanyDirector", "CompanyShareHolder", "CompanyBO", "CompanyRelationship", "CompanySHolderSubsection39OneR", "CompanyDirectorSubsection39OneR", "CompanyCbCRDetail" })
-                        dspersonal.Tables[tableName].AcceptChanges();
                 }
             }
         }
