@@ -156,8 +156,6 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(0, StandInRows.Read(MyConfiguration.TransferToConnectionString, "sp_get_Raw_Auditor", "TaxId", taxId).Rows.Count);
         }
 
-        // Issue 32, data-access mends of RawDatas
-
         [Fact]
         public void ACompanyEditThatFailsOnALaterTableLeavesTheStaffEditPendingAndTheRetryStoresEveryCharacter()
         {

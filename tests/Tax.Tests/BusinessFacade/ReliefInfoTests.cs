@@ -69,8 +69,6 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(2, relief.Get_ReliefD2bDetail_LastItemNo(taxId));
         }
 
-        // Issue 32, data-access mends of Reliefs
-
         [Fact]
         public void AReliefSaveThatFailsLeavesTheEditsItSentPendingForARetry()
         {
