@@ -1,5 +1,5 @@
 // The typed DataSet FormBE_Data: the tables and columns that Personal_Parser
-// (024_AIDocProcessing) fills, typed as it assigns them.
+// (AIDocProcessing) fills, typed as it assigns them.
 using System;
 using System.ComponentModel;
 using System.Data;
