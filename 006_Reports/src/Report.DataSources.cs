@@ -1,4 +1,4 @@
-// The two RptFormC columns (DsReport2008, 022_TaxCommon) that this version of the Form C
+// The two RptFormC columns (DsReport2008, Tax.Common) that this version of the Form C
 // computation reads beyond the data sources it shares with 074_Reports.
 namespace Reports
 {
