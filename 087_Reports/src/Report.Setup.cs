@@ -1,4 +1,4 @@
-// The setup pieces that the root InitializeComponent (Report.2.cs) calls: the
+// The setup pieces that the root InitializeComponent (Report.RootSetupAndSectionsAToC.cs) calls: the
 // second creates the last texts of section A, the bands of
 // sections D to H over the BusinessIncentive1 rows of each business, through the relation the root
 // makes, and the band of section J, which reads Business only and prints once under each business,
