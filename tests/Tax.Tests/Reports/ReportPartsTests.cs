@@ -8,18 +8,18 @@ namespace Tax.Tests.Reports
     public class ReportPartsTests
     {
         [Fact]
-        public void BlankFormC049_PrintsEachPageImageFromItsOwnColumn()
+        public void BlankFormC_PrintsEachPageImageFromItsOwnColumn()
         {
-            string text = ReportRunner.Render("049_Reports", ReportRunner.ReadData("BlankFormC.xml"));
+            string text = ReportRunner.Render("BlankFormC", ReportRunner.ReadData("BlankFormC.xml"));
 
             Assert.Matches("Page 3 \\(Page3\\)\\s+Image3: image, 67 bytes\\s+Page 4 ", text);
             Assert.Contains("Page 20 (Page20)", text);
         }
 
         [Fact]
-        public void PaymentSchedule054_PrintsThreeCopiesOnOnePage()
+        public void PaymentSchedule_PrintsThreeCopiesOnOnePage()
         {
-            StiReport report = ReportRunner.Load("054_Reports");
+            StiReport report = ReportRunner.Load("CP204PaymentSchedule");
             report.Render();
 
             Assert.Single(report.RenderedPages);
@@ -27,9 +27,9 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
-        public void GroupRelief064_ListsTheCompaniesByQueueAndTotalsTheirAmounts()
+        public void GroupRelief_ListsTheCompaniesByQueueAndTotalsTheirAmounts()
         {
-            string text = ReportRunner.Render("064_Reports", ReportRunner.ReadData("RKS.xml"));
+            string text = ReportRunner.Render("GroupRelief", ReportRunner.ReadData("RKS.xml"));
 
             Assert.Matches("Text13: ANAK SATU SDN BHD\\s+Text14: 1\\s[\\s\\S]*Text13: ANAK DUA SDN BHD\\s+Text14: 2\\s", text);
             Assert.Contains("Text24: 12,346", text);
@@ -37,12 +37,12 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
-        public void GroupRelief064_HidesAZeroAmountAndTheBlankOfTheUnusedIdentity()
+        public void GroupRelief_HidesAZeroAmountAndTheBlankOfTheUnusedIdentity()
         {
             DataSet data = ReportRunner.ReadData("RKS.xml");
-            string byCard = ReportRunner.Render("064_Reports", data);
+            string byCard = ReportRunner.Render("GroupRelief", data);
             data.Tables["RptRKTHeader"].Rows[0]["DecUseCard"] = "2";
-            string byPassport = ReportRunner.Render("064_Reports", data);
+            string byPassport = ReportRunner.Render("GroupRelief", data);
 
             Assert.DoesNotContain("Text24: 0", byCard);
             Assert.DoesNotContain("Text11:", byCard);
@@ -52,9 +52,9 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
-        public void DiscardViewing072_PrintsEachReasonAndPageNofM()
+        public void DiscardViewing_PrintsEachReasonAndPageNofM()
         {
-            string text = ReportRunner.Render("072_Reports", ReportRunner.ReadData("DiscardViewing.xml"));
+            string text = ReportRunner.Render("DiscardViewing", ReportRunner.ReadData("DiscardViewing.xml"));
 
             Assert.Contains("Text3: Asset group not found", text);
             Assert.Contains("Text3: Original cost missing", text);
@@ -62,7 +62,7 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
-        public void DiscardViewing072_CountsEveryPageOnceRenderingHasEnded()
+        public void DiscardViewing_CountsEveryPageOnceRenderingHasEnded()
         {
             DataSet data = new DataSet("DsImportAsset");
             DataTable table = data.Tables.Add("ImportAssetData");
@@ -70,7 +70,7 @@ namespace Tax.Tests.Reports
             for (int i = 0; i < 60; i++)
                 table.Rows.Add("Remark " + i);
 
-            string text = ReportRunner.Render("072_Reports", data);
+            string text = ReportRunner.Render("DiscardViewing", data);
 
             Assert.Contains("Text4: Page 1 of 2", text);
             Assert.Contains("Text4: Page 2 of 2", text);
@@ -81,9 +81,9 @@ namespace Tax.Tests.Reports
         public void CP204B075_PrefixesTheTaxReferenceByTheKindOfCompany()
         {
             DataSet data = ReportRunner.ReadData("CP204B.xml");
-            string company = ReportRunner.Render("075_Reports", data, "CP204B");
+            string company = ReportRunner.Render("CP204B", data, "CP204B");
             data.Tables["RptCP204Header"].Rows[0]["IsLLP"] = "true";
-            string partnership = ReportRunner.Render("075_Reports", data, "CP204B");
+            string partnership = ReportRunner.Render("CP204B", data, "CP204B");
 
             Assert.Contains("Text3: C 1234567890", company);
             Assert.Contains("Text3: PT 1234567890", partnership);
@@ -94,9 +94,9 @@ namespace Tax.Tests.Reports
         public void CP204B075_2008Form_PrintsTheEstimateWithoutItsPointAndTheAddressOnlyWithAPostCode()
         {
             DataSet data = ReportRunner.ReadData("CP204B.xml");
-            string withAddress = ReportRunner.Render("075_Reports", data, "Report");
+            string withAddress = ReportRunner.Render("CP204B", data, "Report");
             data.Tables["FormAllCP204"].Rows[0]["PostCode"] = "";
-            string nameOnly = ReportRunner.Render("075_Reports", data, "Report");
+            string nameOnly = ReportRunner.Render("CP204B", data, "Report");
 
             Assert.Contains("TextInCells34: 80050", withAddress);
             Assert.Contains("Text1: MAJU JAYA SDN BHD /  / 50450", withAddress);
@@ -106,9 +106,9 @@ namespace Tax.Tests.Reports
         }
 
         [Fact]
-        public void TaxBooklet093_RendersItsOnePage()
+        public void TaxBooklet_RendersItsOnePage()
         {
-            StiReport report = ReportRunner.Load("093_Reports");
+            StiReport report = ReportRunner.Load("TaxBooklet");
             report.Render();
 
             Assert.Equal("Page 1 (PageDummy)", report.RenderedPagesToText().Trim());

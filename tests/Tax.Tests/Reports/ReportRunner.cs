@@ -5,7 +5,7 @@ using Stimulsoft.Report;
 namespace Tax.Tests.Reports
 {
     /// <summary>
-    /// Renders a report part as the program that prints it does: loads NNN_Reports.dll from the
+    /// Renders a report part as the program that prints it does: loads Reports.<Name>.dll from the
     /// part's build output, registers a DataSet read from Reports/Data under its root element's
     /// name (the name the report's data sources use), renders.
     /// </summary>
@@ -13,7 +13,7 @@ namespace Tax.Tests.Reports
     {
         public static StiReport Load(string part, string className = null)
         {
-            string dll = Path.Combine(TaxServerFixture.RepoRoot(), part, "bin", TaxServerFixture.BuildConfiguration(), "net48", part + ".dll");
+            string dll = Path.Combine(TaxServerFixture.RepoRoot(), "Reports", part, "bin", TaxServerFixture.BuildConfiguration(), "net48", "Reports." + part + ".dll");
             return StiReport.GetReportFromAssembly(dll, className);
         }
 
