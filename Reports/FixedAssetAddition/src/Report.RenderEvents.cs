@@ -294,6 +294,16 @@ namespace Reports
       }
       try
       {
+        Text27_Sum2.CalcItem((RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt));
+      }
+      catch (System.Exception ex)
+      {
+        Stimulsoft.Report.StiLogService.Write(GetType(), "GroupHeader2 RenderingEvent Text27_Sum2 ...ERROR");
+        Stimulsoft.Report.StiLogService.Write(GetType(), ex);
+        WriteToReportRenderingMessages("Text27_Sum2 " + ex.Message);
+      }
+      try
+      {
         if (RptCurrentAsset.IsACA)
         {
           Text45_Sum1.CalcItem(RptCurrentAsset.AllowableAllowance);
@@ -327,16 +337,6 @@ namespace Reports
     /// </summary>
     public void GroupHeader1__Rendering(object sender, System.EventArgs e)
     {
-      try
-      {
-        Text27_Sum2.CalcItem((RptCurrentAsset.OriginalCost - RptCurrentAsset.QualifyAmt));
-      }
-      catch (System.Exception ex)
-      {
-        Stimulsoft.Report.StiLogService.Write(GetType(), "GroupHeader1 RenderingEvent Text27_Sum2 ...ERROR");
-        Stimulsoft.Report.StiLogService.Write(GetType(), ex);
-        WriteToReportRenderingMessages("Text27_Sum2 " + ex.Message);
-      }
       try
       {
         Text30_Sum.CalcItem(RptCurrentAsset.OriginalCost);
