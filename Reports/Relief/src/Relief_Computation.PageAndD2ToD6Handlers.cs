@@ -671,7 +671,7 @@ namespace Reports
             if (ReliefD6.Count == 0) 
 			{
 				((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
-				((StiComponent)sender).Enabled = true;
+				((StiComponent)sender).Enabled = false;
 			}
         }
 
