@@ -60,14 +60,14 @@ namespace Reports
 
 		/// <summary>
 		/// Runs when the D6B group is empty. It clears the background, and the Enabled value set
-		/// here is true, so the footer band stays in the layout.
+		/// here is false, so the footer band is hidden like the other groups.
 		/// </summary>
 		private void FooterD6B_Conditions(object sender, System.EventArgs e)
 		{
 			if (this.ReliefD6B.Count == 0)
 			{
 				((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
-				((StiComponent)sender).Enabled = true;
+				((StiComponent)sender).Enabled = false;
 			}
 		}
 
