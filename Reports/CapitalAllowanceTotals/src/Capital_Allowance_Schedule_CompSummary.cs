@@ -22,6 +22,7 @@ namespace Reports {
             // A transparent fill lets any band background show through. A cell here only paints
             // its text.
             this.Text46.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(        System.Drawing.Color.Transparent);
+            this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.8D, 0D, 0.64D, 0.16D);
             this.Text46.Font = new System.Drawing.Font("Arial", 8F);
             this.Text46.Guid = "7c37e9e8ba934ef29224c98e6e05e418";
             // Right alignment keeps digits of the same magnitude lined up down the column, and the
