@@ -19,8 +19,9 @@ namespace Reports
   {
     private void Text79_Conditions(object sender, EventArgs e)
     {
-      // The total is hidden unless the account is split and Account is zero or negative. This
-      // matches DataBand23, which shows the band only for a split account with Account == 0.
+      // The total is hidden unless the account is split and Account is zero or negative. This is
+      // the reverse of DataBand23, which lists the deductions except for a split account's
+      // Account 0, so that account prints this total alone.
       if (!this.BusinessPartnership.HaveSplitAccount || this.BusinessPartnership.Account > 0)
       {
         ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
@@ -40,8 +41,8 @@ namespace Reports
 
     private void DataBand23_Conditions(object sender, EventArgs e)
     {
-      // The two tests are separate, so either one alone hides the band: an unsplit or non-zero
-      // account, or a zero further-deduction total.
+      // The two tests are separate, so either one alone hides the band: a split account's
+      // Account 0, which prints its total in Text79 instead, or a zero further-deduction total.
       if (this.BusinessPartnership.HaveSplitAccount && this.BusinessPartnership.Account == 0)
       {
         ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
