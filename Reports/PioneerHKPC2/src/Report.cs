@@ -807,9 +807,9 @@ namespace Reports
         
         public void Text32__GetValue(object sender, StiGetValueEventArgs e)
         {
-            // This total is shown as the sheet's A3. The printed labels describe it as A1 plus A2,
-            // but it is read ready-made from TotalJ3MinusJ4 rather than summed here, so the sheet
-            // does not check that the figures add up.
+            // This is the sheet's C, statutory income (A3 - B), read ready-made from TotalJ3MinusJ4
+            // rather than computed here, so the sheet does not check that the figures add up. A3
+            // itself prints from TotalJ1J2 in Text30.
             e.Value = this.ToString(sender, Business.TotalJ3MinusJ4.ToString("#,##0"), true);
         }
         
