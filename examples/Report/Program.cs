@@ -11,7 +11,7 @@ public static class ReportExample
     {
         if (args.Length < 2)
         {
-            Console.Error.WriteLine("usage: ReportExample <NNN_Reports.dll> <data.xml> [report class]");
+            Console.Error.WriteLine("usage: ReportExample <Reports.Name.dll> <data.xml> [report class]");
             return 2;
         }
         StiReport report = StiReport.GetReportFromAssembly(args[0], args.Length > 2 ? args[2] : null);
