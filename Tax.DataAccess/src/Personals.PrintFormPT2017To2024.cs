@@ -92,12 +92,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null. Otherwise it returns the existing
-		/// command as is, including its CommandText and parameters.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the existing command as is, including its parameters.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2024Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2024") {
 				this.selectCmd = new SqlCommand();
 				// The connection string is read once, when the command is first built. Later
 				// configuration changes do not reach this command.
@@ -187,12 +187,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null, which is the same field every year's
-		/// builder uses. Otherwise it returns the existing command unchanged.
+		/// Builds the command while selectCmd, the same field every year's builder uses, is null
+		/// or holds another procedure. Otherwise it returns the existing command unchanged.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2023Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2023") {
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
 				this.selectCmd.CommandText = "sp_print_FormPT2023";
@@ -279,12 +279,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null. Otherwise it returns the existing
-		/// command unchanged.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the existing command unchanged.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2022Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2022") {
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
 				this.selectCmd.CommandText = "sp_print_FormPT2022";
@@ -368,12 +368,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null. Otherwise it returns the existing
-		/// command unchanged.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the existing command unchanged.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2021Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2021") {
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
 				this.selectCmd.CommandText = "sp_print_FormPT2021";
@@ -454,12 +454,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null. Otherwise it returns the existing
-		/// command unchanged.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the existing command unchanged.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2020Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2020") {
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
 				this.selectCmd.CommandText = "sp_print_FormPT2020";
@@ -535,12 +535,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null. Otherwise it returns the existing
-		/// command unchanged.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the existing command unchanged.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2019Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2019") {
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
 				this.selectCmd.CommandText = "sp_print_FormPT2019";
@@ -618,12 +618,12 @@ namespace Tax.DataAccess
 		}
 
 		/// <summary>
-		/// Builds the command only while selectCmd is null. Otherwise it returns the existing
-		/// command unchanged.
+		/// Builds the command while selectCmd is null or holds another procedure. Otherwise it
+		/// returns the existing command unchanged.
 		/// </summary>
 		private SqlCommand GetPrintFormPT2017Cmd()
 		{
-			if (this.selectCmd == null) {
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_print_FormPT2017") {
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Tax.Common.Configuration.MyConfiguration.ConnectionString);
 				this.selectCmd.CommandText = "sp_print_FormPT2017";
