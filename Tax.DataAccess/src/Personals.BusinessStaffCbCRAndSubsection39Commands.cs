@@ -500,6 +500,35 @@ namespace Tax.DataAccess
             }
             return update_CompanyCbCRDetailCmd;
         }
+        /// <summary>
+        /// Builds the country-by-country detail delete command once and caches it. Like the
+        /// directors' deduction delete command, it sends TaxId, PersonId, TaxYear and TrackId.
+        /// </summary>
+        private SqlCommand GetCompanyCbCRDetail_DeleteCmd()
+        {
+            if (delete_CompanyCbCRDetailCmd == null)
+            {
+                delete_CompanyCbCRDetailCmd = new SqlCommand();
+                delete_CompanyCbCRDetailCmd.Connection = GetConnection();
+                delete_CompanyCbCRDetailCmd.CommandText = "sp_del_CompanyCbCRDetail";
+                delete_CompanyCbCRDetailCmd.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter parameter;
+
+                parameter = delete_CompanyCbCRDetailCmd.Parameters.Add("@TaxId", SqlDbType.Int);
+                parameter.SourceColumn = "TaxId";
+
+                parameter = delete_CompanyCbCRDetailCmd.Parameters.Add("@PersonId", SqlDbType.Int);
+                parameter.SourceColumn = "PersonId";
+
+                parameter = delete_CompanyCbCRDetailCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
+                parameter.SourceColumn = "TaxYear";
+
+                parameter = delete_CompanyCbCRDetailCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128);
+                parameter.SourceColumn = "TrackId";
+            }
+            return delete_CompanyCbCRDetailCmd;
+        }
 
         #endregion
 

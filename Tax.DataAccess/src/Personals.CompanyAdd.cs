@@ -684,11 +684,13 @@ namespace Tax.DataAccess
                                 tr_ds.TaxYear = dspersonal.Personal[0].TaxYear;
                             }
 
-                            // Only insert and update commands are assigned for this table.
+                            // Insert, update and delete commands are assigned for this table.
                             da.InsertCommand = this.GetCompanyCbCRDetail_InsertCmd();
                             da.InsertCommand.Transaction = tr;
                             da.UpdateCommand = this.GetCompanyCbCRDetail_EditCmd();
                             da.UpdateCommand.Transaction = tr;
+                            da.DeleteCommand = this.GetCompanyCbCRDetail_DeleteCmd();
+                            da.DeleteCommand.Transaction = tr;
 
                             da.Update(dspersonal, "CompanyCbCRDetail");
                         }
@@ -696,6 +698,7 @@ namespace Tax.DataAccess
                         {
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
+                            da.DeleteCommand.Transaction = null;
                         }
 
                         #endregion

@@ -596,20 +596,21 @@ namespace Tax.DataAccess
                         //Comp Cb CR
                         try
                         {
-                            // This table gets insert and update commands only. A deleted row here
-                            // runs whatever DeleteCommand is still set on the adapter.
+                            // Like the tables above, this one gets its insert, update and delete
+                            // commands.
                             da.InsertCommand = GetCompanyCbCRDetail_InsertCmd();
                             da.InsertCommand.Transaction = tr;
                             da.UpdateCommand = GetCompanyCbCRDetail_EditCmd();
                             da.UpdateCommand.Transaction = tr;
+                            da.DeleteCommand = GetCompanyCbCRDetail_DeleteCmd();
+                            da.DeleteCommand.Transaction = tr;
                             da.Update(dspersonal, "CompanyCbCRDetail");
                         }
                         finally
                         {
-                            // Only the insert and update commands were enlisted for this table, so
-                            // only those two are detached.
                             da.InsertCommand.Transaction = null;
                             da.UpdateCommand.Transaction = null;
+                            da.DeleteCommand.Transaction = null;
                         }
 
                         // Commit is reached only when the parent update and every child table

@@ -36,6 +36,7 @@ namespace Tax.DataAccess
         private SqlCommand delete_BStaffCmd;
         private SqlCommand insert_CompanyCbCRDetailCmd;
         private SqlCommand update_CompanyCbCRDetailCmd;
+        private SqlCommand delete_CompanyCbCRDetailCmd;
         private SqlCommand delete_CompanyDirectorSubsection39OneRCmd;
         private SqlCommand insert_CompanyDirectorSubsection39OneRCmd;
         private SqlCommand update_CompanyDirectorSubsection39OneRCmd;

@@ -74,6 +74,7 @@ namespace Tax.DataAccess
                 this.update_CompanyCbCRDetailCmd.Dispose();
                 this.update_CompanyCbCRDetailCmd = null;
             }
+            CachedCommands.Release(ref this.delete_CompanyCbCRDetailCmd);
             if (this.insert_CompanySHolderSubsection39OneRCmd != null)
             {
                 if (this.insert_CompanySHolderSubsection39OneRCmd.Connection != null)
