@@ -18,13 +18,13 @@ namespace Tax.BusinessFacade
         }
 
         /// <summary>
-        /// Fills the caller's dataset in place and returns nothing, unlike GetPartGs.
+        /// Fills the dataset given (a new one when it is null) and returns it, as GetPartGs does.
         /// </summary>
-        public void GetPartGCompany(DsPartG dsPartG, int taxId)
+        public DsPartG GetPartGCompany(DsPartG dsPartG, int taxId)
         {
             using (PartGs obj = new PartGs())
             {
-                obj.GetPartGCompany(dsPartG, taxId);
+                return obj.GetPartGCompany(dsPartG, taxId);
             }
         }
 

@@ -74,7 +74,7 @@ namespace Tax.DataAccess
         /// Fills the PartGCompany table of the DsPartG given (a new one when it is null) through
         /// sp_get_PartGCompany_by_TaxId; the tables it fills are cleared first.
         /// </summary>
-        public void GetPartGCompany(DsPartG dsPartG, int taxId)
+        public DsPartG GetPartGCompany(DsPartG dsPartG, int taxId)
         {
             if (da == null)
                 throw new ObjectDisposedException(typeof(PartGs).FullName);
@@ -87,6 +87,7 @@ namespace Tax.DataAccess
             da.SelectCommand = GetSelect_PartGCompany_by_TaxIdCmd();
             da.SelectCommand.Parameters["@TaxId"].Value = taxId;
             da.Fill(dsPartG);
+            return dsPartG;
         }
 
         /// <summary>
