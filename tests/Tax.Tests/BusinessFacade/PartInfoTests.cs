@@ -59,16 +59,15 @@ namespace Tax.Tests.BusinessFacade
         }
 
         [Fact]
-        public void PartGOfACompanyIsSavedAndLoadedIntoTheCallersDataSet()
+        public void PartGOfACompanyIsSavedAndLoadedBackThroughTheServedFacade()
         {
-            PartGInfo info = new PartGInfo();
+            PartGInfo info = server.Get<PartGInfo>("PartGInfo");
             int taxId = NewKey();
             DsPartG ds = new DsPartG();
             AddRow(ds.PartGCompany, "TaxId", taxId, "QItemNo", 1, "GTaxYear", 2021, "Description", "Prior year", "TaxRepayable", 420m);
             info.Update_PartGCompany(ds);
 
-            DsPartG loaded = new DsPartG();
-            info.GetPartGCompany(loaded, taxId);
+            DsPartG loaded = info.GetPartGCompany(new DsPartG(), taxId);
             Assert.Equal(420m, Assert.Single(loaded.PartGCompany)["TaxRepayable"]);
         }
 

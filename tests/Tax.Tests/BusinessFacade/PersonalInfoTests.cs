@@ -156,6 +156,41 @@ namespace Tax.Tests.BusinessFacade
         }
 
         [Fact]
+        public void AFormPTOfAnotherYearPrintedOnOnePersonalsRunsItsOwnProcedure()
+        {
+            int taxId = NewKey();
+            StandInRows.Seed(MyConfiguration.ConnectionString, "FormPT2024", "TaxId", taxId, "NewBusRegisterNumber", "2024");
+            StandInRows.Seed(MyConfiguration.ConnectionString, "FormPT2023", "TaxId", taxId, "NewBusRegisterNumber", "2023");
+            using (Personals personals = new Personals())
+            {
+                personals.Print_FormPT2024(taxId, true, false, false);
+                DsReport2008 ds = personals.Print_FormPT2023(taxId, true, false, false);
+
+                Assert.Equal("2023", Assert.Single(ds.RptFormC)["NewBusRegisterNumber"]);
+            }
+        }
+
+        [Fact]
+        public void ACbCRDetailDeletedFromACompanyIsDeletedByTheCompanysSave()
+        {
+            int taxId = NewKey();
+            string track = Guid.NewGuid().ToString();
+            StandInRows.Seed(server.ConnectionString, "CompanyCbCRDetail", "TaxId", taxId, "PersonId", taxId, "TaxYear", taxId, "TrackId", track);
+            DsPersonal ds = new DsPersonal();
+            DataRow company = StandInRows.AddSampleRow(ds.Personal, taxId);
+            company["TrackId"] = Guid.NewGuid().ToString();
+            StandInRows.Seed(server.ConnectionString, "Company", "TaxId", taxId, "TrackId", company["TrackId"]);
+            DataRow cbcr = StandInRows.AddSampleRow(ds.CompanyCbCRDetail, taxId);
+            cbcr["TrackId"] = track;
+            ds.AcceptChanges();
+            cbcr.Delete();
+
+            server.Get<PersonalInfo>("PersonalInfo").EditCompany(ds);
+
+            Assert.Equal(0, StandInRows.Read(server.ConnectionString, "sp_get_CompanyCbCRDetail", "TaxId", taxId).Rows.Count);
+        }
+
+        [Fact]
         public void AFileNumberEditedInASaveThatFailedIsSavedByTheRetry()
         {
             DsPersonal added = NewPersonal("Aminah binti Yusof " + NewKey());
