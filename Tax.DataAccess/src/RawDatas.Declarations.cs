@@ -80,12 +80,16 @@ namespace Tax.DataAccess
 
         /// <summary>
         /// Returns the connection to the database that data is transferred to
-        /// (MyConfiguration.TransferToConnectionString), created on the first call.
+        /// (MyConfiguration.TransferToConnectionString), created on the first call. A save's using
+        /// block disposes it, which empties its connection string, so the string is set again for
+        /// the next save and for the cached commands that hold this connection.
         /// </summary>
         private SqlConnection GetConnectionTransferTo()
         {
             if (this.connectionTransferTo == null)
                 this.connectionTransferTo = new SqlConnection(MyConfiguration.TransferToConnectionString);
+            else if (this.connectionTransferTo.ConnectionString.Length == 0)
+                this.connectionTransferTo.ConnectionString = MyConfiguration.TransferToConnectionString;
 
             return this.connectionTransferTo;
         }
