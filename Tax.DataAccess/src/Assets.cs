@@ -334,7 +334,7 @@ namespace Tax.DataAccess
                 existCmd.Parameters.Add("@PersonId", SqlDbType.Int);
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
                 existCmd.Parameters.Add("@UseSystem", SqlDbType.Bit);
-                existCmd.Parameters.Add("@AllowableAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@AllowableAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -371,7 +371,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@AssetId", SqlDbType.Int);
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
-                existCmd.Parameters.Add("@SumOfQEBrForward", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@SumOfQEBrForward", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -796,7 +796,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@TaxId", SqlDbType.Int);
                 existCmd.Parameters.Add("@ShowData", SqlDbType.Bit);
-                existCmd.Parameters.Add("@TotalCostFixedAsset", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@TotalCostFixedAsset", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -832,7 +832,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@TaxId", SqlDbType.Int);
                 existCmd.Parameters.Add("@ShowData", SqlDbType.Bit);
-                existCmd.Parameters.Add("@TotalCostFixedAsset", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@TotalCostFixedAsset", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1071,7 +1071,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@AssetId", SqlDbType.Int);
                 existCmd.Parameters.Add("@YearClaim", SqlDbType.Int);
-                existCmd.Parameters.Add("@PrincipalAmt", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@PrincipalAmt", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1107,7 +1107,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@AssetId", SqlDbType.Int);
                 existCmd.Parameters.Add("@YearClaim", SqlDbType.Int);
-                existCmd.Parameters.Add("@DepositAmt", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@DepositAmt", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1179,7 +1179,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@AssetId", SqlDbType.Int);
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
-                existCmd.Parameters.Add("@QualifyAmt", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@QualifyAmt", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1215,7 +1215,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@AssetId", SqlDbType.Int);
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
-                existCmd.Parameters.Add("@REBForward", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@REBForward", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1251,7 +1251,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@AssetId", SqlDbType.Int);
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
-                existCmd.Parameters.Add("@QEBForward", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@QEBForward", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1366,7 +1366,7 @@ namespace Tax.DataAccess
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusId", SqlDbType.Int);
-                existCmd.Parameters.Add("@BalanceCharge", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@BalanceCharge", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1408,7 +1408,7 @@ namespace Tax.DataAccess
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusId", SqlDbType.Int);
-                existCmd.Parameters.Add("@BalanceAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@BalanceAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -1450,7 +1450,7 @@ namespace Tax.DataAccess
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusId", SqlDbType.Int);
-                existCmd.Parameters.Add("@AllowableAllowance", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@AllowableAllowance", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }

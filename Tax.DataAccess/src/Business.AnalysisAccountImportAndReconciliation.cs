@@ -104,9 +104,9 @@ namespace Tax.DataAccess
             selectCmd.Parameters.Add("@TaxId", SqlDbType.Int);
             selectCmd.CommandType = CommandType.StoredProcedure;
 
-            // Declared without precision or scale, so the returned value follows whatever the
-            // server reports for the output.
-            selectCmd.Parameters.Add("@TotalE", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            // Declared with precision and scale, as an output needs, so the server returns the
+            // total with its cents.
+            selectCmd.Parameters.Add(new SqlParameter("@TotalE", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }
@@ -137,7 +137,7 @@ namespace Tax.DataAccess
             selectCmd.Parameters.Add("@TaxId", SqlDbType.Int);
             selectCmd.CommandType = CommandType.StoredProcedure;
 
-            selectCmd.Parameters.Add("@TotalD3", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@TotalD3", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }
@@ -242,7 +242,7 @@ namespace Tax.DataAccess
             selectCmd.Parameters.Add("@BusId", SqlDbType.Int);
             selectCmd.CommandType = CommandType.StoredProcedure;
 
-            selectCmd.Parameters.Add("@SystemAllowanceWithdrawn", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@SystemAllowanceWithdrawn", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }

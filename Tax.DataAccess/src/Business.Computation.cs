@@ -685,7 +685,7 @@ namespace Tax.DataAccess
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
                 existCmd.Parameters.Add("@BusId", SqlDbType.Int);
-                existCmd.Parameters.Add("@BalanceProfitLossAct", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@BalanceProfitLossAct", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }

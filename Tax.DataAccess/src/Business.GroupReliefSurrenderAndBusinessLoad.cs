@@ -350,7 +350,7 @@ namespace Tax.DataAccess
 			selectCmd.CommandText = "sp_get_GroupReliefSurrender_TotalAmount";
 			selectCmd.Parameters.Add("@TaxId", SqlDbType.Int);
 			selectCmd.CommandType = CommandType.StoredProcedure;
-			selectCmd.Parameters.Add("@TotalAmount", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+			selectCmd.Parameters.Add(new SqlParameter("@TotalAmount", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
 			return selectCmd;
 		}
@@ -427,7 +427,7 @@ namespace Tax.DataAccess
 			selectCmd.CommandText = "sp_get_BusinessPioneerAdjustmentLoss_TotalLoss";
 			selectCmd.Parameters.Add("@TaxId", SqlDbType.Int);
 			selectCmd.CommandType = CommandType.StoredProcedure;
-			selectCmd.Parameters.Add("@TotalLoss", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+			selectCmd.Parameters.Add(new SqlParameter("@TotalLoss", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
 			return selectCmd;
 		}

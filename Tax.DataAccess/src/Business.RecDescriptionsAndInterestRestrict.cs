@@ -637,7 +637,7 @@ namespace Tax.DataAccess
 
             selectCmd.CommandType = CommandType.StoredProcedure;
 
-            selectCmd.Parameters.Add("@InterestRestrict", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@InterestRestrict", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }
@@ -684,7 +684,7 @@ namespace Tax.DataAccess
 
             selectCmd.CommandType = CommandType.StoredProcedure;
 
-            selectCmd.Parameters.Add("@BusinessRecon", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@BusinessRecon", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }

@@ -65,7 +65,7 @@ namespace Tax.DataAccess
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@PersonId", SqlDbType.Int);
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
-                existCmd.Parameters.Add("@EstTaxPayable", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@EstTaxPayable", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }

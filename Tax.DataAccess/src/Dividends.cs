@@ -67,7 +67,7 @@ namespace Tax.DataAccess
                 existCmd.Parameters.Add("@IncludeTier1", SqlDbType.Bit);
                 existCmd.Parameters.Add("@IncludeTier2", SqlDbType.Bit);
                 existCmd.Parameters.Add("@IncludeSingleTier", SqlDbType.Bit);
-                existCmd.Parameters.Add("@SumOfGrossDividend", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@SumOfGrossDividend", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }
@@ -515,7 +515,7 @@ namespace Tax.DataAccess
                 existCmd.CommandText = "sp_get_DividendTaxRate_TaxRate";
                 existCmd.CommandType = CommandType.StoredProcedure;
                 existCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
-                existCmd.Parameters.Add("@TaxRate", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                existCmd.Parameters.Add(new SqlParameter("@TaxRate", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return existCmd;
         }

@@ -62,7 +62,7 @@ namespace Tax.DataAccess
                 c10_to_C16Cmd.CommandText = "sp_get_FormB_C10_to_C16";
                 c10_to_C16Cmd.CommandType = CommandType.StoredProcedure;
                 c10_to_C16Cmd.Parameters.Add("@TaxId", SqlDbType.Int);
-                c10_to_C16Cmd.Parameters.Add("@C10_to_C16", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                c10_to_C16Cmd.Parameters.Add(new SqlParameter("@C10_to_C16", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return c10_to_C16Cmd;
         }

@@ -939,7 +939,7 @@ namespace Tax.DataAccess
                 totalIncentiveClaimedCmd.CommandText = "sp_get_IncentiveClaim_TotalIncentiveClaimed";
                 totalIncentiveClaimedCmd.CommandType = CommandType.StoredProcedure;
                 totalIncentiveClaimedCmd.Parameters.Add("@TaxId", SqlDbType.Int);
-                totalIncentiveClaimedCmd.Parameters.Add("@TotalIncentiveClaimed", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                totalIncentiveClaimedCmd.Parameters.Add(new SqlParameter("@TotalIncentiveClaimed", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return totalIncentiveClaimedCmd;
         }

@@ -1194,7 +1194,7 @@ namespace Tax.DataAccess
                 interestA_TotalAmountCmd.CommandText = "sp_get_InterestA_TotalAmount";
                 interestA_TotalAmountCmd.CommandType = CommandType.StoredProcedure;
                 interestA_TotalAmountCmd.Parameters.Add("@TaxId", SqlDbType.Int);
-                interestA_TotalAmountCmd.Parameters.Add("@TotalAmount", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                interestA_TotalAmountCmd.Parameters.Add(new SqlParameter("@TotalAmount", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return interestA_TotalAmountCmd;
         }

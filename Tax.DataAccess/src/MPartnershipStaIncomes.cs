@@ -431,7 +431,7 @@ namespace Tax.DataAccess
                 sumOfAllCurrentYearLossCmd.CommandText = "sp_get_MPartnershipStatutoryIncome_SumOfAllCurrentYearLoss";
                 sumOfAllCurrentYearLossCmd.CommandType = CommandType.StoredProcedure;
                 sumOfAllCurrentYearLossCmd.Parameters.Add("@TaxId", SqlDbType.Int);
-                sumOfAllCurrentYearLossCmd.Parameters.Add("@SumOfAllCurrentYearLoss", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                sumOfAllCurrentYearLossCmd.Parameters.Add(new SqlParameter("@SumOfAllCurrentYearLoss", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return sumOfAllCurrentYearLossCmd;
         }

@@ -1508,7 +1508,7 @@ namespace Tax.DataAccess
                 select_EAPaySlip_AmtCmd.Parameters.Add("@TaxId", SqlDbType.Int);
                 select_EAPaySlip_AmtCmd.Parameters.Add("@BusinessId", SqlDbType.Int);
                 select_EAPaySlip_AmtCmd.Parameters.Add("@EmployeeId", SqlDbType.Int);
-                select_EAPaySlip_AmtCmd.Parameters.Add("@Amt", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                select_EAPaySlip_AmtCmd.Parameters.Add(new SqlParameter("@Amt", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return select_EAPaySlip_AmtCmd;
         }

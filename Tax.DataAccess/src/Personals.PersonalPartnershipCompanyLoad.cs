@@ -511,7 +511,7 @@ namespace Tax.DataAccess
             selectCmd.Parameters.Add("@DirectorName", SqlDbType.VarChar, 200);            
             selectCmd.CommandType = CommandType.StoredProcedure;
             //Output
-            selectCmd.Parameters.Add("@TotalLoanToDirectorAmt", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@TotalLoanToDirectorAmt", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             return selectCmd;
         }
 
@@ -553,7 +553,7 @@ namespace Tax.DataAccess
             selectCmd.Parameters.Add("@DirectorName", SqlDbType.VarChar, 200);
             selectCmd.CommandType = CommandType.StoredProcedure;
             //Output
-            selectCmd.Parameters.Add("@TotalLoanFromDirectorAmt", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@TotalLoanFromDirectorAmt", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             return selectCmd;
         }
 

@@ -656,7 +656,7 @@ namespace Tax.DataAccess
 
                 // @TotalExemptionICBI is registered as an output, but Print_ExemptionICBI never
                 // reads it back.
-                this.selectCmd.Parameters.Add("@TotalExemptionICBI", System.Data.SqlDbType.Decimal).Direction = ParameterDirection.Output;
+                this.selectCmd.Parameters.Add(new SqlParameter("@TotalExemptionICBI", System.Data.SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
             }
             return this.selectCmd;
         }
@@ -829,7 +829,7 @@ namespace Tax.DataAccess
             this.selectCmd.CommandType = CommandType.StoredProcedure;
 
             // Output value - @D10D11Amount
-            this.selectCmd.Parameters.Add("@D10D11Amount", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            this.selectCmd.Parameters.Add(new SqlParameter("@D10D11Amount", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return this.selectCmd;
         }

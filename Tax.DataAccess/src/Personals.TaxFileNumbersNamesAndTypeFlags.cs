@@ -586,8 +586,8 @@ namespace Tax.DataAccess
 
             selectCmd.Parameters.Add("@TaxYear", SqlDbType.Int);
             selectCmd.CommandType = CommandType.StoredProcedure;
-            // The Decimal output is declared without precision or scale.
-            selectCmd.Parameters.Add("@PaidUpCapital", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            // The Decimal output is declared with precision and scale, so its cents come back.
+            selectCmd.Parameters.Add(new SqlParameter("@PaidUpCapital", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }
@@ -626,7 +626,7 @@ namespace Tax.DataAccess
 
             selectCmd.Parameters.Add("@TaxId", SqlDbType.Int);
             selectCmd.CommandType = CommandType.StoredProcedure;
-            selectCmd.Parameters.Add("@PaidUpCapital", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+            selectCmd.Parameters.Add(new SqlParameter("@PaidUpCapital", SqlDbType.Decimal) { Precision = 19, Scale = 4, Direction = ParameterDirection.Output });
 
             return selectCmd;
         }

@@ -200,9 +200,11 @@ namespace Stubs.SqlServer
                     w.Write((byte)1);
                     w.Write(0);
                     w.Write((ushort)1);
-                    TdsType type = p.Value is decimal ? TdsType.For(new[] { p.Value }) : p.Type; // a decimal keeps its own scale
+                    // a decimal output comes back at the scale the caller declared for it, as from a server
+                    object value = p.Value is decimal && p.Type.Precision > 0 ? Math.Round((decimal)p.Value, p.Type.Scale) : p.Value;
+                    TdsType type = value is decimal ? TdsType.For(new[] { value }) : p.Type;
                     type.Write(w);
-                    type.WriteValue(w, p.Value);
+                    type.WriteValue(w, value);
                 }
                 WriteDone(w, DoneProc, more ? DoneMore : (ushort)0, 0, 0);
             }
