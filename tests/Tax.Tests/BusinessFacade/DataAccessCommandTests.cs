@@ -157,6 +157,22 @@ namespace Tax.Tests.BusinessFacade
         }
 
         [Fact]
+        public void TwoRawSchedulesSavedOnOneRawDatasAreBothStored()
+        {
+            int key = NewKey();
+            DsRawData ds = new DsRawData();
+            StandInRows.AddSampleRow(ds.Disposal, key);
+            StandInRows.AddSampleRow(ds.PNOtherDebtor, key);
+            using (RawDatas raw = new RawDatas())
+            {
+                raw.UpdateDisposal(ds);
+                raw.UpdatePNOtherDebtor(ds);
+            }
+            Assert.Single(StandInRows.Read(MyConfiguration.TransferToConnectionString, "sp_get_Raw_Disposal", "AssetId", key).Select());
+            Assert.Single(StandInRows.Read(MyConfiguration.TransferToConnectionString, "sp_get_Raw_PNOtherDebtor", "TaxId", key).Select());
+        }
+
+        [Fact]
         public void ACompanyEditThatFailsOnALaterTableLeavesTheStaffEditPendingAndTheRetryStoresEveryCharacter()
         {
             int taxId = NewKey();

@@ -50,6 +50,9 @@ namespace Tax.Tests.BusinessFacade
 
         /// <summary>Single figures the database works out, read from the procedure's output parameter.</summary>
         [Theory]
+        [InlineData("BusinessInfo", "Get_BusinessAdjustmentLoss_TotalD3", "BusinessAdjustmentLoss", "TotalD3", 1250.45)]
+        [InlineData("BusinessInfo", "Get_TotalBusInterestRestrict", "BusinessInterestRestrict", "InterestRestrict", 310.6)]
+        [InlineData("BusinessInfo", "Get_PioneerBus_AdjustmentLoss_TotalLoss", "BusinessPioneerAdjustmentLoss", "TotalLoss", 75.25)]
         [InlineData("FormBInfo", "Get_C10_to_C16", "FormB", "C10_to_C16", 4321.5)]
         [InlineData("IncentiveClaimInfo", "Get_TotalIncentiveClaimed", "IncentiveClaim", "TotalIncentiveClaimed", 880.25)]
         [InlineData("IncentiveTypeInfo", "GetIncentiveGroupRate_RestrictLimitPercent", "IncentiveGroupRate", "RestrictLimitPercent", 70)]
