@@ -511,8 +511,8 @@ namespace Tax.DataAccess
             else dspersonal.Clear();
 
             // This uses the same command as GetPersonalsDR. That method also sets @FileNo and
-            // @IsLock, which are not assigned here, so their values come from whatever the last
-            // call left on the shared command.
+            // @IsLock, which are not sent here, as on a new command, so what it left does not
+            // filter the search.
             da.SelectCommand = GetSelectCmd();
             da.SelectCommand.Parameters["@Name"].Value = (name == null) ? (object)DBNull.Value : name;
             da.SelectCommand.Parameters["@ICNo0"].Value = (icNo0 == null) ? (object)DBNull.Value : icNo0;
@@ -525,6 +525,8 @@ namespace Tax.DataAccess
             da.SelectCommand.Parameters["@TaxRefNo0"].Value = (taxRefNo0 == null) ? (object)DBNull.Value : taxRefNo0;
             da.SelectCommand.Parameters["@TaxRefNo1"].Value = (taxRefNo1 == null) ? (object)DBNull.Value : taxRefNo1;
             da.SelectCommand.Parameters["@TaxRefNo2"].Value = (taxRefNo2 == null) ? (object)DBNull.Value : taxRefNo2;
+            da.SelectCommand.Parameters["@FileNo"].Value = null;
+            da.SelectCommand.Parameters["@IsLock"].Value = null;
             // Fill opens and closes the connection itself, so unlike the reader methods, no
             // connection stays open after this returns.
             da.Fill(dspersonal, "Personal");

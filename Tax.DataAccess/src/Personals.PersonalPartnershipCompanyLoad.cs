@@ -37,6 +37,10 @@ namespace Tax.DataAccess
             da.SelectCommand.Parameters["@TaxRefNo0"].Value = (taxRefNo0 == null) ? System.DBNull.Value : (object)taxRefNo0;
             da.SelectCommand.Parameters["@TaxRefNo1"].Value = (taxRefNo1 == null) ? System.DBNull.Value : (object)taxRefNo1;
             da.SelectCommand.Parameters["@TaxRefNo2"].Value = (taxRefNo2 == null) ? System.DBNull.Value : (object)taxRefNo2;
+            // FileNo and IsLock are not sent, as on a new command, so what GetPersonalsDR left on
+            // this shared command does not filter the search.
+            da.SelectCommand.Parameters["@FileNo"].Value = null;
+            da.SelectCommand.Parameters["@IsLock"].Value = null;
             // Fill opens and closes the command's connection itself when it is not already open,
             // so this method never holds a connection between calls.
             da.Fill(ds, "Personal");

@@ -117,6 +117,22 @@ namespace Tax.Tests.BusinessFacade
             Assert.Equal(personId, Assert.Single(found.Personal).PersonId);
         }
 
+        [Fact]
+        public void ASearchAfterAFileNumberSearchOnOnePersonalsIsNotFilteredByThatFileNumber()
+        {
+            int personId = NewKey();
+            string name = "Siti binti Omar " + personId;
+            StandInRows.Seed(MyConfiguration.ConnectionString, "Personal", "TaxId", personId, "PersonId", personId, "Name", name, "FileNo", "F1", "IsPartnership", false);
+            using (Personals personals = new Personals())
+            {
+                personals.GetPersonalsDR(name, null, null, null, null, null, null, null, "F9", false, 0).Close();
+                Assert.Single(personals.GetPersonals(name, null, null, null, null, null, null, null, personId, false).Personal);
+
+                personals.GetPersonalsDR(name, null, null, null, null, null, null, null, "F9", false, 0).Close();
+                Assert.Single(personals.GetPersonals(null, name, null, null, null, null, null, null, null, personId, false).Personal);
+            }
+        }
+
         private static DsPersonal NewPersonal(string name)
         {
             DsPersonal ds = new DsPersonal();
